@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+
+namespace AnnotationMsg
+{
+	/// <summary>
+	/// Written as an ordinal, so keep member order.
+	/// </summary>
+	[XmlType]
+	public enum GenSource {
+		GUI,
+		GUISERVER,
+		COMMANDLINE,
+		NODEFINE,
+		ALL
+	}
+}

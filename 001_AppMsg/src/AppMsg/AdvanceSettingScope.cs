@@ -1,0 +1,17 @@
+using XmlManagedMsg;
+using System.Xml.Serialization;
+
+namespace AppMsg
+{
+	/// <summary>
+	/// Written as an ordinal, so keep member order.
+	/// </summary>
+	[XmlType]
+	public enum AdvanceSettingScope
+	{
+		ALL,
+		DEVELOPMENT,
+		CEORTEST,
+		CVPARTNERS
+	}
+}

@@ -1,0 +1,58 @@
+using System.Xml.Serialization;
+
+namespace SydaDex
+{
+    /// <summary>
+    /// Request for site-count utilization across a server alias. Its reply type is
+    /// SRMSiteCountUtilizationDataResponse. The ProtoClass number must stay unique.
+    /// </summary>
+    [System.Serializable]
+    [XmlManagedMsg.ProtoContract]
+    [XmlManagedMsg.ProtoClass(268435503L)]
+    [System.Xml.Serialization.XmlRoot("LANBETECGui_SRMGetSiteCountUtilizationData", Namespace = "", IsNullable = false)]
+    public class SRMGetSiteCountUtilizationData : ProcessingInfoBase
+    {
+        private ulong clientIdField;
+
+        /// <summary>
+        /// The XML serializer writes clientId only when this flag is true, and the setter is what
+        /// sets it.
+        /// </summary>
+        public bool clientIdFieldSpecified;
+
+        private ulong serverAliasIdField;
+
+        public bool serverAliasIdFieldSpecified;
+
+        [System.Xml.Serialization.XmlAttribute()]
+        [XmlManagedMsg.ProtoMember(2438726L)]
+        public ulong clientId
+        {
+            get
+            {
+                return this.clientIdField;
+            }
+            // Assigning any value, including zero, marks the id as present.
+            set
+            {
+                this.clientIdField = value;
+                this.clientIdFieldSpecified = true;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttribute()]
+        [XmlManagedMsg.ProtoMember(10457800L)]
+        public ulong serverAliasId
+        {
+            get
+            {
+                return this.serverAliasIdField;
+            }
+            set
+            {
+                this.serverAliasIdField = value;
+                this.serverAliasIdFieldSpecified = true;
+            }
+        }
+    }
+}
