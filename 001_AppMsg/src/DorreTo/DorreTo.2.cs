@@ -2,8 +2,8 @@ namespace DorreTo {
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_LocationEntity", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(317579288L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(317579288L)]
     public class LocationEntity : ProcessingInfoBase {
         
         /// <summary>
@@ -49,7 +49,7 @@ namespace DorreTo {
         private bool newNameFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015L)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         public EntityFlags flags {
             get {
                 return this.flagsField;
@@ -60,7 +60,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177L)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress()]
         public string GUID {
             get {
@@ -73,7 +73,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(15110064L)]
+        [XmlManagedMsg.ProtoMember(15110064L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607895L)]
         public int locationId {
@@ -87,7 +87,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062L)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607897L)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=EntityType.LOCATION_ENTITY)]
@@ -103,7 +103,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8629216L)]
+        [XmlManagedMsg.ProtoMember(8629216L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607896L)]
         [XmlManagedMsg.CommandParamAttribute(name="loc")]
         public string locationName {
@@ -117,7 +117,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203L)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -131,8 +131,8 @@ namespace DorreTo {
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_ShelfEntity", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(314117773L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(314117773L)]
     public class ShelfEntity : ProcessingInfoBase {
         
         private EntityFlags flagsField;
@@ -166,7 +166,7 @@ namespace DorreTo {
         private bool newNameFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015L)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         public EntityFlags flags {
             get {
                 return this.flagsField;
@@ -177,7 +177,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177L)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress()]
         public string GUID {
             get {
@@ -190,7 +190,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10912997L)]
+        [XmlManagedMsg.ProtoMember(10912997L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607899L)]
         public int shelfId {
@@ -204,7 +204,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062L)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607901L)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=EntityType.SHELF_ENTITY)]
@@ -220,7 +220,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1779669L)]
+        [XmlManagedMsg.ProtoMember(1779669L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607900L)]
         [XmlManagedMsg.CommandParamAttribute(name="loc")]
         public string shelfName {
@@ -234,7 +234,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203L)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -248,8 +248,8 @@ namespace DorreTo {
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_GalaxyReleaseEnity", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoClassAttribute(312037102L)]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoClass(312037102L)]
+    [XmlManagedMsg.ProtoContract()]
     public class GalaxyReleaseEnity : ProcessingInfoBase {
         
         private EntityFlags flagsField;
@@ -279,7 +279,7 @@ namespace DorreTo {
         private bool newNameFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015L)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         public EntityFlags flags {
             get {
                 return this.flagsField;
@@ -290,7 +290,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177L)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress()]
         public string GUID {
             get {
@@ -303,7 +303,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11027160L)]
+        [XmlManagedMsg.ProtoMember(11027160L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607904L)]
         public string ReleaseString {
             get {
@@ -316,7 +316,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13200194L)]
+        [XmlManagedMsg.ProtoMember(13200194L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607903L)]
         public int ReleaseID {
@@ -330,7 +330,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062L)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607905L)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=EntityType.GALAXYRELEASE_ENTITY)]
@@ -346,7 +346,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203L)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -360,8 +360,8 @@ namespace DorreTo {
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_LicenseEntity", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(311725924L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(311725924L)]
     public class LicenseEntity : ProcessingInfoBase {
         
         /// <summary>
@@ -395,7 +395,7 @@ namespace DorreTo {
         private bool newNameFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3215948L)]
+        [XmlManagedMsg.ProtoMember(3215948L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607908L)]
         public string LicenseName {
             get {
@@ -408,7 +408,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015L)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         public EntityFlags flags {
             get {
                 return this.flagsField;
@@ -419,7 +419,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177L)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress()]
         public string GUID {
             get {
@@ -432,7 +432,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(5415196L)]
+        [XmlManagedMsg.ProtoMember(5415196L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607907L)]
         public int LicenseId {
@@ -446,7 +446,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062L)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607909L)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=EntityType.LICENSE_ENTITY)]
@@ -462,7 +462,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203L)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -476,8 +476,8 @@ namespace DorreTo {
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_ComponentEntity", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(317207328L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(317207328L)]
     public class ComponentEntity : ProcessingInfoBase {
         
         private string GUIDField;
@@ -548,7 +548,7 @@ namespace DorreTo {
         private bool consumeLicenseFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177L)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress()]
         public string GUID {
             get {
@@ -561,7 +561,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015L)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         public EntityFlags flags {
             get {
                 return this.flagsField;
@@ -572,7 +572,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8029732L)]
+        [XmlManagedMsg.ProtoMember(8029732L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608098L)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=true)]
         [XmlManagedMsg.ReadOnlyAttribute()]
@@ -587,7 +587,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062L)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607914L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=EntityType.COMPONENT_ENTITY)]
@@ -603,7 +603,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203L)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -615,7 +615,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(15105854L)]
+        [XmlManagedMsg.ProtoMember(15105854L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608082L)]
         [XmlManagedMsg.TextAttribute(text="OS Type")]
         public string osType {
@@ -629,7 +629,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1559918L)]
+        [XmlManagedMsg.ProtoMember(1559918L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608071L)]
         public bool NoApplicationRequired {
@@ -643,7 +643,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2553634L)]
+        [XmlManagedMsg.ProtoMember(2553634L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607913L)]
         public bool removePackage {
@@ -657,7 +657,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10893623L)]
+        [XmlManagedMsg.ProtoMember(10893623L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608048L)]
         public int installedState {
@@ -671,7 +671,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4008031L)]
+        [XmlManagedMsg.ProtoMember(4008031L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608049L)]
         public int releaseIdForPackage {
@@ -685,7 +685,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10846936L)]
+        [XmlManagedMsg.ProtoMember(10846936L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607911L)]
         public int ComponentId {
@@ -699,7 +699,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(5403912L)]
+        [XmlManagedMsg.ProtoMember(5403912L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607912L)]
         [XmlManagedMsg.TextAttribute(text="Component Name")]
         public string ComponentName {
@@ -713,7 +713,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(5893285L)]
+        [XmlManagedMsg.ProtoMember(5893285L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608091L)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=true)]
         [XmlManagedMsg.ReadOnlyAttribute()]
@@ -730,8 +730,8 @@ namespace DorreTo {
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_PackageEntity", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(314861481L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(314861481L)]
     public class PackageEntity : ProcessingInfoBase {
         
         private EntityFlags flagsField;
@@ -761,7 +761,7 @@ namespace DorreTo {
         private bool newNameFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015L)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         public EntityFlags flags {
             get {
                 return this.flagsField;
@@ -772,7 +772,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177L)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress()]
         public string GUID {
             get {
@@ -785,7 +785,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2789361L)]
+        [XmlManagedMsg.ProtoMember(2789361L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608188L)]
         public string packageName {
             get {
@@ -798,7 +798,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6898689L)]
+        [XmlManagedMsg.ProtoMember(6898689L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608187L)]
         public int packageId {
@@ -812,7 +812,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062L)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608189L)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=EntityType.PACKAGE_ENTITY)]
@@ -828,7 +828,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203L)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -842,8 +842,8 @@ namespace DorreTo {
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_GenerateEntityType", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(306732338L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(306732338L)]
     public class GenerateEntityType : ProcessingInfoBase {
         
         /// <summary>
@@ -853,7 +853,7 @@ namespace DorreTo {
         private GenericEntity entityField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(10347491L)]
+        [XmlManagedMsg.ProtoMember(10347491L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608190L)]
         [XmlManagedMsg.Suppress()]
         public GenericEntity entity {

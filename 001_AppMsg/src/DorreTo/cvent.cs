@@ -2,7 +2,7 @@ namespace DorreTo {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_MonitoringPolicyEntity", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract]
-[XmlManagedMsg.ProtoClassAttribute(307544125UL)]
+[XmlManagedMsg.ProtoClass(307544125L)]
 public class MonitoringPolicyEntity : ProcessingInfoBase {
     
     private string policyNameField;
@@ -20,8 +20,8 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
     private bool policyIdFieldSpecified;
   
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(16296669UL)]
-    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608213UL)]
+    [XmlManagedMsg.ProtoMember(16296669L)]
+    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608213L)]
     public string policyName {
         get { return this.policyNameField; }
         // Setting the name, including to null, marks it as specified. The flag is never reset
@@ -35,7 +35,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
     /// Tag 13627015 is used for flags in every entity class in this file. Keep it identical here so
     /// an EntityFlags value reads back under the same number whichever entity carries it.
     /// </summary>
-    [XmlManagedMsg.ProtoMemberAttribute(13627015UL)]
+    [XmlManagedMsg.ProtoMember(13627015L)]
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     public EntityFlags flags {
         get {
@@ -51,7 +51,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
     /// class alone would break that shared numbering.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2199177UL)]
+    [XmlManagedMsg.ProtoMember(2199177L)]
     [XmlManagedMsg.Suppress]
     public string GUID {
         get {
@@ -70,8 +70,8 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
     /// here are not interchangeable with those ranges without a range check.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(10037741UL)]
-    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608212UL)]
+    [XmlManagedMsg.ProtoMember(10037741L)]
+    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608212L)]
     [XmlManagedMsg.Suppress]
     public ulong policyId {
         get {
@@ -99,10 +99,10 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
     /// the entity kind the same way in any of them.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12041062UL)]
+    [XmlManagedMsg.ProtoMember(12041062L)]
     [XmlManagedMsg.CommandParamAttribute(useDefault=true)]
     [XmlManagedMsg.DefaultValueAttribute(defaultValue=EntityType.LM_MONITORING_POLICY_ENTITY)]
-    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608214UL)]
+    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608214L)]
     [XmlManagedMsg.Suppress]
     public EntityType _type_ {
         get {
@@ -126,7 +126,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
     /// it sets newNameFieldSpecified even when the assigned value is null.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(16304203UL)]
+    [XmlManagedMsg.ProtoMember(16304203L)]
     public string newName {
         get {
             return this.newNameField;
@@ -148,7 +148,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_CalendarEntity", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClassAttribute(302166241UL)]
+    [XmlManagedMsg.ProtoClass(302166241L)]
     public class CalendarEntity : ProcessingInfoBase {
 
         private int calendarIdField;
@@ -162,8 +162,8 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         private bool GUIDFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9252089UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607977UL)]
+        [XmlManagedMsg.ProtoMember(9252089L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607977L)]
         [XmlManagedMsg.Suppress]
         public int calendarId {
             get {
@@ -176,7 +176,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(13627015UL)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EntityFlags flags {
             get {
@@ -188,7 +188,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177UL)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress]
         public string GUID {
             get {
@@ -208,10 +208,10 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         private EntityType _type_Field = EntityType.CALENDAR_ENTITY;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062UL)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.CommandParamAttribute(useDefault = true)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue = EntityType.CALENDAR_ENTITY)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761607979UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761607979L)]
         [XmlManagedMsg.Suppress]
         public EntityType _type_ {
             get {
@@ -225,7 +225,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         private bool _type_FieldSpecified;        
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203UL)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -244,8 +244,8 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         /// attribute, unlike calendarId.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16259817UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607978UL)]
+        [XmlManagedMsg.ProtoMember(16259817L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607978L)]
         public string calendarName {
             get {
                 return this.calendarNameField;
@@ -266,7 +266,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_MediaTypeEntity", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClassAttribute(301990561UL)]
+    [XmlManagedMsg.ProtoClass(301990561L)]
     public class MediaTypeEntity : ProcessingInfoBase {
         
         private EntityFlags flagsField;
@@ -279,7 +279,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         
         private bool mediaTypeIdFieldSpecified;        
 
-        [XmlManagedMsg.ProtoMemberAttribute(13627015UL)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EntityFlags flags {
             get {
@@ -291,7 +291,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177UL)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress]
         public string GUID {
             get {
@@ -304,8 +304,8 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14783225UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607981UL)]
+        [XmlManagedMsg.ProtoMember(14783225L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607981L)]
         [XmlManagedMsg.Suppress]
         public int mediaTypeId {
             get {
@@ -324,10 +324,10 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         private EntityType _type_Field = EntityType.MEDIA_TYPE_ENTITY;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062UL)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.CommandParamAttribute(useDefault = true)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue = EntityType.MEDIA_TYPE_ENTITY)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761607983UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761607983L)]
         [XmlManagedMsg.Suppress]
         public EntityType _type_ {
             get {
@@ -341,7 +341,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         private bool _type_FieldSpecified;        
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203UL)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -360,9 +360,9 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         /// "mtn". Keep that string stable wherever callers refer to the parameter by it.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13304041UL)]
+        [XmlManagedMsg.ProtoMember(13304041L)]
         [XmlManagedMsg.CommandParamAttribute(name="mtn")]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607982UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607982L)]
         public string mediaTypeName {
             get {
                 return this.mediaTypeNameField;
@@ -383,7 +383,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_NextScheduleEntity", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClassAttribute(302728013UL)]
+    [XmlManagedMsg.ProtoClass(302728013L)]
     public class NextScheduleEntity : ProcessingInfoBase {
         
         private SubtaskEntity subtaskField;
@@ -404,9 +404,9 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         /// subtask, client and timeZone are references with no Specified flag, so null is the only
         /// marker of "not present".
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11457477UL)]
+        [XmlManagedMsg.ProtoMember(11457477L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608076UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608076L)]
         public SubtaskEntity subtask {
             get {
                 return this.subtaskField;
@@ -416,7 +416,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(13627015UL)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EntityFlags flags {
             get {
@@ -428,7 +428,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177UL)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress]
         public string GUID {
             get {
@@ -444,9 +444,9 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         /// Tag 1242059 belongs to client only within this class. The embedded ClientEntity carries
         /// its own tags.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(1242059UL)]
+        [XmlManagedMsg.ProtoMember(1242059L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608077UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608077L)]
         public ClientEntity client {
             get {
                 return this.clientField;
@@ -456,9 +456,9 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(10764439UL)]
+        [XmlManagedMsg.ProtoMember(10764439L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608056UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608056L)]
         public int nextScheduleTime {
             get {
                 return this.nextScheduleTimeField;
@@ -476,10 +476,10 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         private EntityType _type_Field = EntityType.NEXT_SCHEDULE_ENTITY;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062UL)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.CommandParamAttribute(useDefault = true)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue = EntityType.NEXT_SCHEDULE_ENTITY)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761608058UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761608058L)]
         [XmlManagedMsg.Suppress]
         public EntityType _type_ {
             get {
@@ -505,9 +505,9 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         /// This embeds a CVTimeZone entity defined at the end of this file, so a change to that
         /// class's tags changes what is carried here.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(3193881UL)]
+        [XmlManagedMsg.ProtoMember(3193881L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608078UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608078L)]
         public CVTimeZone timeZone {
             get {
                 return this.timeZoneField;
@@ -517,9 +517,9 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(13204409UL)]
+        [XmlManagedMsg.ProtoMember(13204409L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608057UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608057L)]
         public int relativeTime {
             get {
                 return this.relativeTimeField;
@@ -531,7 +531,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203UL)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -552,7 +552,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_AgentlessSRMPolicy", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClassAttribute(305144930UL)]
+    [XmlManagedMsg.ProtoClass(305144930L)]
     public class AgentlessSRMPolicy : ProcessingInfoBase {
         
         private EntityFlags flagsField;
@@ -569,7 +569,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
 
         private bool agentlessPolicyNameFieldSpecified;
         
-        [XmlManagedMsg.ProtoMemberAttribute(13627015UL)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EntityFlags flags {
             get {
@@ -581,7 +581,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         }
           
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177UL)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress]
         public string GUID {
             get {
@@ -598,8 +598,8 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         /// be swapped.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10840619UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608059UL)]
+        [XmlManagedMsg.ProtoMember(10840619L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608059L)]
         [XmlManagedMsg.Suppress1]
         public int agentlessPolicyId {
             get {
@@ -613,8 +613,8 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         }        
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16110491UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608060UL)]
+        [XmlManagedMsg.ProtoMember(16110491L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608060L)]
         public string agentlessPolicyName {
             get {
                 return this.agentlessPolicyNameField;
@@ -632,10 +632,10 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         private EntityType _type_Field = EntityType.AGENTLESS_SRM_POLICY_ENTITY;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062UL)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.CommandParamAttribute(useDefault = true)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue = EntityType.AGENTLESS_SRM_POLICY_ENTITY)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761608061UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761608061L)]
         [XmlManagedMsg.Suppress]
         public EntityType _type_ {
             get {
@@ -649,7 +649,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
         private bool _type_FieldSpecified;        
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203UL)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -667,7 +667,7 @@ public class MonitoringPolicyEntity : ProcessingInfoBase {
     /// In this class ProtoClassAttribute is listed before the other class attributes. Attribute
     /// order does not change what the attributes declare.
     /// </summary>
-    [XmlManagedMsg.ProtoClassAttribute(304201509UL)]
+    [XmlManagedMsg.ProtoClass(304201509L)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_SRMReportEntity", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
@@ -687,7 +687,7 @@ public class SRMReportEntity : ProcessingInfoBase {
 
     private bool srmTemplateIdFieldSpecified;
     
-    [XmlManagedMsg.ProtoMemberAttribute(13627015UL)]
+    [XmlManagedMsg.ProtoMember(13627015L)]
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     public EntityFlags flags {
         get {
@@ -699,7 +699,7 @@ public class SRMReportEntity : ProcessingInfoBase {
     }
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2199177UL)]
+    [XmlManagedMsg.ProtoMember(2199177L)]
     [XmlManagedMsg.Suppress]
     public string GUID {
         get {
@@ -717,10 +717,10 @@ public class SRMReportEntity : ProcessingInfoBase {
     private EntityType _type_Field = EntityType.SRM_REPORT_ENTITY;
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12041062UL)]
+    [XmlManagedMsg.ProtoMember(12041062L)]
     [XmlManagedMsg.CommandParamAttribute(useDefault = true)]
     [XmlManagedMsg.DefaultValueAttribute(defaultValue = EntityType.SRM_REPORT_ENTITY)]
-    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608088UL)]
+    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608088L)]
     [XmlManagedMsg.Suppress]
     public EntityType _type_ {
         get {
@@ -735,7 +735,7 @@ public class SRMReportEntity : ProcessingInfoBase {
 
           
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(16304203UL)]
+    [XmlManagedMsg.ProtoMember(16304203L)]
     public string newName {
         get {
             return this.newNameField;
@@ -751,8 +751,8 @@ public class SRMReportEntity : ProcessingInfoBase {
 
           
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12225331UL)]
-    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608096UL)]
+    [XmlManagedMsg.ProtoMember(12225331L)]
+    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608096L)]
     public string srmTemplateName {
         get {
             return this.srmTemplateNameField;
@@ -768,9 +768,9 @@ public class SRMReportEntity : ProcessingInfoBase {
     /// srmTemplateName carries no suppression.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(14886851UL)]
+    [XmlManagedMsg.ProtoMember(14886851L)]
     [XmlManagedMsg.Suppress1]
-    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608095UL)]
+    [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608095L)]
     public int srmTemplateId {
         get {
             return this.srmTemplateIdField;
@@ -789,7 +789,7 @@ public class SRMReportEntity : ProcessingInfoBase {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_WorkflowEntity", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClassAttribute(313419938UL)]
+    [XmlManagedMsg.ProtoClass(313419938L)]
     public class WorkflowEntity : ProcessingInfoBase {
         
         private string workflowNameField;
@@ -815,8 +815,8 @@ public class SRMReportEntity : ProcessingInfoBase {
         /// within WorkflowEntity.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(52970UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608216UL)]
+        [XmlManagedMsg.ProtoMember(52970L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608216L)]
         public string workflowName {
             get {
                 return this.workflowNameField;
@@ -827,7 +827,7 @@ public class SRMReportEntity : ProcessingInfoBase {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(13627015UL)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EntityFlags flags {
             get {
@@ -839,7 +839,7 @@ public class SRMReportEntity : ProcessingInfoBase {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177UL)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress]
         public string GUID {
             get {
@@ -852,8 +852,8 @@ public class SRMReportEntity : ProcessingInfoBase {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8711482UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608215UL)]
+        [XmlManagedMsg.ProtoMember(8711482L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608215L)]
         [XmlManagedMsg.Suppress]
         public uint workflowId {
             get {
@@ -872,10 +872,10 @@ public class SRMReportEntity : ProcessingInfoBase {
         private EntityType _type_Field = EntityType.WORKFLOW_ENTITY;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062UL)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.CommandParamAttribute(useDefault = true)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue = EntityType.WORKFLOW_ENTITY)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761608217UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761608217L)]
         public EntityType _type_ {
             get {
                 return this._type_Field;
@@ -888,7 +888,7 @@ public class SRMReportEntity : ProcessingInfoBase {
         private bool _type_FieldSpecified;        
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203UL)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -908,7 +908,7 @@ public class SRMReportEntity : ProcessingInfoBase {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_ActiveDirectoryEntity", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClassAttribute(310215850UL)]
+    [XmlManagedMsg.ProtoClass(310215850L)]
     public class ActiveDirectoryEntity : ProcessingInfoBase {
         
         private EntityFlags flagsField;
@@ -921,7 +921,7 @@ public class SRMReportEntity : ProcessingInfoBase {
 
         private bool activeDirectoryIdFieldSpecified;       
         
-        [XmlManagedMsg.ProtoMemberAttribute(13627015UL)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EntityFlags flags {
             get {
@@ -933,7 +933,7 @@ public class SRMReportEntity : ProcessingInfoBase {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177UL)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress]
         public string GUID {
             get {
@@ -946,8 +946,8 @@ public class SRMReportEntity : ProcessingInfoBase {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2156930UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608218UL)]
+        [XmlManagedMsg.ProtoMember(2156930L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608218L)]
         [XmlManagedMsg.Suppress]
         public int activeDirectoryId {
             get {
@@ -966,10 +966,10 @@ public class SRMReportEntity : ProcessingInfoBase {
         private EntityType _type_Field = EntityType.ACTIVE_DIRECTORY_ENTITY;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062UL)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.CommandParamAttribute(useDefault = true)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue = EntityType.ACTIVE_DIRECTORY_ENTITY)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761608220UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761608220L)]
         [XmlManagedMsg.Suppress]
         public EntityType _type_ {
             get {
@@ -983,7 +983,7 @@ public class SRMReportEntity : ProcessingInfoBase {
         private bool _type_FieldSpecified;        
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203UL)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -998,8 +998,8 @@ public class SRMReportEntity : ProcessingInfoBase {
         private bool newNameFieldSpecified;        
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9361714UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608219UL)]
+        [XmlManagedMsg.ProtoMember(9361714L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608219L)]
         public string activeDirectoryName {
             get {
                 return this.activeDirectoryNameField;
@@ -1020,7 +1020,7 @@ public class SRMReportEntity : ProcessingInfoBase {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_LMCriteriaEntity", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClassAttribute(305990659UL)]
+    [XmlManagedMsg.ProtoClass(305990659L)]
     public class LMCriteriaEntity : ProcessingInfoBase {
         
         private EntityFlags flagsField;
@@ -1037,7 +1037,7 @@ public class SRMReportEntity : ProcessingInfoBase {
 
         private bool criteriaIdFieldSpecified;      
 
-        [XmlManagedMsg.ProtoMemberAttribute(13627015UL)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EntityFlags flags {
             get {
@@ -1049,7 +1049,7 @@ public class SRMReportEntity : ProcessingInfoBase {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177UL)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress]
         public string GUID {
             get {
@@ -1062,8 +1062,8 @@ public class SRMReportEntity : ProcessingInfoBase {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11667082UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608222UL)]
+        [XmlManagedMsg.ProtoMember(11667082L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608222L)]
         public string criteriaName {
             get {
                 return this.criteriaNameField;
@@ -1082,9 +1082,9 @@ public class SRMReportEntity : ProcessingInfoBase {
         private EntityType _type_Field = EntityType.LM_CRITERIA_ENTITY;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062UL)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue = EntityType.LM_CRITERIA_ENTITY)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761608223UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761608223L)]
         public EntityType _type_ {
             get {
                 return this._type_Field;
@@ -1101,8 +1101,8 @@ public class SRMReportEntity : ProcessingInfoBase {
         /// the other entities are.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6261978UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608221UL)]
+        [XmlManagedMsg.ProtoMember(6261978L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608221L)]
         public uint criteriaId {
             get {
                 return this.criteriaIdField;
@@ -1114,7 +1114,7 @@ public class SRMReportEntity : ProcessingInfoBase {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203UL)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -1134,7 +1134,7 @@ public class SRMReportEntity : ProcessingInfoBase {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorroFen_CVTimeZone", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClassAttribute(306251180UL)]
+    [XmlManagedMsg.ProtoClass(306251180L)]
     public class CVTimeZone : ProcessingInfoBase {
         
         private EntityFlags flagsField;
@@ -1151,7 +1151,7 @@ public class SRMReportEntity : ProcessingInfoBase {
 
         private bool TimeZoneNameFieldSpecified;
 
-        [XmlManagedMsg.ProtoMemberAttribute(13627015UL)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EntityFlags flags {
             get {
@@ -1163,7 +1163,7 @@ public class SRMReportEntity : ProcessingInfoBase {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177UL)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress]
         public string GUID {
             get {
@@ -1176,8 +1176,8 @@ public class SRMReportEntity : ProcessingInfoBase {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12844820UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607985UL)]
+        [XmlManagedMsg.ProtoMember(12844820L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607985L)]
         [XmlManagedMsg.Suppress]
         public uint TimeZoneID {
             get {
@@ -1195,10 +1195,10 @@ public class SRMReportEntity : ProcessingInfoBase {
         private EntityType _type_Field = EntityType.TIME_ZONE;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062UL)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.CommandParamAttribute(useDefault = true)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue = EntityType.TIME_ZONE)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761607987UL)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId = 1761607987L)]
         [XmlManagedMsg.Suppress]
         public EntityType _type_ {
             get {
@@ -1212,7 +1212,7 @@ public class SRMReportEntity : ProcessingInfoBase {
         private bool _type_FieldSpecified;        
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203UL)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -1231,8 +1231,8 @@ public class SRMReportEntity : ProcessingInfoBase {
         /// Keep that flag if the property is renamed or moved.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12798564UL)]
-        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607986UL)]
+        [XmlManagedMsg.ProtoMember(12798564L)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607986L)]
         [XmlManagedMsg.CommandParamAttribute(ignoreReplace=true)]
         public string TimeZoneName {
             get {

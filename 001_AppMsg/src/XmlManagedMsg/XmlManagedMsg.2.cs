@@ -31,4 +31,21 @@ namespace XmlManagedMsg {
 		DO_NOT_HIDE = 1,
 		HIDE_EXCEPT = 2
 	}
+	/// <summary>
+	/// The kind of a field in its Fdef. STRING is 8 and BOOLEAN 11, the numbers that callers cast
+	/// to this type; ENUM, MESSAGE and LIST are also looked up by name.
+	/// </summary>
+	public enum PrimitiveType
+	{
+		INT32 = 1, Uint32 = 2, PtInt64 = 3, uint64 = 4, FLOAT = 5, DOUBLE = 6, ENUM = 7, STRING = 8,
+		XmlByte = 9, MESSAGE = 10, BOOLEAN = 11, LIST = 12
+	}
+	/// <summary>
+	/// The attribute kinds that getFieldAttribute and getClassAttribute answer for.
+	/// </summary>
+	public enum AttributeEnum
+	{
+		ProtoMember, ProtoContract, ProtoClass, XmlAttribute, XmlElement, XmlRootAttribute, Serializable,
+		List, DefaultValue, Text, LocaleMsg, CommandParamAttribute, PasswordAttribute, XDate, SummaryHeader
+	}
 }
