@@ -352,7 +352,7 @@ namespace DordeTor {
 			case 0:
 				switch (fieldId) {
 				case 3575610: //Field :type
-					return new Fdef("type", PrimitiveType.TYPE_INT32, 3575610, false, false);
+					return new Fdef("type", PrimitiveType.INT32, 3575610, false, false);
 				}
 				break;
 			case 1:
@@ -360,37 +360,37 @@ namespace DordeTor {
 				case 10186461: //Field :finishData
 					// The true argument appears only on the list field, here as in getAllFields.
 					// Both places must change together.
-					return new Fdef("finishData", PrimitiveType.TYPE_MESSAGE, 10186461, true, false);
+					return new Fdef("finishData", PrimitiveType.MESSAGE, 10186461, true, false);
 				}
 				break;
 			case 2:
 				switch (fieldId) {
 				case 633272: //Field :jobId
-					return new Fdef("jobId", PrimitiveType.TYPE_INT32, 633272, false, false);
+					return new Fdef("jobId", PrimitiveType.INT32, 633272, false, false);
 				}
 				break;
 			case 3:
 				switch (fieldId) {
 				case 10268693: //Field :errorCode
-					return new Fdef("errorCode", PrimitiveType.TYPE_INT32, 10268693, false, false);
+					return new Fdef("errorCode", PrimitiveType.INT32, 10268693, false, false);
 				}
 				break;
 			case 4:
 				switch (fieldId) {
 				case 3369544: //Field :endTime
-					return new Fdef("endTime", PrimitiveType.TYPE_UINT64, 3369544, false, false);
+					return new Fdef("endTime", PrimitiveType.uint64, 3369544, false, false);
 				}
 				break;
 			case 7:
 				switch (fieldId) {
 				case 12053727: //Field :errorMessage
-					return new Fdef("errorMessage", PrimitiveType.TYPE_STRING, 12053727, false, false);
+					return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false);
 				}
 				break;
 			case 9:
 				switch (fieldId) {
 				case 1232979: //Field :hostName
-					return new Fdef("hostName", PrimitiveType.TYPE_STRING, 1232979, false, false);
+					return new Fdef("hostName", PrimitiveType.STRING, 1232979, false, false);
 				}
 				break;
 			}
@@ -402,13 +402,13 @@ namespace DordeTor {
 		/// </summary>
 		override public System.Collections.Generic.List<Fdef> getAllFields() {
 			List<Fdef> fdlst = base.getAllFields();
-			fdlst.Add(new Fdef("jobId", PrimitiveType.TYPE_INT32, 633272, false, false));
-			fdlst.Add(new Fdef("hostName", PrimitiveType.TYPE_STRING, 1232979, false, false));
-			fdlst.Add(new Fdef("errorMessage", PrimitiveType.TYPE_STRING, 12053727, false, false));
-			fdlst.Add(new Fdef("errorCode", PrimitiveType.TYPE_INT32, 10268693, false, false));
-			fdlst.Add(new Fdef("endTime", PrimitiveType.TYPE_UINT64, 3369544, false, false));
-			fdlst.Add(new Fdef("type", PrimitiveType.TYPE_INT32, 3575610, false, false));
-			fdlst.Add(new Fdef("finishData", PrimitiveType.TYPE_MESSAGE, 10186461, true, false));
+			fdlst.Add(new Fdef("jobId", PrimitiveType.INT32, 633272, false, false));
+			fdlst.Add(new Fdef("hostName", PrimitiveType.STRING, 1232979, false, false));
+			fdlst.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
+			fdlst.Add(new Fdef("errorCode", PrimitiveType.INT32, 10268693, false, false));
+			fdlst.Add(new Fdef("endTime", PrimitiveType.uint64, 3369544, false, false));
+			fdlst.Add(new Fdef("type", PrimitiveType.INT32, 3575610, false, false));
+			fdlst.Add(new Fdef("finishData", PrimitiveType.MESSAGE, 10186461, true, false));
 			return fdlst;
 		}
 		/// <summary>
@@ -421,9 +421,9 @@ namespace DordeTor {
 				switch (fieldId) {
 				case 3575610: //Field :type
 					switch (attributeName) {
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(3575610L);
 					}
 					return null;
@@ -433,11 +433,11 @@ namespace DordeTor {
 				switch (fieldId) {
 				case 10186461: //Field :finishData
 					switch (attributeName) {
-					case AttributeEnum.XmlElementAttribute:
+					case AttributeEnum.XmlElement:
 						return new XmlElementAttribute("finishData") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 					case AttributeEnum.List:
 						return new ListAttribute("DordeTor.NameValuePair");
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(10186461L);
 					}
 					return null;
@@ -447,9 +447,9 @@ namespace DordeTor {
 				switch (fieldId) {
 				case 633272: //Field :jobId
 					switch (attributeName) {
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(633272L);
 					}
 					return null;
@@ -459,9 +459,9 @@ namespace DordeTor {
 				switch (fieldId) {
 				case 10268693: //Field :errorCode
 					switch (attributeName) {
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(10268693L);
 					}
 					return null;
@@ -475,9 +475,9 @@ namespace DordeTor {
 					// Xml and ProtoM.
 					case AttributeEnum.XDate:
 						return new XDateAttribute();
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(3369544L);
 					}
 					return null;
@@ -487,9 +487,9 @@ namespace DordeTor {
 				switch (fieldId) {
 				case 12053727: //Field :errorMessage
 					switch (attributeName) {
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(12053727L);
 					}
 					return null;
@@ -499,9 +499,9 @@ namespace DordeTor {
 				switch (fieldId) {
 				case 1232979: //Field :hostName
 					switch (attributeName) {
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(1232979L);
 					}
 					return null;
@@ -512,11 +512,11 @@ namespace DordeTor {
 		}
 		override public System.Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-			case AttributeEnum.ProtoC:
+			case AttributeEnum.ProtoContract:
 				return new ProtoContract();
-			case AttributeEnum.ProtoClassAttribute:
+			case AttributeEnum.ProtoClass:
 				return new ProtoClass(542683715);
-			case AttributeEnum.SerializableAttribute:
+			case AttributeEnum.Serializable:
 				return new SerializableAttribute();
 			case AttributeEnum.XmlRootAttribute:
 				// Keep this name equal to the XmlRoot on the class. Both serialization paths

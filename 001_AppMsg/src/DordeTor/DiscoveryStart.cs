@@ -266,29 +266,29 @@ namespace DordeTor {
 			case 0:
 				switch (fieldId) {
 				case 3575610: //Field :type
-					return new Fdef("type", PrimitiveType.TYPE_INT32, 3575610, false, false);
+					return new Fdef("type", PrimitiveType.INT32, 3575610, false, false);
 				}
 				break;
 			case 2:
 				switch (fieldId) {
 				case 633272: //Field :jobId
-					return new Fdef("jobId", PrimitiveType.TYPE_INT32, 633272, false, false);
+					return new Fdef("jobId", PrimitiveType.INT32, 633272, false, false);
 				case 927532: //Field :startData
 					// The fourth argument is true only for the list field, which appears to mark
 					// it as repeated. It must agree with getAllFields.
-					return new Fdef("startData", PrimitiveType.TYPE_MESSAGE, 927532, true, false);
+					return new Fdef("startData", PrimitiveType.MESSAGE, 927532, true, false);
 				}
 				break;
 			case 3:
 				switch (fieldId) {
 				case 1411663: //Field :startTime
-					return new Fdef("startTime", PrimitiveType.TYPE_UINT64, 1411663, false, false);
+					return new Fdef("startTime", PrimitiveType.uint64, 1411663, false, false);
 				}
 				break;
 			case 9:
 				switch (fieldId) {
 				case 1232979: //Field :hostName
-					return new Fdef("hostName", PrimitiveType.TYPE_STRING, 1232979, false, false);
+					return new Fdef("hostName", PrimitiveType.STRING, 1232979, false, false);
 				}
 				break;
 			}
@@ -300,11 +300,11 @@ namespace DordeTor {
 		/// </summary>
 		override public System.Collections.Generic.List<Fdef> getAllFields() {
 			List<Fdef> fdlst = base.getAllFields();
-			fdlst.Add(new Fdef("jobId", PrimitiveType.TYPE_INT32, 633272, false, false));
-			fdlst.Add(new Fdef("hostName", PrimitiveType.TYPE_STRING, 1232979, false, false));
-			fdlst.Add(new Fdef("startTime", PrimitiveType.TYPE_UINT64, 1411663, false, false));
-			fdlst.Add(new Fdef("type", PrimitiveType.TYPE_INT32, 3575610, false, false));
-			fdlst.Add(new Fdef("startData", PrimitiveType.TYPE_MESSAGE, 927532, true, false));
+			fdlst.Add(new Fdef("jobId", PrimitiveType.INT32, 633272, false, false));
+			fdlst.Add(new Fdef("hostName", PrimitiveType.STRING, 1232979, false, false));
+			fdlst.Add(new Fdef("startTime", PrimitiveType.uint64, 1411663, false, false));
+			fdlst.Add(new Fdef("type", PrimitiveType.INT32, 3575610, false, false));
+			fdlst.Add(new Fdef("startData", PrimitiveType.MESSAGE, 927532, true, false));
 			return fdlst;
 		}
 		override public System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -313,9 +313,9 @@ namespace DordeTor {
 				switch (fieldId) {
 				case 3575610: //Field :type
 					switch (attributeName) {
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(3575610L);
 					}
 					return null;
@@ -325,19 +325,19 @@ namespace DordeTor {
 				switch (fieldId) {
 				case 633272: //Field :jobId
 					switch (attributeName) {
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(633272L);
 					}
 					return null;
 				case 927532: //Field :startData
 					switch (attributeName) {
-					case AttributeEnum.XmlElementAttribute:
+					case AttributeEnum.XmlElement:
 						return new XmlElementAttribute("startData") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 					case AttributeEnum.List:
 						return new ListAttribute("DordeTor.NameValuePair");
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(927532L);
 					}
 					return null;
@@ -351,9 +351,9 @@ namespace DordeTor {
 					// attributes on the property.
 					case AttributeEnum.XDate:
 						return new XDateAttribute();
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(1411663L);
 					}
 					return null;
@@ -363,9 +363,9 @@ namespace DordeTor {
 				switch (fieldId) {
 				case 1232979: //Field :hostName
 					switch (attributeName) {
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(1232979L);
 					}
 					return null;
@@ -376,11 +376,11 @@ namespace DordeTor {
 		}
 		override public System.Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-			case AttributeEnum.ProtoC:
+			case AttributeEnum.ProtoContract:
 				return new ProtoContract();
-			case AttributeEnum.ProtoClassAttribute:
+			case AttributeEnum.ProtoClass:
 				return new ProtoClass(552085682);
-			case AttributeEnum.SerializableAttribute:
+			case AttributeEnum.Serializable:
 				return new SerializableAttribute();
 			case AttributeEnum.XmlRootAttribute:
 				return new XmlRootAttribute("ZENRIVEX_DiscoveryStart") { Namespace = "", IsNullable = false };

@@ -262,25 +262,25 @@ namespace DordeTor {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 4818810)) {
-                        return new Fdef ("UniqueIdentifier", PrimitiveType.PT_STRING, 4818810, false, false);
+                        return new Fdef ("UniqueIdentifier", PrimitiveType.STRING, 4818810, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 16227841)) {
-                        return new Fdef ("FilerName", PrimitiveType.PT_STRING, 16227841, false, false);
+                        return new Fdef ("FilerName", PrimitiveType.STRING, 16227841, false, false);
                     }
                     if ((fieldId == 7658331)) {
-                        return new Fdef ("SnapSourceDevice", PrimitiveType.PT_STRING, 7658331, false, false);
+                        return new Fdef ("SnapSourceDevice", PrimitiveType.STRING, 7658331, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 16287643)) {
-                        return new Fdef ("FilerPath", PrimitiveType.PT_STRING, 16287643, false, false);
+                        return new Fdef ("FilerPath", PrimitiveType.STRING, 16287643, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 6164688)) {
-                        return new Fdef ("ShadowCopyId", PrimitiveType.PT_STRING, 6164688, false, false);
+                        return new Fdef ("ShadowCopyId", PrimitiveType.STRING, 6164688, false, false);
                     }
                     break;
             }
@@ -289,11 +289,11 @@ namespace DordeTor {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> allList = base.getAllFields();
-            allList.Add (new Fdef ("FilerPath", PrimitiveType.PT_STRING, 16287643, false, false));
-            allList.Add (new Fdef ("UniqueIdentifier", PrimitiveType.PT_STRING, 4818810, false, false));
-            allList.Add (new Fdef ("FilerName", PrimitiveType.PT_STRING, 16227841, false, false));
-            allList.Add (new Fdef ("ShadowCopyId", PrimitiveType.PT_STRING, 6164688, false, false));
-            allList.Add (new Fdef ("SnapSourceDevice", PrimitiveType.PT_STRING, 7658331, false, false));
+            allList.Add (new Fdef ("FilerPath", PrimitiveType.STRING, 16287643, false, false));
+            allList.Add (new Fdef ("UniqueIdentifier", PrimitiveType.STRING, 4818810, false, false));
+            allList.Add (new Fdef ("FilerName", PrimitiveType.STRING, 16227841, false, false));
+            allList.Add (new Fdef ("ShadowCopyId", PrimitiveType.STRING, 6164688, false, false));
+            allList.Add (new Fdef ("SnapSourceDevice", PrimitiveType.STRING, 7658331, false, false));
             return allList; 
         }
         
@@ -367,7 +367,7 @@ namespace DordeTor {
                     return new ProtoContract();
                 case AttributeEnum.ProtoClass:
                     return new ProtoClass(537683910);
-                case AttributeEnum.SerializableAttribute:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_SnapDetailsInfo"){ Namespace="", IsNullable=false};
@@ -599,22 +599,22 @@ namespace DordeTor {
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 5505644)) {
-                        return new Fdef ("CreationTime", PrimitiveType.PT_STRING, 5505644, false, false);
+                        return new Fdef ("CreationTime", PrimitiveType.STRING, 5505644, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 4357896)) {
-                        return new Fdef ("VolumeInfo", PrimitiveType.PT_CLASS, 4357896, false, false);
+                        return new Fdef ("VolumeInfo", PrimitiveType.MESSAGE, 4357896, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new Fdef ("name", PrimitiveType.PT_STRING, 3373707, false, false);
+                        return new Fdef ("name", PrimitiveType.STRING, 3373707, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 12728248)) {
-                        return new Fdef ("SnapInfo", PrimitiveType.PT_CLASS, 12728248, false, false);
+                        return new Fdef ("SnapInfo", PrimitiveType.MESSAGE, 12728248, false, false);
                     }
                     break;
             }
@@ -623,10 +623,10 @@ namespace DordeTor {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> allList = base.getAllFields();
-            allList.Add (new Fdef ("name", PrimitiveType.PT_STRING, 3373707, false, false));
-            allList.Add (new Fdef ("CreationTime", PrimitiveType.PT_STRING, 5505644, false, false));
-            allList.Add (new Fdef ("VolumeInfo", PrimitiveType.PT_CLASS, 4357896, false, false));
-            allList.Add (new Fdef ("SnapInfo", PrimitiveType.PT_CLASS, 12728248, false, false));
+            allList.Add (new Fdef ("name", PrimitiveType.STRING, 3373707, false, false));
+            allList.Add (new Fdef ("CreationTime", PrimitiveType.STRING, 5505644, false, false));
+            allList.Add (new Fdef ("VolumeInfo", PrimitiveType.MESSAGE, 4357896, false, false));
+            allList.Add (new Fdef ("SnapInfo", PrimitiveType.MESSAGE, 12728248, false, false));
             return allList; 
         }
         
@@ -690,7 +690,7 @@ namespace DordeTor {
                     return new ProtoContract();
                 case AttributeEnum.ProtoClass:
                     return new ProtoClass(540527352);
-                case AttributeEnum.SerializableAttribute:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_SnapDetails"){ Namespace="", IsNullable=false};
@@ -842,10 +842,10 @@ namespace DordeTor {
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 9895214)) {
-                        return new Fdef ("totalSnap", PrimitiveType.PT_INT32, 9895214, false, false);
+                        return new Fdef ("totalSnap", PrimitiveType.INT32, 9895214, false, false);
                     }
                     if ((fieldId == 3534794)) {
-                        return new Fdef ("snap", PrimitiveType.PT_CLASS, 3534794, true, false);
+                        return new Fdef ("snap", PrimitiveType.MESSAGE, 3534794, true, false);
                     }
                     break;
             }
@@ -854,8 +854,8 @@ namespace DordeTor {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> allList = base.getAllFields();
-            allList.Add (new Fdef ("totalSnap", PrimitiveType.PT_INT32, 9895214, false, false));
-            allList.Add (new Fdef ("snap", PrimitiveType.PT_CLASS, 3534794, true, false));
+            allList.Add (new Fdef ("totalSnap", PrimitiveType.INT32, 9895214, false, false));
+            allList.Add (new Fdef ("snap", PrimitiveType.MESSAGE, 3534794, true, false));
             return allList; 
         }
         
@@ -876,7 +876,7 @@ namespace DordeTor {
                         switch (attributeName) {
                             case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("snap"){ Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.ListAttribute:
+                            case AttributeEnum.List:
                                 return new ListAttribute("DordeTor.SnapDetails");
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember(3534794);
@@ -895,7 +895,7 @@ namespace DordeTor {
                     return new ProtoContract();
                 case AttributeEnum.ProtoClass:
                     return new ProtoClass(542589277);
-                case AttributeEnum.SerializableAttribute:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_SnapsForJob"){ Namespace="", IsNullable=false};

@@ -376,29 +376,29 @@ private string subsystemField;
 
 			case (16006485 % 10): {
 				if(fieldId == 16006485) {		
-					return new Fdef("eventId",PrimitiveType.Int,16006485,false,false);
+					return new Fdef("eventId",PrimitiveType.INT32,16006485,false,false);
 				}
 				break;
 			}
 			// The fourth Fdef argument is true only for the list field.
 			case (16203702 % 10): {
 				if(fieldId == 16203702) {		
-					return new Fdef("frparameters",PrimitiveType.List,16203702,true,false);
+					return new Fdef("frparameters",PrimitiveType.LIST,16203702,true,false);
 				}
 				if(fieldId == 10785122) {		
-					return new Fdef("errorType",PrimitiveType.Int,10785122,false,false);
+					return new Fdef("errorType",PrimitiveType.INT32,10785122,false,false);
 				}
 				break;
 			}
 			case (10469467 % 10): {
 				if(fieldId == 10469467) {		
-					return new Fdef("failureReasonTime",PrimitiveType.Int,10469467,false,false);
+					return new Fdef("failureReasonTime",PrimitiveType.INT32,10469467,false,false);
 				}
 				break;
 			}
 			case (15106159 % 10): {
 				if(fieldId == 15106159) {		
-					return new Fdef("subsystem",PrimitiveType.String,15106159,false,false);
+					return new Fdef("subsystem",PrimitiveType.STRING,15106159,false,false);
 				}
 				break;
 			}
@@ -417,11 +417,11 @@ private string subsystemField;
 		// Base fields come first, followed by this class's fields in the order listed. This order
 		// differs from the declaration order and is not sorted by id.
 		List<Fdef> fdt = base.getAllFields();
-		fdt.Add(new Fdef("eventId",PrimitiveType.Int,16006485,false,false));
-		fdt.Add(new Fdef("failureReasonTime",PrimitiveType.Int,10469467,false,false));
-		fdt.Add(new Fdef("errorType",PrimitiveType.Int,10785122,false,false));
-		fdt.Add(new Fdef("subsystem",PrimitiveType.String,15106159,false,false));
-		fdt.Add(new Fdef("frparameters",PrimitiveType.List,16203702,true,false));
+		fdt.Add(new Fdef("eventId",PrimitiveType.INT32,16006485,false,false));
+		fdt.Add(new Fdef("failureReasonTime",PrimitiveType.INT32,10469467,false,false));
+		fdt.Add(new Fdef("errorType",PrimitiveType.INT32,10785122,false,false));
+		fdt.Add(new Fdef("subsystem",PrimitiveType.STRING,15106159,false,false));
+		fdt.Add(new Fdef("frparameters",PrimitiveType.LIST,16203702,true,false));
 		return fdt;
 	}
 	// !> getFieldDef : end getAllFields
@@ -436,7 +436,7 @@ private string subsystemField;
 			case (16006485 % 10) : {
 				if(fieldId == 16006485) {
 					switch (attributeName) {
-						case AttributeEnum.XmlAttributeAttribute : {	//XmlAttributeAttribute
+						case AttributeEnum.XmlAttribute : {	//XmlAttributeAttribute
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 						case AttributeEnum.ProtoMember : {	//ProtoMember
@@ -454,10 +454,10 @@ private string subsystemField;
 			case (16203702 % 10) : {
 				if(fieldId == 16203702) {
 					switch (attributeName) {
-						case AttributeEnum.XmlElementAttribute : {	//XmlElementAttribute
+						case AttributeEnum.XmlElement : {	//XmlElementAttribute
 							return new System.Xml.Serialization.XmlElementAttribute("frparameters") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 						}
-						case AttributeEnum.ListAttribute : {	//ListAttribute
+						case AttributeEnum.List : {	//ListAttribute
 							return new ListAttribute("DordeTor.FailureReasonParam");
 						}
 						case AttributeEnum.ProtoMember : {	//ProtoMember
@@ -470,7 +470,7 @@ private string subsystemField;
 				}
 				if(fieldId == 10785122) {
 					switch (attributeName) {
-						case AttributeEnum.XmlAttributeAttribute : {	//XmlAttributeAttribute
+						case AttributeEnum.XmlAttribute : {	//XmlAttributeAttribute
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 						case AttributeEnum.ProtoMember : {	//ProtoMember
@@ -486,7 +486,7 @@ private string subsystemField;
 			case (10469467 % 10) : {
 				if(fieldId == 10469467) {
 					switch (attributeName) {
-						case AttributeEnum.XmlAttributeAttribute : {	//XmlAttributeAttribute
+						case AttributeEnum.XmlAttribute : {	//XmlAttributeAttribute
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 						case AttributeEnum.ProtoMember : {	//ProtoMember
@@ -502,7 +502,7 @@ private string subsystemField;
 			case (15106159 % 10) : {
 				if(fieldId == 15106159) {
 					switch (attributeName) {
-						case AttributeEnum.XmlAttributeAttribute : {	//XmlAttributeAttribute
+						case AttributeEnum.XmlAttribute : {	//XmlAttributeAttribute
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
 						case AttributeEnum.ProtoMember : {	//ProtoMember
@@ -537,10 +537,10 @@ private string subsystemField;
 				return new ProtoClass(553193550);
 			}
 
-			case AttributeEnum.System : {	//System
+			case AttributeEnum.Serializable : {	//System
 				return new System.SerializableAttribute();
 			}
-			case AttributeEnum.XmlRoot : {	//XmlRoot
+			case AttributeEnum.XmlRootAttribute : {	//XmlRoot
 				return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_FailureReason") { Namespace="", IsNullable=false };
 			}
 			default : {	

@@ -413,7 +413,7 @@ namespace DordeTor
 					{
 						default: break;
 						case 6472866 :
-							return new Fdef("vendorType", PrimitiveType.INTEGER, 6472866, false, false);								
+							return new Fdef("vendorType", PrimitiveType.INT32, 6472866, false, false);								
 						case 10037346 :
 							return new Fdef("foreignServerName", PrimitiveType.STRING, 10037346, false, false);								
 					}
@@ -423,11 +423,11 @@ namespace DordeTor
 					{
 						default: break;
 						case 2850579 :
-							return new Fdef("EDCInstanceType", PrimitiveType.INTEGER, 2850579, false, false);								
+							return new Fdef("EDCInstanceType", PrimitiveType.INT32, 2850579, false, false);								
 						case 7444189 :
 							return new Fdef("foreignProductVersion", PrimitiveType.STRING, 7444189, false, false);								
 						case 10843129 :
-							return new Fdef("libraryList", PrimitiveType.OBJECT, 10843129, false, false);								
+							return new Fdef("libraryList", PrimitiveType.MESSAGE, 10843129, false, false);								
 					}
 					break;
 			}
@@ -441,12 +441,12 @@ namespace DordeTor
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = base.getAllFields();
-			fields.Add(new Fdef("vendorType", PrimitiveType.INTEGER, 6472866, false, false));
-			fields.Add(new Fdef("EDCInstanceType", PrimitiveType.INTEGER, 2850579, false, false));
+			fields.Add(new Fdef("vendorType", PrimitiveType.INT32, 6472866, false, false));
+			fields.Add(new Fdef("EDCInstanceType", PrimitiveType.INT32, 2850579, false, false));
 			fields.Add(new Fdef("forceMerge", PrimitiveType.BOOLEAN, 279565, false, false));
 			fields.Add(new Fdef("foreignServerName", PrimitiveType.STRING, 10037346, false, false));
 			fields.Add(new Fdef("foreignProductVersion", PrimitiveType.STRING, 7444189, false, false));
-			fields.Add(new Fdef("libraryList", PrimitiveType.OBJECT, 10843129, false, false));
+			fields.Add(new Fdef("libraryList", PrimitiveType.MESSAGE, 10843129, false, false));
 			return fields;
 		}
 
@@ -461,7 +461,7 @@ namespace DordeTor
 						default: break;
 						case 279565 :
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(279565);
 								default : return null;
 							}
@@ -473,13 +473,13 @@ namespace DordeTor
 						default: break;
 						case 6472866 :
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(6472866);
 								default : return null;
 							}
 						case 10037346 :
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(10037346);
 								default : return null;
 							}
@@ -491,13 +491,13 @@ namespace DordeTor
 						default: break;
 						case 2850579 :
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(2850579);
 								default : return null;
 							}
 						case 7444189 :
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(7444189);
 								default : return null;
 							}
@@ -505,7 +505,7 @@ namespace DordeTor
 							switch (attributeName) {
 								// This is the only element here. The other fields are serialized
 								// as XML attributes.
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(10843129);
 								default : return null;
 							}
@@ -524,7 +524,7 @@ namespace DordeTor
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract : return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass : return new XmlManagedMsg.ProtoClass(550388805);
-				case XmlManagedMsg.AttributeEnum.SerializableAttribute : return new System.SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.Serializable : return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute : return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_ForeignLibraries") { Namespace = "", IsNullable = false };
 				default: break;
 			}

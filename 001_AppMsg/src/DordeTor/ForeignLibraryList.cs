@@ -197,7 +197,7 @@ namespace DordeTor
 						case 6248698 :
 							// The first flag is true only for this field, which matches the
 							// ListAttribute on the property.
-							return new Fdef("foreignLibraryItem", PrimitiveType.OBJECT, 6248698, true, false);								
+							return new Fdef("foreignLibraryItem", PrimitiveType.MESSAGE, 6248698, true, false);								
 					}
 					break;
 			}
@@ -210,7 +210,7 @@ namespace DordeTor
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = base.getAllFields();
-			fields.Add(new Fdef("foreignLibraryItem", PrimitiveType.OBJECT, 6248698, true, false));
+			fields.Add(new Fdef("foreignLibraryItem", PrimitiveType.MESSAGE, 6248698, true, false));
 			return fields;
 		}
 
@@ -225,8 +225,8 @@ namespace DordeTor
 						default: break;
 						case 6248698 :
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute : return new System.Xml.Serialization.XmlElementAttribute("foreignLibraryItem") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case XmlManagedMsg.AttributeEnum.ListAttribute : return new XmlManagedMsg.ListAttribute("DordeTor.ForeignLibraryItem");
+								case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("foreignLibraryItem") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								case XmlManagedMsg.AttributeEnum.List : return new XmlManagedMsg.ListAttribute("DordeTor.ForeignLibraryItem");
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(6248698);
 								default : return null;
 							}
@@ -242,7 +242,7 @@ namespace DordeTor
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract : return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass : return new XmlManagedMsg.ProtoClass(539249317);
-				case XmlManagedMsg.AttributeEnum.SerializableAttribute : return new System.SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.Serializable : return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute : return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_ForeignLibraryList") { Namespace = "", IsNullable = false };
 				default: break;
 			}

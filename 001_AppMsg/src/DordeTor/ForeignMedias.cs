@@ -419,7 +419,7 @@ namespace DordeTor
 					{
 						default: break;
 						case 9503394 :
-							return new Fdef("mediaList", PrimitiveType.OBJECT, 9503394, false, false);								
+							return new Fdef("mediaList", PrimitiveType.MESSAGE, 9503394, false, false);								
 					}
 					break;
 				case 5:
@@ -435,7 +435,7 @@ namespace DordeTor
 					{
 						default: break;
 						case 6472866 :
-							return new Fdef("vendorType", PrimitiveType.INTEGER, 6472866, false, false);								
+							return new Fdef("vendorType", PrimitiveType.INT32, 6472866, false, false);								
 						case 10037346 :
 							return new Fdef("foreignServerName", PrimitiveType.STRING, 10037346, false, false);								
 					}
@@ -445,7 +445,7 @@ namespace DordeTor
 					{
 						default: break;
 						case 2850579 :
-							return new Fdef("EDCInstanceType", PrimitiveType.INTEGER, 2850579, false, false);								
+							return new Fdef("EDCInstanceType", PrimitiveType.INT32, 2850579, false, false);								
 						case 7444189 :
 							return new Fdef("foreignProductVersion", PrimitiveType.STRING, 7444189, false, false);								
 					}
@@ -461,12 +461,12 @@ namespace DordeTor
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = base.getAllFields();
-			fields.Add(new Fdef("vendorType", PrimitiveType.INTEGER, 6472866, false, false));
-			fields.Add(new Fdef("EDCInstanceType", PrimitiveType.INTEGER, 2850579, false, false));
+			fields.Add(new Fdef("vendorType", PrimitiveType.INT32, 6472866, false, false));
+			fields.Add(new Fdef("EDCInstanceType", PrimitiveType.INT32, 2850579, false, false));
 			fields.Add(new Fdef("forceMerge", PrimitiveType.BOOLEAN, 279565, false, false));
 			fields.Add(new Fdef("foreignServerName", PrimitiveType.STRING, 10037346, false, false));
 			fields.Add(new Fdef("foreignProductVersion", PrimitiveType.STRING, 7444189, false, false));
-			fields.Add(new Fdef("mediaList", PrimitiveType.OBJECT, 9503394, false, false));
+			fields.Add(new Fdef("mediaList", PrimitiveType.MESSAGE, 9503394, false, false));
 			return fields;
 		}
 
@@ -483,7 +483,7 @@ namespace DordeTor
 							switch (attributeName) {
 								// mediaList is written as a child element with an unqualified
 								// name. All other fields here are XML attributes.
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(9503394);
 								default : return null;
 							}
@@ -495,7 +495,7 @@ namespace DordeTor
 						default: break;
 						case 279565 :
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(279565);
 								default : return null;
 							}
@@ -507,13 +507,13 @@ namespace DordeTor
 						default: break;
 						case 6472866 :
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(6472866);
 								default : return null;
 							}
 						case 10037346 :
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(10037346);
 								default : return null;
 							}
@@ -525,13 +525,13 @@ namespace DordeTor
 						default: break;
 						case 2850579 :
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(2850579);
 								default : return null;
 							}
 						case 7444189 :
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.ProtoMember : return new XmlManagedMsg.ProtoMember(7444189);
 								default : return null;
 							}
@@ -551,7 +551,7 @@ namespace DordeTor
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract : return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass : return new XmlManagedMsg.ProtoClass(543636195);
-				case XmlManagedMsg.AttributeEnum.SerializableAttribute : return new System.SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.Serializable : return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute : return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_ForeignMedias") { Namespace = "", IsNullable = false };
 				default: break;
 			}

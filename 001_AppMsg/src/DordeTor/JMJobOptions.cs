@@ -16,11 +16,11 @@ namespace DordeTor
 [System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_JMJobOptions", Namespace="", IsNullable=false)]
 public class JMJobOptions : ProcessingInfoBase {
 	
-		private List<AttributeInfo> attributesField;		
+		private List<AppMsg.AttributeInfo> attributesField;		
     [System.Xml.Serialization.XmlElementAttribute("attributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [ListAttribute("DordeTor.AttributeInfo")]
+    [ListAttribute("AppMsg.AttributeInfo")]
     [ProtoMember(2992471L)]
-    public List<AttributeInfo>  attributes {
+    public List<AppMsg.AttributeInfo>  attributes {
         get {
             return this.attributesField;
         }
@@ -62,7 +62,7 @@ public class JMJobOptions : ProcessingInfoBase {
 					// A never-assigned list is reported as an empty new list with false. The list
 					// is not stored, so a second call returns another new list.
 					if ( attributes == null){
-						fieldValue=new List<AttributeInfo>();
+						fieldValue=new List<AppMsg.AttributeInfo>();
 						return false;
 					}
 					fieldValue = attributes;
@@ -85,7 +85,7 @@ public class JMJobOptions : ProcessingInfoBase {
 				if(fieldId == 2992471) {
 				// The cast throws if fieldValue is not a List<AttributeInfo>. A null value passes
 				// the cast and still marks the field as set.
-				attributes = (List<AttributeInfo>)fieldValue;
+				attributes = (List<AppMsg.AttributeInfo>)fieldValue;
 					return;
 				}
 				break;
@@ -123,7 +123,7 @@ public class JMJobOptions : ProcessingInfoBase {
 		switch (fieldId % 10) {
 			case (2992471 % 10) : {
 				if(fieldId == 2992471) {
-					return new AttributeInfo();
+					return new AppMsg.AttributeInfo();
 				}
 				break;
 			}
@@ -190,7 +190,7 @@ public class JMJobOptions : ProcessingInfoBase {
 
 			case (2992471 % 10): {
 				if(fieldId == 2992471) {		
-					return new Fdef("attributes",PrimitiveType.List,2992471,true,false);
+					return new Fdef("attributes",PrimitiveType.LIST,2992471,true,false);
 				}
 				break;
 			}
@@ -208,7 +208,7 @@ public class JMJobOptions : ProcessingInfoBase {
 	public override List<Fdef> getAllFields() {
 		// The base fields are listed first and attributes is appended last.
 		List<Fdef> fdt = base.getAllFields();
-		fdt.Add(new Fdef("attributes",PrimitiveType.List,2992471,true,false));
+		fdt.Add(new Fdef("attributes",PrimitiveType.LIST,2992471,true,false));
 		return fdt;
 	}
 	// !> getFieldDef : end getAllFields
@@ -223,11 +223,11 @@ public class JMJobOptions : ProcessingInfoBase {
 			case (2992471 % 10) : {
 				if(fieldId == 2992471) {
 					switch (attributeName) {
-						case AttributeEnum.XmlElementAttribute : {	//XmlElementAttribute
+						case AttributeEnum.XmlElement : {	//XmlElementAttribute
 							return new System.Xml.Serialization.XmlElementAttribute("attributes") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 						}
-						case AttributeEnum.ListAttribute : {	//ListAttribute
-							return new ListAttribute("DordeTor.AttributeInfo");
+						case AttributeEnum.List : {	//ListAttribute
+							return new ListAttribute("AppMsg.AttributeInfo");
 						}
 						case AttributeEnum.ProtoMember : {	//ProtoMember
 							return new ProtoMember(2992471);
@@ -260,10 +260,10 @@ public class JMJobOptions : ProcessingInfoBase {
 				return new ProtoClass(553431492);
 			}
 
-			case AttributeEnum.System : {	//System
+			case AttributeEnum.Serializable : {	//System
 				return new System.SerializableAttribute();
 			}
-			case AttributeEnum.XmlRoot : {	//XmlRoot
+			case AttributeEnum.XmlRootAttribute : {	//XmlRoot
 				return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_JMJobOptions") { Namespace="", IsNullable=false };
 			}
 			default : {	

@@ -158,13 +158,13 @@ namespace DordeTor {
 			case 5:
 				switch (fieldId) {
 				case 11309425: //Field :value
-					return new Fdef("value", PrimitiveType.TYPE_STRING, 11309425, false, false);
+					return new Fdef("value", PrimitiveType.STRING, 11309425, false, false);
 				}
 				break;
 			case 7:
 				switch (fieldId) {
 				case 3373707: //Field :name
-					return new Fdef("name", PrimitiveType.TYPE_STRING, 3373707, false, false);
+					return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
 				}
 				break;
 			}
@@ -175,8 +175,8 @@ namespace DordeTor {
 		/// </summary>
 		override public System.Collections.Generic.List<Fdef> getAllFields() {
 			List<Fdef> fdlst = base.getAllFields();
-			fdlst.Add(new Fdef("name", PrimitiveType.TYPE_STRING, 3373707, false, false));
-			fdlst.Add(new Fdef("value", PrimitiveType.TYPE_STRING, 11309425, false, false));
+			fdlst.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
+			fdlst.Add(new Fdef("value", PrimitiveType.STRING, 11309425, false, false));
 			return fdlst;
 		}
 		/// <summary>
@@ -189,9 +189,9 @@ namespace DordeTor {
 				switch (fieldId) {
 				case 11309425: //Field :value
 					switch (attributeName) {
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(11309425L);
 					}
 					return null;
@@ -201,9 +201,9 @@ namespace DordeTor {
 				switch (fieldId) {
 				case 3373707: //Field :name
 					switch (attributeName) {
-					case AttributeEnum.Xml:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
-					case AttributeEnum.ProtoM:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(3373707L);
 					}
 					return null;
@@ -214,11 +214,11 @@ namespace DordeTor {
 		}
 		override public System.Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-			case AttributeEnum.ProtoC:
+			case AttributeEnum.ProtoContract:
 				return new ProtoContract();
-			case AttributeEnum.ProtoClassAttribute:
+			case AttributeEnum.ProtoClass:
 				return new ProtoClass(543279488);
-			case AttributeEnum.SerializableAttribute:
+			case AttributeEnum.Serializable:
 				return new SerializableAttribute();
 			case AttributeEnum.XmlRootAttribute:
 				// Must match the XmlRoot attribute on the class, so that reflection and this

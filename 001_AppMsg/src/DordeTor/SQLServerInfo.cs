@@ -432,7 +432,7 @@ namespace DordeTor
             switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
-                        case 2606190: return new Fdef("serverName", PrimitiveType.String, 2606190, false, false);
+                        case 2606190: return new Fdef("serverName", PrimitiveType.STRING, 2606190, false, false);
                     }
                     break;
                 case 1:
@@ -450,7 +450,7 @@ namespace DordeTor
                 case 4:
                     switch (fieldId) {
                         case 10411014: return new Fdef("spNumber", PrimitiveType.Uint32, 10411014, false, false);
-                        case 16063704: return new Fdef("version", PrimitiveType.String, 16063704, false, false);
+                        case 16063704: return new Fdef("version", PrimitiveType.STRING, 16063704, false, false);
                     }
                     break;
                 case 5:
@@ -463,7 +463,7 @@ namespace DordeTor
                     break;
                 case 9:
                     switch (fieldId) {
-                        case 12306959: return new Fdef("isClustered", PrimitiveType.Boolean, 12306959, false, false);
+                        case 12306959: return new Fdef("isClustered", PrimitiveType.BOOLEAN, 12306959, false, false);
                         case 2041699: return new Fdef("minorVersion", PrimitiveType.Uint32, 2041699, false, false);
                     }
                     break;
@@ -476,12 +476,12 @@ namespace DordeTor
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> results = base.getAllFields();
-            results.Add(new Fdef("isClustered", PrimitiveType.Boolean, 12306959, false, false));
+            results.Add(new Fdef("isClustered", PrimitiveType.BOOLEAN, 12306959, false, false));
             results.Add(new Fdef("spNumber", PrimitiveType.Uint32, 10411014, false, false));
-            results.Add(new Fdef("serverName", PrimitiveType.String, 2606190, false, false));
+            results.Add(new Fdef("serverName", PrimitiveType.STRING, 2606190, false, false));
             results.Add(new Fdef("majorVersion", PrimitiveType.Uint32, 13880543, false, false));
             results.Add(new Fdef("minorVersion", PrimitiveType.Uint32, 2041699, false, false));
-            results.Add(new Fdef("version", PrimitiveType.String, 16063704, false, false));
+            results.Add(new Fdef("version", PrimitiveType.STRING, 16063704, false, false));
             results.Add(new Fdef("buildNumber", PrimitiveType.Uint32, 14320471, false, false));
             return results;
         }
@@ -495,7 +495,7 @@ namespace DordeTor
                     switch (fieldId) {
                         case 2606190:
                             switch (attributeName)  {
-                                case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember: return new ProtoMember(2606190);
                             }
                             return null;
@@ -505,7 +505,7 @@ namespace DordeTor
                     switch (fieldId) {
                         case 14320471:
                             switch (attributeName)  {
-                                case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember: return new ProtoMember(14320471);
                             }
                             return null;
@@ -517,7 +517,7 @@ namespace DordeTor
                     switch (fieldId) {
                         case 13880543:
                             switch (attributeName)  {
-                                case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember: return new ProtoMember(13880543);
                             }
                             return null;
@@ -527,13 +527,13 @@ namespace DordeTor
                     switch (fieldId) {
                         case 10411014:
                             switch (attributeName)  {
-                                case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember: return new ProtoMember(10411014);
                             }
                             return null;
                         case 16063704:
                             switch (attributeName)  {
-                                case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember: return new ProtoMember(16063704);
                             }
                             return null;
@@ -551,13 +551,13 @@ namespace DordeTor
                     switch (fieldId) {
                         case 12306959:
                             switch (attributeName)  {
-                                case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember: return new ProtoMember(12306959);
                             }
                             return null;
                         case 2041699:
                             switch (attributeName)  {
-                                case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember: return new ProtoMember(2041699);
                             }
                             return null;
@@ -576,7 +576,7 @@ namespace DordeTor
                 case AttributeEnum.ProtoContract: return new ProtoContract();
                 case AttributeEnum.ProtoClass: return new ProtoClass(546114271);
                 case AttributeEnum.Serializable: return new System.SerializableAttribute();
-                case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_SQLServerInfo") { Namespace ="",IsNullable=false};
+                case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_SQLServerInfo") { Namespace ="",IsNullable=false};
             }
             return null;
         }

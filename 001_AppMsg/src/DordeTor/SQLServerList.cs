@@ -264,7 +264,7 @@ namespace DordeTor
                     break;
                 case 7:
                     switch (fieldId) {
-                        case 2554497: return new Fdef("serverList", PrimitiveType.MessageType, 2554497, true, false);
+                        case 2554497: return new Fdef("serverList", PrimitiveType.MESSAGE, 2554497, true, false);
                     }
                     break;
                 case 8:
@@ -279,7 +279,7 @@ namespace DordeTor
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> results = base.getAllFields();
-            results.Add(new Fdef("serverList", PrimitiveType.MessageType, 2554497, true, false));
+            results.Add(new Fdef("serverList", PrimitiveType.MESSAGE, 2554497, true, false));
             return results;
         }
         /// <summary>
@@ -306,8 +306,8 @@ namespace DordeTor
                     switch (fieldId) {
                         case 2554497:
                             switch (attributeName)  {
-                                case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("serverList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case AttributeEnum.ListAttribute: return new ListAttribute("DordeTor.SQLServerInfo");
+                                case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("serverList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                                case AttributeEnum.List: return new ListAttribute("DordeTor.SQLServerInfo");
                                 case AttributeEnum.ProtoMember: return new ProtoMember(2554497);
                             }
                             return null;
@@ -330,7 +330,7 @@ namespace DordeTor
                 case AttributeEnum.ProtoContract: return new ProtoContract();
                 case AttributeEnum.ProtoClass: return new ProtoClass(546199247);
                 case AttributeEnum.Serializable: return new System.SerializableAttribute();
-                case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_SQLServerList") { Namespace ="",IsNullable=false};
+                case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_SQLServerList") { Namespace ="",IsNullable=false};
             }
             return null;
         }

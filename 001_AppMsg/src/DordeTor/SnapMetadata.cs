@@ -282,7 +282,7 @@ namespace DordeTor
                     break;
                 case 5:
                     switch (fieldId) {
-                        case 2980655: return new Fdef("metadata", PrimitiveType.String, 2980655, false, false);
+                        case 2980655: return new Fdef("metadata", PrimitiveType.STRING, 2980655, false, false);
                         case 11947785: return new Fdef("metadataType", PrimitiveType.Uint32, 11947785, false, false);
                     }
                     break;
@@ -302,7 +302,7 @@ namespace DordeTor
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> results = base.getAllFields();
-            results.Add(new Fdef("metadata", PrimitiveType.String, 2980655, false, false));
+            results.Add(new Fdef("metadata", PrimitiveType.STRING, 2980655, false, false));
             results.Add(new Fdef("metadataType", PrimitiveType.Uint32, 11947785, false, false));
             return results;
         }
@@ -326,13 +326,13 @@ namespace DordeTor
                     switch (fieldId) {
                         case 2980655:
                             switch (attributeName)  {
-                                case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember: return new ProtoMember(2980655);
                             }
                             return null;
                         case 11947785:
                             switch (attributeName)  {
-                                case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember: return new ProtoMember(11947785);
                             }
                             return null;
@@ -359,7 +359,7 @@ namespace DordeTor
                 case AttributeEnum.ProtoContract: return new ProtoContract();
                 case AttributeEnum.ProtoClass: return new ProtoClass(547993913);
                 case AttributeEnum.Serializable: return new System.SerializableAttribute();
-                case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_SnapMetadata") { Namespace ="",IsNullable=false};
+                case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("ZENRIVEX_SnapMetadata") { Namespace ="",IsNullable=false};
             }
             return null;
         }

@@ -385,7 +385,7 @@ namespace DordeTor {
 					switch(fieldId) {
 						case 340160: 
 						{
-							return new Fdef("instanceName", PrimitiveType.Vstring, 340160, false, false);
+							return new Fdef("instanceName", PrimitiveType.STRING, 340160, false, false);
 						}
 					}
 					break;
@@ -395,7 +395,7 @@ namespace DordeTor {
 					switch(fieldId) {
 						case 8948182: 
 						{
-							return new Fdef("friendlyName", PrimitiveType.Vstring, 8948182, false, false);
+							return new Fdef("friendlyName", PrimitiveType.STRING, 8948182, false, false);
 						}
 					}
 					break;
@@ -405,7 +405,7 @@ namespace DordeTor {
 					switch(fieldId) {
 						case 15817966: 
 						{
-							return new Fdef("writerId", PrimitiveType.Vstring, 15817966, false, false);
+							return new Fdef("writerId", PrimitiveType.STRING, 15817966, false, false);
 						}
 					}
 					break;
@@ -415,7 +415,7 @@ namespace DordeTor {
 					switch(fieldId) {
 						case 10911137: 
 						{
-							return new Fdef("usage", PrimitiveType.Vstring, 10911137, false, false);
+							return new Fdef("usage", PrimitiveType.STRING, 10911137, false, false);
 						}
 					}
 					break;
@@ -425,7 +425,7 @@ namespace DordeTor {
 					switch(fieldId) {
 						case 12831888: 
 						{
-							return new Fdef("instanceId", PrimitiveType.Vstring, 12831888, false, false);
+							return new Fdef("instanceId", PrimitiveType.STRING, 12831888, false, false);
 						}
 					}
 					break;
@@ -435,7 +435,7 @@ namespace DordeTor {
 					switch(fieldId) {
 						case 14179429: 
 						{
-							return new Fdef("dataSource", PrimitiveType.Vstring, 14179429, false, false);
+							return new Fdef("dataSource", PrimitiveType.STRING, 14179429, false, false);
 						}
 					}
 					break;
@@ -449,12 +449,12 @@ namespace DordeTor {
         /// </summary>
         public override List<Fdef> getAllFields() {
 	   		List <Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new Fdef("instanceId", PrimitiveType.Vstring, 12831888, false, false));
-            fieldDefs.Add(new Fdef("instanceName", PrimitiveType.Vstring, 340160, false, false));
-            fieldDefs.Add(new Fdef("usage", PrimitiveType.Vstring, 10911137, false, false));
-            fieldDefs.Add(new Fdef("dataSource", PrimitiveType.Vstring, 14179429, false, false));
-            fieldDefs.Add(new Fdef("friendlyName", PrimitiveType.Vstring, 8948182, false, false));
-            fieldDefs.Add(new Fdef("writerId", PrimitiveType.Vstring, 15817966, false, false));
+            fieldDefs.Add(new Fdef("instanceId", PrimitiveType.STRING, 12831888, false, false));
+            fieldDefs.Add(new Fdef("instanceName", PrimitiveType.STRING, 340160, false, false));
+            fieldDefs.Add(new Fdef("usage", PrimitiveType.STRING, 10911137, false, false));
+            fieldDefs.Add(new Fdef("dataSource", PrimitiveType.STRING, 14179429, false, false));
+            fieldDefs.Add(new Fdef("friendlyName", PrimitiveType.STRING, 8948182, false, false));
+            fieldDefs.Add(new Fdef("writerId", PrimitiveType.STRING, 15817966, false, false));
 	        return fieldDefs;
         }
 
@@ -470,7 +470,7 @@ namespace DordeTor {
 						case 340160: 
 						{
 							switch(attributeName) {
-								case AttributeEnum.Xml: {
+								case AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								}
 								case AttributeEnum.ProtoMember: {
@@ -490,7 +490,7 @@ namespace DordeTor {
 						case 8948182: 
 						{
 							switch(attributeName) {
-								case AttributeEnum.Xml: {
+								case AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								}
 								case AttributeEnum.ProtoMember: {
@@ -510,7 +510,7 @@ namespace DordeTor {
 						case 15817966: 
 						{
 							switch(attributeName) {
-								case AttributeEnum.Xml: {
+								case AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								}
 								case AttributeEnum.ProtoMember: {
@@ -530,7 +530,7 @@ namespace DordeTor {
 						case 10911137: 
 						{
 							switch(attributeName) {
-								case AttributeEnum.Xml: {
+								case AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								}
 								case AttributeEnum.ProtoMember: {
@@ -550,7 +550,7 @@ namespace DordeTor {
 						case 12831888: 
 						{
 							switch(attributeName) {
-								case AttributeEnum.Xml: {
+								case AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								}
 								case AttributeEnum.ProtoMember: {
@@ -570,7 +570,7 @@ namespace DordeTor {
 						case 14179429: 
 						{
 							switch(attributeName) {
-								case AttributeEnum.Xml: {
+								case AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								}
 								case AttributeEnum.ProtoMember: {
@@ -604,7 +604,7 @@ namespace DordeTor {
 				case AttributeEnum.Serializable: {
 					return new System.SerializableAttribute();
 				}
-				case AttributeEnum.Root: {
+				case AttributeEnum.XmlRootAttribute: {
 					return new XmlRootAttribute("ZENRIVEX_IDENTIFICATION") { Namespace="",IsNullable=false};
 				}
 			}
@@ -1033,7 +1033,7 @@ namespace DordeTor {
 					switch(fieldId) {
 						case 3211521: 
 						{
-							return new Fdef("BACKUP_LOCATIONS", PrimitiveType.VmanagedMsg, 3211521, true, false);
+							return new Fdef("BACKUP_LOCATIONS", PrimitiveType.MESSAGE, 3211521, true, false);
 						}
 					}
 					break;
@@ -1043,7 +1043,7 @@ namespace DordeTor {
 					switch(fieldId) {
 						case 16063704: 
 						{
-							return new Fdef("version", PrimitiveType.Vstring, 16063704, false, false);
+							return new Fdef("version", PrimitiveType.STRING, 16063704, false, false);
 						}
 					}
 					break;
@@ -1053,7 +1053,7 @@ namespace DordeTor {
 					switch(fieldId) {
 						case 9682435: 
 						{
-							return new Fdef("backupSchema", PrimitiveType.Vint, 9682435, false, false);
+							return new Fdef("backupSchema", PrimitiveType.INT32, 9682435, false, false);
 						}
 					}
 					break;
@@ -1063,7 +1063,7 @@ namespace DordeTor {
 					switch(fieldId) {
 						case 13513756: 
 						{
-							return new Fdef("xmlns", PrimitiveType.Vstring, 13513756, false, false);
+							return new Fdef("xmlns", PrimitiveType.STRING, 13513756, false, false);
 						}
 					}
 					break;
@@ -1073,11 +1073,11 @@ namespace DordeTor {
 					switch(fieldId) {
 						case 8529518: 
 						{
-							return new Fdef("IDENTIFICATION", PrimitiveType.VmanagedMsg, 8529518, true, false);
+							return new Fdef("IDENTIFICATION", PrimitiveType.MESSAGE, 8529518, true, false);
 						}
 						case 912338: 
 						{
-							return new Fdef("RESTORE_METHOD", PrimitiveType.VmanagedMsg, 912338, true, false);
+							return new Fdef("RESTORE_METHOD", PrimitiveType.MESSAGE, 912338, true, false);
 						}
 					}
 					break;
@@ -1091,12 +1091,12 @@ namespace DordeTor {
         /// </summary>
         public override List<Fdef> getAllFields() {
 	   		List <Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new Fdef("backupSchema", PrimitiveType.Vint, 9682435, false, false));
-            fieldDefs.Add(new Fdef("xmlns", PrimitiveType.Vstring, 13513756, false, false));
-            fieldDefs.Add(new Fdef("version", PrimitiveType.Vstring, 16063704, false, false));
-            fieldDefs.Add(new Fdef("BACKUP_LOCATIONS", PrimitiveType.VmanagedMsg, 3211521, true, false));
-            fieldDefs.Add(new Fdef("IDENTIFICATION", PrimitiveType.VmanagedMsg, 8529518, true, false));
-            fieldDefs.Add(new Fdef("RESTORE_METHOD", PrimitiveType.VmanagedMsg, 912338, true, false));
+            fieldDefs.Add(new Fdef("backupSchema", PrimitiveType.INT32, 9682435, false, false));
+            fieldDefs.Add(new Fdef("xmlns", PrimitiveType.STRING, 13513756, false, false));
+            fieldDefs.Add(new Fdef("version", PrimitiveType.STRING, 16063704, false, false));
+            fieldDefs.Add(new Fdef("BACKUP_LOCATIONS", PrimitiveType.MESSAGE, 3211521, true, false));
+            fieldDefs.Add(new Fdef("IDENTIFICATION", PrimitiveType.MESSAGE, 8529518, true, false));
+            fieldDefs.Add(new Fdef("RESTORE_METHOD", PrimitiveType.MESSAGE, 912338, true, false));
 	        return fieldDefs;
         }
 
@@ -1135,7 +1135,7 @@ namespace DordeTor {
 						case 16063704: 
 						{
 							switch(attributeName) {
-								case AttributeEnum.Xml: {
+								case AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								}
 								case AttributeEnum.ProtoMember: {
@@ -1155,7 +1155,7 @@ namespace DordeTor {
 						case 9682435: 
 						{
 							switch(attributeName) {
-								case AttributeEnum.Xml: {
+								case AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								}
 								case AttributeEnum.ProtoMember: {
@@ -1175,7 +1175,7 @@ namespace DordeTor {
 						case 13513756: 
 						{
 							switch(attributeName) {
-								case AttributeEnum.Xml: {
+								case AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								}
 								case AttributeEnum.ProtoMember: {
@@ -1248,7 +1248,7 @@ namespace DordeTor {
 				case AttributeEnum.Serializable: {
 					return new System.SerializableAttribute();
 				}
-				case AttributeEnum.Root: {
+				case AttributeEnum.XmlRootAttribute: {
 					return new XmlRootAttribute("ZENRIVEX_WRITER_METADATA") { Namespace="",IsNullable=false};
 				}
 			}

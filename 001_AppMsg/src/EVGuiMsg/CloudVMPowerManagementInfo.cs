@@ -301,13 +301,13 @@ namespace EVGuiMsg {
                         {
                             // All four fields are XML attributes, so XML_ELEMENT and LIST fall to
                             // default and give null.
-                            case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.LOCALE_MSG:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 LocaleMsgAttribute localeMsgAttr1 =  new LocaleMsgAttribute();
                                 localeMsgAttr1.messageId = 1996492991;
                                 return localeMsgAttr1;
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new ProtoMember(6465121);
                             default:
                                 return null;
@@ -319,13 +319,13 @@ namespace EVGuiMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.LOCALE_MSG:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 LocaleMsgAttribute localeMsgAttr2 =  new LocaleMsgAttribute();
                                 localeMsgAttr2.messageId = 1996492992;
                                 return localeMsgAttr2;
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new ProtoMember(7299653);
                             default:
                                 return null;
@@ -337,13 +337,13 @@ namespace EVGuiMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.LOCALE_MSG:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 LocaleMsgAttribute localeMsgAttr3 = new LocaleMsgAttribute();
                                 localeMsgAttr3.messageId = 1996492990;
                                 return localeMsgAttr3;
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new ProtoMember(6693928);
                             default:
                                 return null;
@@ -355,13 +355,13 @@ namespace EVGuiMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.LOCALE_MSG:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 LocaleMsgAttribute localeMsgAttr4 = new LocaleMsgAttribute();
                                 localeMsgAttr4.messageId = 1996492989;
                                 return localeMsgAttr4;
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new ProtoMember(4566359);
                             default:
                                 return null;
@@ -377,13 +377,13 @@ namespace EVGuiMsg {
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
+                case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
+                case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new ProtoClass(225574090);
-                case XmlManagedMsg.AttributeEnum.XML_SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XML_ROOT:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("EVGui_CloudVMPowerManagementInfo") { Namespace="", IsNullable=false };
             }
             // Any other attribute kind gives null here. It is not passed up to the base class.

@@ -12,14 +12,14 @@ namespace EVGuiMsg
     [ProtoContract(), ProtoClass((219071607))]
     public class GetGlobalPolicyDependentCopyListResp : ProcessingInfoBase {
 
-        private Header headerField;
+        private EvveTix.Header headerField;
         private ErrorInfo errorField;
         private List<ArchGroupCopyIdName> CopyListField;
 
         [global::System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = ((long)(1996493027)))]
         [ProtoMember((long)(3465869))]
-        public Header header {
+        public EvveTix.Header header {
             get { return headerField; }
             set { headerField = value; }
         }
@@ -61,7 +61,7 @@ namespace EVGuiMsg
     				// A null header still hands back a fresh empty Header but returns false, so
     				// callers must test the return value rather than the out value to know whether
     				// the field was set.
-    				if (header == null) { fieldValue = new Header(); return false; }
+    				if (header == null) { fieldValue = new EvveTix.Header(); return false; }
     				fieldValue = header;
     				return true;
     			}
@@ -106,7 +106,7 @@ namespace EVGuiMsg
     			{
     				// The cast throws InvalidCastException if the value has the wrong type; a null
     				// value clears the field.
-    				header = (Header) fieldValue;
+    				header = (EvveTix.Header)fieldValue;
     				return;
     			}
     		}
@@ -204,19 +204,19 @@ namespace EVGuiMsg
     				// The fourth argument is true only for CopyList, marking it as the repeated
     				// field; these definitions must agree with getAllFields and the ProtoMember
     				// ids on the properties.
-    				case 3465869: return new Fdef("header", PrimitiveType.MESSAGE_TYPE, 3465869, false, false);
+    				case 3465869: return new Fdef("header", PrimitiveType.MESSAGE, 3465869, false, false);
     			}
     			break;
     			case 4: // (fieldConst=error)
     			switch(fieldId)
     			{
-    				case 12898824: return new Fdef("error", PrimitiveType.MESSAGE_TYPE, 12898824, false, false);
+    				case 12898824: return new Fdef("error", PrimitiveType.MESSAGE, 12898824, false, false);
     			}
     			break;
     			case 7: // (fieldConst=CopyList)
     			switch(fieldId)
     			{
-    				case 11433427: return new Fdef("CopyList", PrimitiveType.MESSAGE_TYPE, 11433427, true, false);
+    				case 11433427: return new Fdef("CopyList", PrimitiveType.MESSAGE, 11433427, true, false);
     			}
     			break;
     		}
@@ -228,9 +228,9 @@ namespace EVGuiMsg
     		// Base fields come first in the list, and this class's fields are appended in
     		// declaration order.
     		List<Fdef> fields = base.getAllFields();
-    		fields.Add(new Fdef("header", PrimitiveType.MESSAGE_TYPE, 3465869, false, false));
-    		fields.Add(new Fdef("error", PrimitiveType.MESSAGE_TYPE, 12898824, false, false));
-    		fields.Add(new Fdef("CopyList", PrimitiveType.MESSAGE_TYPE, 11433427, true, false));
+    		fields.Add(new Fdef("header", PrimitiveType.MESSAGE, 3465869, false, false));
+    		fields.Add(new Fdef("error", PrimitiveType.MESSAGE, 12898824, false, false));
+    		fields.Add(new Fdef("CopyList", PrimitiveType.MESSAGE, 11433427, true, false));
     		return fields;
     	}
 
@@ -246,8 +246,8 @@ namespace EVGuiMsg
     				{
     					// These runtime attributes mirror the attributes on the header property;
     					// when the property attributes change, these must change too.
-    					case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-    					case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute() { messageId = 1996493027};
+    					case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+    					case AttributeEnum.LocaleMsg: return new LocaleMsgAttribute() { messageId = 1996493027};
     					case AttributeEnum.ProtoMember: return new ProtoMember(3465869);
     					// An attribute kind the field does not carry gives null here without
     					// asking the base class.
@@ -261,8 +261,8 @@ namespace EVGuiMsg
     				case 12898824: // GetGlobalPolicyDependentCopyListResp.error
     				switch(attributeName)
     				{
-    					case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-    					case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute() { messageId = 1996493028};
+    					case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+    					case AttributeEnum.LocaleMsg: return new LocaleMsgAttribute() { messageId = 1996493028};
     					case AttributeEnum.ProtoMember: return new ProtoMember(12898824);
     					default: return null;
     				}
@@ -277,9 +277,9 @@ namespace EVGuiMsg
     					// Only CopyList names its element explicitly, matching the
     					// XmlElementAttribute("CopyList") on the property; its ListAttribute names
     					// the element type by its full type name as a string.
-    					case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("CopyList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-    					case AttributeEnum.ListAttribute: return new ListAttribute("EVGuiMsg.ArchGroupCopyIdName");
-    					case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute() { messageId = 1996493029};
+    					case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("CopyList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+    					case AttributeEnum.List: return new ListAttribute("EVGuiMsg.ArchGroupCopyIdName");
+    					case AttributeEnum.LocaleMsg: return new LocaleMsgAttribute() { messageId = 1996493029};
     					case AttributeEnum.ProtoMember: return new ProtoMember(11433427);
     					default: return null;
     				}
@@ -317,13 +317,13 @@ namespace EVGuiMsg
     [ProtoContract(), ProtoClass((227876631))]
     public class GetGlobalPolicyDependentCopyListReq : ProcessingInfoBase {
 
-        private Header headerField;
+        private EvveTix.Header headerField;
         private DorreTo.StoragePolicyEntity storagePolicyField;
 
         [global::System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = ((long)(1996493025)))]
         [ProtoMember((long)(3465869))]
-        public Header header {
+        public EvveTix.Header header {
             get { return headerField; }
             set { headerField = value; }
         }
@@ -351,7 +351,7 @@ namespace EVGuiMsg
     		{
     			case 3465869://GetGlobalPolicyDependentCopyListReq.header
     			{
-    				if (header == null) { fieldValue = new Header(); return false; }
+    				if (header == null) { fieldValue = new EvveTix.Header(); return false; }
     				fieldValue = header;
     				return true;
     			}
@@ -381,7 +381,7 @@ namespace EVGuiMsg
     		{
     			case 3465869://GetGlobalPolicyDependentCopyListReq.header
     			{
-    				header = (Header) fieldValue;
+    				header = (EvveTix.Header)fieldValue;
     				return;
     			}
     		}
@@ -452,13 +452,13 @@ namespace EVGuiMsg
     			case 9: // (fieldConst=header)
     			switch(fieldId)
     			{
-    				case 3465869: return new Fdef("header", PrimitiveType.MESSAGE_TYPE, 3465869, false, false);
+    				case 3465869: return new Fdef("header", PrimitiveType.MESSAGE, 3465869, false, false);
     			}
     			break;
     			case 7: // (fieldConst=storagePolicy)
     			switch(fieldId)
     			{
-    				case 6802317: return new Fdef("storagePolicy", PrimitiveType.MESSAGE_TYPE, 6802317, false, false);
+    				case 6802317: return new Fdef("storagePolicy", PrimitiveType.MESSAGE, 6802317, false, false);
     			}
     			break;
     		}
@@ -471,8 +471,8 @@ namespace EVGuiMsg
     	public override List<Fdef> getAllFields()
     	{
     		List<Fdef> fields = base.getAllFields();
-    		fields.Add(new Fdef("header", PrimitiveType.MESSAGE_TYPE, 3465869, false, false));
-    		fields.Add(new Fdef("storagePolicy", PrimitiveType.MESSAGE_TYPE, 6802317, false, false));
+    		fields.Add(new Fdef("header", PrimitiveType.MESSAGE, 3465869, false, false));
+    		fields.Add(new Fdef("storagePolicy", PrimitiveType.MESSAGE, 6802317, false, false));
     		return fields;
     	}
 
@@ -486,8 +486,8 @@ namespace EVGuiMsg
     				case 3465869: // GetGlobalPolicyDependentCopyListReq.header
     				switch(attributeName)
     				{
-    					case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-    					case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute() { messageId = 1996493025};
+    					case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+    					case AttributeEnum.LocaleMsg: return new LocaleMsgAttribute() { messageId = 1996493025};
     					case AttributeEnum.ProtoMember: return new ProtoMember(3465869);
     					default: return null;
     				}
@@ -499,8 +499,8 @@ namespace EVGuiMsg
     				case 6802317: // GetGlobalPolicyDependentCopyListReq.storagePolicy
     				switch(attributeName)
     				{
-    					case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-    					case AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute() { messageId = 1996493026};
+    					case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+    					case AttributeEnum.LocaleMsg: return new LocaleMsgAttribute() { messageId = 1996493026};
     					case AttributeEnum.ProtoMember: return new ProtoMember(6802317);
     					default: return null;
     				}

@@ -42,12 +42,12 @@ namespace EVGuiMsg {
         /// </summary>
         public bool ArchGroupIdFieldSpecified;
 
-        private Header headerField;
+        private EvveTix.Header headerField;
 
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996491708)]
         [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Header header {
+        public EvveTix.Header header {
             get {
                 return this.headerField;
             }
@@ -84,7 +84,7 @@ namespace EVGuiMsg {
                                 // Header is still handed back so callers never get null.
                                 if (this.header == null)
                                 {
-                                    fieldValue = new Header();
+                                    fieldValue = new EvveTix.Header();
                                     return false;
                                 }
                                 fieldValue = this.header; 
@@ -116,7 +116,7 @@ namespace EVGuiMsg {
                     {
                                 // A null here is accepted, and getFieldValue will then report the
                                 // header as absent.
-                                this.header = (Header)fieldValue; 
+                                this.header = (EvveTix.Header)fieldValue; 
                                 return; 
                     }
                     break;
@@ -190,13 +190,13 @@ namespace EVGuiMsg {
                     {
                         // The fourth argument is false because ArchGroupId is a single value, not
                         // a list.
-                        return new Fdef("ArchGroupId", PrimitiveType.UINT32, 7134884, false, false);
+                        return new Fdef("ArchGroupId", PrimitiveType.Uint32, 7134884, false, false);
                     }
                     break;
                 case 9:  // EVGuiMsg.GetGlobalAuxcopyDependentCopyListReq.header
                     if (fieldId == 3465869)
                     {
-                        return new Fdef("header", PrimitiveType.CLASS, 3465869, false, false); 
+                        return new Fdef("header", PrimitiveType.MESSAGE, 3465869, false, false); 
                     }
                     break;
             }
@@ -208,8 +208,8 @@ namespace EVGuiMsg {
             // Base fields come first and this class's fields are added after them in declaration
             // order.
             List<XmlManagedMsg.Fdef> fieldList = base.getAllFields(); 
-            fieldList.Add(new Fdef("ArchGroupId", PrimitiveType.UINT32, 7134884, false, false));
-            fieldList.Add(new Fdef("header", PrimitiveType.CLASS, 3465869, false, false)); 
+            fieldList.Add(new Fdef("ArchGroupId", PrimitiveType.Uint32, 7134884, false, false));
+            fieldList.Add(new Fdef("header", PrimitiveType.MESSAGE, 3465869, false, false)); 
             return fieldList;
         }
         
@@ -225,13 +225,13 @@ namespace EVGuiMsg {
                         // gets the default null.
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: 
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.LOCALE_MSG: 
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg: 
                                 LocaleMsgAttribute localeMsgAttr1 = new LocaleMsgAttribute(); 
                                 localeMsgAttr1.messageId = 1996491709;
                                 return localeMsgAttr1;
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER: 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: 
                                 return new ProtoMember(7134884);
                             default:
                                 return null;
@@ -243,13 +243,13 @@ namespace EVGuiMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.LOCALE_MSG:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 LocaleMsgAttribute localeMsgAttr2 =  new LocaleMsgAttribute();
                                 localeMsgAttr2.messageId = 1996491708;
                                 return localeMsgAttr2;
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new ProtoMember(3465869);
                             default:
                                 return null;
@@ -266,13 +266,13 @@ namespace EVGuiMsg {
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
+                case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
+                case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new ProtoClass(225634572);
-                case XmlManagedMsg.AttributeEnum.XML_SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XML_ROOT:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("EVGui_GetGlobalAuxcopyDependentCopyListReq") { Namespace="", IsNullable=false };
             }
             // Attribute kinds not listed above give null. This method does not defer to the base

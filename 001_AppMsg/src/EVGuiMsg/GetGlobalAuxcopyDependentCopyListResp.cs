@@ -18,7 +18,7 @@ namespace EVGuiMsg {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetGlobalAuxcopyDependentCopyListResp", Namespace="", IsNullable=false)]
     public class GetGlobalAuxcopyDependentCopyListResp : ProcessingInfoBase {
         
-        private Header headerField;
+        private EvveTix.Header headerField;
 
         /// <summary>
         /// The header uses the same member id, 3465869, as in the request, but it has its own
@@ -27,7 +27,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996491710)]
         [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Header header {
+        public EvveTix.Header header {
             get {
                 return this.headerField;
             }
@@ -113,7 +113,7 @@ namespace EVGuiMsg {
                     {
                                 if (this.header == null)
                                 {
-                                    fieldValue = new Header();
+                                    fieldValue = new EvveTix.Header();
                                     return false;
                                 }
                                 fieldValue = this.header; 
@@ -148,7 +148,7 @@ namespace EVGuiMsg {
                 case 9:  // EVGuiMsg.GetGlobalAuxcopyDependentCopyListResp.header
                     if (fieldId == 3465869)
                     {
-                                this.header = (Header)fieldValue; 
+                                this.header = (EvveTix.Header)fieldValue; 
                                 return; 
                     }
                     break;
@@ -230,7 +230,7 @@ namespace EVGuiMsg {
                 case 4:  // EVGuiMsg.GetGlobalAuxcopyDependentCopyListResp.error
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", PrimitiveType.CLASS, 12898824, false, false); 
+                        return new Fdef("error", PrimitiveType.MESSAGE, 12898824, false, false); 
                     }
                     break;
                 case 7:  // EVGuiMsg.GetGlobalAuxcopyDependentCopyListResp.CopyList
@@ -238,13 +238,13 @@ namespace EVGuiMsg {
                     {
                         // The fourth argument is true because CopyList is a repeated field. error
                         // and header pass false.
-                        return new Fdef("CopyList", PrimitiveType.CLASS, 11433427, true, false); 
+                        return new Fdef("CopyList", PrimitiveType.MESSAGE, 11433427, true, false); 
                     }
                     break;
                 case 9:  // EVGuiMsg.GetGlobalAuxcopyDependentCopyListResp.header
                     if (fieldId == 3465869)
                     {
-                        return new Fdef("header", PrimitiveType.CLASS, 3465869, false, false); 
+                        return new Fdef("header", PrimitiveType.MESSAGE, 3465869, false, false); 
                     }
                     break;
             }
@@ -254,9 +254,9 @@ namespace EVGuiMsg {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = base.getAllFields(); 
-            fieldList.Add(new Fdef("header", PrimitiveType.CLASS, 3465869, false, false)); 
-            fieldList.Add(new Fdef("error", PrimitiveType.CLASS, 12898824, false, false)); 
-            fieldList.Add(new Fdef("CopyList", PrimitiveType.CLASS, 11433427, true, false)); 
+            fieldList.Add(new Fdef("header", PrimitiveType.MESSAGE, 3465869, false, false)); 
+            fieldList.Add(new Fdef("error", PrimitiveType.MESSAGE, 12898824, false, false)); 
+            fieldList.Add(new Fdef("CopyList", PrimitiveType.MESSAGE, 11433427, true, false)); 
             return fieldList;
         }
         
@@ -270,13 +270,13 @@ namespace EVGuiMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.LOCALE_MSG:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 LocaleMsgAttribute localeMsgAttr1 =  new LocaleMsgAttribute();
                                 localeMsgAttr1.messageId = 1996491711;
                                 return localeMsgAttr1;
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new ProtoMember(12898824);
                             default:
                                 return null;
@@ -288,19 +288,19 @@ namespace EVGuiMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // The explicit element name "CopyList" keeps the XML name the same
                                 // as the property name.
                                 return new System.Xml.Serialization.XmlElementAttribute("CopyList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.LIST:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 // The LIST attribute gives the element type name, which must stay
                                 // the same as in the property's ListAttribute.
                                 return new ListAttribute("EVGuiMsg.ArchGroupCopyIdName");
-                            case XmlManagedMsg.AttributeEnum.LOCALE_MSG:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 LocaleMsgAttribute localeMsgAttr2 =  new LocaleMsgAttribute();
                                 localeMsgAttr2.messageId = 1996491712;
                                 return localeMsgAttr2;
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new ProtoMember(11433427);
                             default:
                                 return null;
@@ -312,13 +312,13 @@ namespace EVGuiMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.LOCALE_MSG:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 LocaleMsgAttribute localeMsgAttr3 = new LocaleMsgAttribute();
                                 localeMsgAttr3.messageId = 1996491710;
                                 return localeMsgAttr3;
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new ProtoMember(3465869);
                             default:
                                 return null;
@@ -334,13 +334,13 @@ namespace EVGuiMsg {
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
+                case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
+                case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new ProtoClass(233453858);
-                case XmlManagedMsg.AttributeEnum.XML_SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XML_ROOT:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("EVGui_GetGlobalAuxcopyDependentCopyListResp") { Namespace="", IsNullable=false };
             }
             return null;

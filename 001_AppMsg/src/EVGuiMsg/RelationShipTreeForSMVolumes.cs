@@ -161,7 +161,7 @@ namespace EVGuiMsg {
                         {
                             // The first true marks Level0 as a repeated field, which lines up with
                             // the ListAttribute and getElementInstance.
-                            return new XmlManagedMsg.Fdef("Level0", XmlManagedMsg.PrimitiveType.Message, ((uint)(7782732)), true, false);
+                            return new XmlManagedMsg.Fdef("Level0", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(7782732)), true, false);
                         }
                     }
                     break;
@@ -173,7 +173,7 @@ namespace EVGuiMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l;
             l = base.getAllFields();
-            l.Add(new XmlManagedMsg.Fdef("Level0", XmlManagedMsg.PrimitiveType.Message, ((uint)(7782732)), true, false));
+            l.Add(new XmlManagedMsg.Fdef("Level0", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(7782732)), true, false));
             return l;
         }
         
@@ -192,7 +192,7 @@ namespace EVGuiMsg {
                                 {
                                     return new System.Xml.Serialization.XmlElementAttribute("Level0") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                            case XmlManagedMsg.AttributeEnum.ListAttribute:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 {
                                     // The element type is given by its full name as a string. It
                                     // must be renamed along with ParentVolumeId.
@@ -226,7 +226,7 @@ namespace EVGuiMsg {
                 {
                     return new System.SerializableAttribute();
                 }
-            case XmlManagedMsg.AttributeEnum.XmlRoot:
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                 {
                     // Kept the same as the class's XmlRoot attribute, so reflection and this
                     // lookup agree on the root element.

@@ -187,7 +187,7 @@ namespace EVGuiMsg
                         case 8339195:
                              // The fourth argument is true only for this list field, in both
                              // getFieldDef and getAllFields.
-                             return new XmlManagedMsg.Fdef ("snmv3InfoList", XmlManagedMsg.PrimitiveType.XmlClass , 8339195, true, false);
+                             return new XmlManagedMsg.Fdef ("snmv3InfoList", XmlManagedMsg.PrimitiveType.MESSAGE , 8339195, true, false);
 
                         default:
                             break;
@@ -206,7 +206,7 @@ namespace EVGuiMsg
         {
             List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
 
-            allFields.Add(new XmlManagedMsg.Fdef ("snmv3InfoList", XmlManagedMsg.PrimitiveType.XmlClass, 8339195, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef ("snmv3InfoList", XmlManagedMsg.PrimitiveType.MESSAGE, 8339195, true, false));
 
             return allFields;
         }
@@ -221,17 +221,17 @@ namespace EVGuiMsg
                         case 8339195:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute ()
                                     {
                                         ElementName="snmv3InfoList",
                                         Form=System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
 
-                                case XmlManagedMsg.AttributeEnum.ListAttribute:
+                                case XmlManagedMsg.AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute ("EVGuiMsg.SNMPV3Info");
 
-                                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                     return new XmlManagedMsg.LocaleMsgAttribute ()
                                     {
                                         messageId = 1996491544
@@ -263,7 +263,7 @@ namespace EVGuiMsg
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass (228071393);
 
-                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute ();
 
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

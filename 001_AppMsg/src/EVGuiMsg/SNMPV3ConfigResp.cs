@@ -179,7 +179,7 @@ namespace EVGuiMsg
                     switch(fieldId)
                     {
                         case 8339195:
-                             return new XmlManagedMsg.Fdef ("snmv3InfoList", XmlManagedMsg.PrimitiveType.XmlClass , 8339195, true, false);
+                             return new XmlManagedMsg.Fdef ("snmv3InfoList", XmlManagedMsg.PrimitiveType.MESSAGE , 8339195, true, false);
 
                         default:
                             break;
@@ -198,7 +198,7 @@ namespace EVGuiMsg
         {
             List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
 
-            allFields.Add(new XmlManagedMsg.Fdef ("snmv3InfoList", XmlManagedMsg.PrimitiveType.XmlClass, 8339195, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef ("snmv3InfoList", XmlManagedMsg.PrimitiveType.MESSAGE, 8339195, true, false));
 
             return allFields;
         }
@@ -213,17 +213,17 @@ namespace EVGuiMsg
                         case 8339195:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute ()
                                     {
                                         ElementName="snmv3InfoList",
                                         Form=System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
 
-                                case XmlManagedMsg.AttributeEnum.ListAttribute:
+                                case XmlManagedMsg.AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute ("EVGuiMsg.SNMPV3Info");
 
-                                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                     return new XmlManagedMsg.LocaleMsgAttribute ()
                                     {
                                         messageId = 1996491545
@@ -255,7 +255,7 @@ namespace EVGuiMsg
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass (225109229);
 
-                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute ();
 
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -490,7 +490,7 @@ namespace EVGuiMsg
                     switch(fieldId)
                     {
                         case 12427860:
-                            return new XmlManagedMsg.Fdef ("privacyCredentials", XmlManagedMsg.PrimitiveType.@bool, 12427860, false, false);
+                            return new XmlManagedMsg.Fdef ("privacyCredentials", XmlManagedMsg.PrimitiveType.BOOLEAN, 12427860, false, false);
 
                         default:
                             break;
@@ -501,7 +501,7 @@ namespace EVGuiMsg
                     switch(fieldId)
                     {
                         case 4008391:
-                             return new XmlManagedMsg.Fdef ("privacyAlgorithm", XmlManagedMsg.PrimitiveType.XmlEnum, 4008391, false, true);
+                             return new XmlManagedMsg.Fdef ("privacyAlgorithm", XmlManagedMsg.PrimitiveType.ENUM, 4008391, false, true);
 
                         default:
                             break;
@@ -523,7 +523,7 @@ namespace EVGuiMsg
                     switch(fieldId)
                     {
                         case 1768694:
-                            return new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.@string, 1768694, false, false);
+                            return new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false);
 
                         default:
                             break;
@@ -545,7 +545,7 @@ namespace EVGuiMsg
                     switch(fieldId)
                     {
                         case 12577506:
-                            return new XmlManagedMsg.Fdef ("encrypAlgo", XmlManagedMsg.PrimitiveType.@string, 12577506, false, false);
+                            return new XmlManagedMsg.Fdef ("encrypAlgo", XmlManagedMsg.PrimitiveType.STRING, 12577506, false, false);
 
                         default:
                             break;
@@ -556,7 +556,7 @@ namespace EVGuiMsg
                     switch(fieldId)
                     {
                         case 1232979:
-                            return new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.@string, 1232979, false, false);
+                            return new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false);
 
                         default:
                             break;
@@ -579,17 +579,17 @@ namespace EVGuiMsg
         {
             List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
 
-            allFields.Add(new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.@string, 1232979, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false));
 
             allFields.Add(new XmlManagedMsg.Fdef ("password", XmlManagedMsg.PrimitiveType.XmlByte, 9026203, false, false));
 
-            allFields.Add(new XmlManagedMsg.Fdef ("privacyCredentials", XmlManagedMsg.PrimitiveType.@bool, 12427860, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef ("privacyCredentials", XmlManagedMsg.PrimitiveType.BOOLEAN, 12427860, false, false));
 
-            allFields.Add(new XmlManagedMsg.Fdef ("privacyAlgorithm", XmlManagedMsg.PrimitiveType.XmlEnum, 4008391, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef ("privacyAlgorithm", XmlManagedMsg.PrimitiveType.ENUM, 4008391, false, true));
 
-            allFields.Add(new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.@string, 1768694, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false));
 
-            allFields.Add(new XmlManagedMsg.Fdef ("encrypAlgo", XmlManagedMsg.PrimitiveType.@string, 12577506, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef ("encrypAlgo", XmlManagedMsg.PrimitiveType.STRING, 12577506, false, false));
 
             allFields.Add(new XmlManagedMsg.Fdef ("privacyPassword", XmlManagedMsg.PrimitiveType.XmlByte, 2964035, false, false));
 
@@ -610,16 +610,16 @@ namespace EVGuiMsg
                         case 12427860:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.TextAttribute:
+                                case XmlManagedMsg.AttributeEnum.Text:
                                     return new XmlManagedMsg.TextAttribute ()
                                     {
                                         text="Privacy Credentials",
                                     };
 
-                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute ();
 
-                                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                     return new XmlManagedMsg.LocaleMsgAttribute ()
                                     {
                                         messageId = 1996491543
@@ -642,18 +642,18 @@ namespace EVGuiMsg
                         case 4008391:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute ();
 
                                 // The DefaultValue attribute exists only on privacyAlgorithm. The
                                 // other fields return null for this attribute kind.
-                                case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
+                                case XmlManagedMsg.AttributeEnum.DefaultValue:
                                     return new XmlManagedMsg.DefaultValueAttribute ()
                                     {
                                         defaultValue=PrivacyAlgorithm.DES,
                                     };
 
-                                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                     return new XmlManagedMsg.LocaleMsgAttribute ()
                                     {
                                         messageId = 1996491541
@@ -683,16 +683,16 @@ namespace EVGuiMsg
                                         name="p",
                                     };
 
-                                case XmlManagedMsg.AttributeEnum.TextAttribute:
+                                case XmlManagedMsg.AttributeEnum.Text:
                                     return new XmlManagedMsg.TextAttribute ()
                                     {
                                         text="Password",
                                     };
 
-                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute ();
 
-                                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                     return new XmlManagedMsg.LocaleMsgAttribute ()
                                     {
                                         messageId = 1996491538
@@ -713,16 +713,16 @@ namespace EVGuiMsg
                         case 1768694:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.TextAttribute:
+                                case XmlManagedMsg.AttributeEnum.Text:
                                     return new XmlManagedMsg.TextAttribute ()
                                     {
                                         text="User Name",
                                     };
 
-                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute ();
 
-                                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                     return new XmlManagedMsg.LocaleMsgAttribute ()
                                     {
                                         messageId = 1996491539
@@ -752,16 +752,16 @@ namespace EVGuiMsg
                                         name="p",
                                     };
 
-                                case XmlManagedMsg.AttributeEnum.TextAttribute:
+                                case XmlManagedMsg.AttributeEnum.Text:
                                     return new XmlManagedMsg.TextAttribute ()
                                     {
                                         text="Privacy Password",
                                     };
 
-                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute ();
 
-                                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                     return new XmlManagedMsg.LocaleMsgAttribute ()
                                     {
                                         messageId = 1996491542
@@ -782,16 +782,16 @@ namespace EVGuiMsg
                         case 12577506:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.TextAttribute:
+                                case XmlManagedMsg.AttributeEnum.Text:
                                     return new XmlManagedMsg.TextAttribute ()
                                     {
                                         text="Encryption Algorithm    ",
                                     };
 
-                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute ();
 
-                                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                     return new XmlManagedMsg.LocaleMsgAttribute ()
                                     {
                                         messageId = 1996491540
@@ -812,16 +812,16 @@ namespace EVGuiMsg
                         case 1232979:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.TextAttribute:
+                                case XmlManagedMsg.AttributeEnum.Text:
                                     return new XmlManagedMsg.TextAttribute ()
                                     {
                                         text="Host Name",
                                     };
 
-                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute ();
 
-                                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                     return new XmlManagedMsg.LocaleMsgAttribute ()
                                     {
                                         messageId = 1996491537
@@ -857,7 +857,7 @@ namespace EVGuiMsg
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass (218681257);
 
-                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute ();
 
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -154,7 +154,7 @@ namespace EVGuiMsg {
                     if (fieldId == 8339195)
                     {
                         // Marked as a list (true) of class-typed items.
-                        return new Fdef("snmv3InfoList", PrimitiveType.CLASS, 8339195, true, false); 
+                        return new Fdef("snmv3InfoList", PrimitiveType.MESSAGE, 8339195, true, false); 
                     }
                     break;
             }
@@ -164,7 +164,7 @@ namespace EVGuiMsg {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = base.getAllFields(); 
-            fieldList.Add(new Fdef("snmv3InfoList", PrimitiveType.CLASS, 8339195, true, false)); 
+            fieldList.Add(new Fdef("snmv3InfoList", PrimitiveType.MESSAGE, 8339195, true, false)); 
             return fieldList;
         }
         
@@ -178,17 +178,17 @@ namespace EVGuiMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // The element name is given explicitly here, and it must match the
                                 // one on the property.
                                 return new System.Xml.Serialization.XmlElementAttribute("snmv3InfoList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.LIST:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new ListAttribute("EVGuiMsg.SNMPV3Info");
-                            case XmlManagedMsg.AttributeEnum.LOCALE_MSG:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 LocaleMsgAttribute localeMsgAttr1 =  new LocaleMsgAttribute();
                                 localeMsgAttr1.messageId = 1996491546;
                                 return localeMsgAttr1;
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new ProtoMember(8339195);
                             default:
                                 return null;
@@ -203,13 +203,13 @@ namespace EVGuiMsg {
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
+                case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
+                case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new ProtoClass(233508031);
-                case XmlManagedMsg.AttributeEnum.XML_SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XML_ROOT:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("EVGui_SetSNMPV3Config") { Namespace="", IsNullable=false };
             }
             return null;

@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 
 using VelraTro;
-using Pelvevel.CVXMLUtilitiesMsg;
 using XmlManagedMsg;
 
 namespace LogMonitoringMsg

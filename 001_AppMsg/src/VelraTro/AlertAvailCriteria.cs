@@ -425,7 +425,7 @@ criteriaNameIdFieldSpecified;
                     
                     if (fieldId == 9791710) {
                         return new Fdef(
-                            "escReportOption", XmlManagedMsg.PrimitiveType.UInt4, 9791710, false, false);
+                            "escReportOption", XmlManagedMsg.PrimitiveType.Uint32, 9791710, false, false);
                     }
                     break;
                 }
@@ -433,15 +433,15 @@ criteriaNameIdFieldSpecified;
                     
                     if (fieldId == 15471305) {
                         return new Fdef(
-                            "reportOption", XmlManagedMsg.PrimitiveType.UInt4, 15471305, false, false);
+                            "reportOption", XmlManagedMsg.PrimitiveType.Uint32, 15471305, false, false);
                     }
                     else if (fieldId == 11351115) {
                         return new Fdef(
-                            "defaultSelection", XmlManagedMsg.PrimitiveType.UInt4, 11351115, false, false);
+                            "defaultSelection", XmlManagedMsg.PrimitiveType.Uint32, 11351115, false, false);
                     }
                     else if (fieldId == 7027255) {
                         return new Fdef(
-                            "tokenList", XmlManagedMsg.PrimitiveType.Class, 7027255, true, false);
+                            "tokenList", XmlManagedMsg.PrimitiveType.MESSAGE, 7027255, true, false);
                     }
                     break;
                 }
@@ -449,7 +449,7 @@ criteriaNameIdFieldSpecified;
                     
                     if (fieldId == 4887877) {
                         return new Fdef(
-                            "criteriaNameId", XmlManagedMsg.PrimitiveType.UInt4, 4887877, false, false);
+                            "criteriaNameId", XmlManagedMsg.PrimitiveType.Uint32, 4887877, false, false);
                     }
                     break;
                 }
@@ -457,7 +457,7 @@ criteriaNameIdFieldSpecified;
                     
                     if (fieldId == 6261978) {
                         return new Fdef(
-                            "criteriaId", XmlManagedMsg.PrimitiveType.UInt4, 6261978, false, false);
+                            "criteriaId", XmlManagedMsg.PrimitiveType.Uint32, 6261978, false, false);
                     }
                     break;
                 }
@@ -472,17 +472,17 @@ criteriaNameIdFieldSpecified;
         public override List<Fdef> getAllFields() {
             List<Fdef> tempFields = base.getAllFields();
             tempFields.Add(new Fdef(
-                    "criteriaId", PrimitiveType.UInt4, 6261978, false, false));
+                    "criteriaId", PrimitiveType.Uint32, 6261978, false, false));
             tempFields.Add(new Fdef(
-                    "reportOption", PrimitiveType.UInt4, 15471305, false, false));
+                    "reportOption", PrimitiveType.Uint32, 15471305, false, false));
             tempFields.Add(new Fdef(
-                    "defaultSelection", PrimitiveType.UInt4, 11351115, false, false));
+                    "defaultSelection", PrimitiveType.Uint32, 11351115, false, false));
             tempFields.Add(new Fdef(
-                    "escReportOption", PrimitiveType.UInt4, 9791710, false, false));
+                    "escReportOption", PrimitiveType.Uint32, 9791710, false, false));
             tempFields.Add(new Fdef(
-                    "criteriaNameId", PrimitiveType.UInt4, 4887877, false, false));
+                    "criteriaNameId", PrimitiveType.Uint32, 4887877, false, false));
             tempFields.Add(new Fdef(
-                    "tokenList", PrimitiveType.Class, 7027255, true, false));
+                    "tokenList", PrimitiveType.MESSAGE, 7027255, true, false));
             return tempFields;
         }
 
@@ -550,7 +550,7 @@ criteriaNameIdFieldSpecified;
                             case AttributeEnum.XmlElement: {
                                     return new XmlElementAttribute("tokenList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 }
-                            case AttributeEnum.ListAttribute: {
+                            case AttributeEnum.List: {
                                     return new ListAttribute("VelraTro.AlertNotifToken");
                                 }
                             case AttributeEnum.ProtoMember: {
@@ -621,7 +621,7 @@ criteriaNameIdFieldSpecified;
                 case AttributeEnum.Serializable: {
                         return new System.SerializableAttribute();
                     }
-                case AttributeEnum.XmlRoot: {
+                case AttributeEnum.XmlRootAttribute: {
                         return new XmlRootAttribute("LorroTro_AlertAvailCriteria") { Namespace = "", IsNullable = false };
                     }
             }

@@ -399,7 +399,7 @@ idNameDefFieldSpecified;
                     
                     if (fieldId == 3145580) {
                         return new Fdef(
-                            "flag", XmlManagedMsg.PrimitiveType.Int4, 3145580, false, false);
+                            "flag", XmlManagedMsg.PrimitiveType.INT32, 3145580, false, false);
                     }
                     break;
                 }
@@ -407,11 +407,11 @@ idNameDefFieldSpecified;
                     
                     if (fieldId == 9045272) {
                         return new Fdef(
-                            "nodeNameDef", XmlManagedMsg.PrimitiveType.String, 9045272, false, false);
+                            "nodeNameDef", XmlManagedMsg.PrimitiveType.STRING, 9045272, false, false);
                     }
                     else if (fieldId == 6292262) {
                         return new Fdef(
-                            "parentNodeType", XmlManagedMsg.PrimitiveType.Int4, 6292262, false, false);
+                            "parentNodeType", XmlManagedMsg.PrimitiveType.INT32, 6292262, false, false);
                     }
                     break;
                 }
@@ -419,11 +419,11 @@ idNameDefFieldSpecified;
                     
                     if (fieldId == 15584173) {
                         return new Fdef(
-                            "nodeName", XmlManagedMsg.PrimitiveType.String, 15584173, false, false);
+                            "nodeName", XmlManagedMsg.PrimitiveType.STRING, 15584173, false, false);
                     }
                     else if (fieldId == 14821343) {
                         return new Fdef(
-                            "idNameDef", XmlManagedMsg.PrimitiveType.String, 14821343, false, false);
+                            "idNameDef", XmlManagedMsg.PrimitiveType.STRING, 14821343, false, false);
                     }
                     break;
                 }
@@ -431,7 +431,7 @@ idNameDefFieldSpecified;
                     
                     if (fieldId == 15786076) {
                         return new Fdef(
-                            "nodeType", XmlManagedMsg.PrimitiveType.Int4, 15786076, false, false);
+                            "nodeType", XmlManagedMsg.PrimitiveType.INT32, 15786076, false, false);
                     }
                     break;
                 }
@@ -445,17 +445,17 @@ idNameDefFieldSpecified;
         public override List<Fdef> getAllFields() {
             List<Fdef> tempFields = base.getAllFields();
             tempFields.Add(new Fdef(
-                    "nodeName", PrimitiveType.String, 15584173, false, false));
+                    "nodeName", PrimitiveType.STRING, 15584173, false, false));
             tempFields.Add(new Fdef(
-                    "nodeNameDef", PrimitiveType.String, 9045272, false, false));
+                    "nodeNameDef", PrimitiveType.STRING, 9045272, false, false));
             tempFields.Add(new Fdef(
-                    "flag", PrimitiveType.Int4, 3145580, false, false));
+                    "flag", PrimitiveType.INT32, 3145580, false, false));
             tempFields.Add(new Fdef(
-                    "parentNodeType", PrimitiveType.Int4, 6292262, false, false));
+                    "parentNodeType", PrimitiveType.INT32, 6292262, false, false));
             tempFields.Add(new Fdef(
-                    "nodeType", PrimitiveType.Int4, 15786076, false, false));
+                    "nodeType", PrimitiveType.INT32, 15786076, false, false));
             tempFields.Add(new Fdef(
-                    "idNameDef", PrimitiveType.String, 14821343, false, false));
+                    "idNameDef", PrimitiveType.STRING, 14821343, false, false));
             return tempFields;
         }
 
@@ -590,7 +590,7 @@ idNameDefFieldSpecified;
                 case AttributeEnum.Serializable: {
                         return new System.SerializableAttribute();
                     }
-                case AttributeEnum.XmlRoot: {
+                case AttributeEnum.XmlRootAttribute: {
                         return new XmlRootAttribute("LorroTro_Entity") { Namespace = "", IsNullable = false };
                     }
             }

@@ -1,0 +1,7 @@
+namespace DordeTor
+{
+    /// <summary>One parameter of a failure reason (FailureReason.frparameters).</summary>
+    public class FailureReasonParam : ProcessingInfoBase
+    {
+    }
+}

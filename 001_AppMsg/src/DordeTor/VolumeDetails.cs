@@ -1,0 +1,7 @@
+namespace DordeTor
+{
+    /// <summary>Volume information of a snapshot (SnapDetails.VolumeInfo).</summary>
+    public class VolumeDetails : ProcessingInfoBase
+    {
+    }
+}

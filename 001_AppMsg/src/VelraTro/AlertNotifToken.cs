@@ -1,0 +1,7 @@
+namespace VelraTro
+{
+    /// <summary>One token of an alert's notification criteria (AlertAvailCriteria.tokenList).</summary>
+    public class AlertNotifToken : ProcessingInfoBase
+    {
+    }
+}
