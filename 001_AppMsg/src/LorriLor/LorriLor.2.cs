@@ -8,8 +8,8 @@ namespace LorriLor {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("LANBETECServer_GetNASFilerResp", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(263514236)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(263514236)]
     public class GetNASFilerResp : ProcessingInfoBase {
         
         /// <summary>
@@ -45,7 +45,7 @@ namespace LorriLor {
         /// exchange with peers that keep the old number.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8950480)]
+        [XmlManagedMsg.ProtoMember(8950480)]
         public int filerType {
             get {
                 return this.filerTypeField;
@@ -57,7 +57,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(15538409)]
+        [XmlManagedMsg.ProtoMember(15538409)]
         public string filerHostName {
             get {
                 return this.filerHostNameField;
@@ -69,7 +69,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(654897)]
+        [XmlManagedMsg.ProtoMember(654897)]
         public ulong filerId {
             get {
                 return this.filerIdField;
@@ -85,7 +85,7 @@ namespace LorriLor {
         /// rather than a ulong. The shared tag does not imply a shared type.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2438726)]
+        [XmlManagedMsg.ProtoMember(2438726)]
         public ulong clientId {
             get {
                 return this.clientIdField;
@@ -103,8 +103,8 @@ namespace LorriLor {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("LANBETECServer_QLMTableFileInfo", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(265565638)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(265565638)]
     public class QLMTableFileInfo : ProcessingInfoBase {
         private uint monitoringPolicyIdField;
         public bool monitoringPolicyIdFieldSpecified;
@@ -133,7 +133,7 @@ namespace LorriLor {
         /// while this one is a uint. Values above int.MaxValue cannot be carried by both.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3369557)]
+        [XmlManagedMsg.ProtoMember(3369557)]
         public uint monitoringPolicyId {
             get {
                 return this.monitoringPolicyIdField;
@@ -145,7 +145,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2109499)]
+        [XmlManagedMsg.ProtoMember(2109499)]
         public string dumpFileName {
             get {
                 return this.dumpFileNameField;
@@ -157,7 +157,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9043301)]
+        [XmlManagedMsg.ProtoMember(9043301)]
         public string dumpFileLocation {
             get {
                 return this.dumpFileLocationField;
@@ -169,7 +169,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1134945)]
+        [XmlManagedMsg.ProtoMember(1134945)]
         public int isOverWrite {
             get {
                 return this.isOverWriteField;
@@ -181,7 +181,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2359158)]
+        [XmlManagedMsg.ProtoMember(2359158)]
         public string serverTableName {
             get {
                 return this.serverTableNameField;
@@ -193,7 +193,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4623891)]
+        [XmlManagedMsg.ProtoMember(4623891)]
         public string formatFile {
             get {
                 return this.formatFileField;
@@ -211,8 +211,8 @@ namespace LorriLor {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("LANBETECServer_QLMReplicateDBReq", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(258874857)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(258874857)]
     public class QLMReplicateDBReq : ProcessingInfoBase {
         
         private int monitoringPolicyIdField;
@@ -236,7 +236,7 @@ namespace LorriLor {
         private QReqHeaderMsg headerField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3369557)]
+        [XmlManagedMsg.ProtoMember(3369557)]
         public int monitoringPolicyId {
             get {
                 return this.monitoringPolicyIdField;
@@ -248,7 +248,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(633272)]
+        [XmlManagedMsg.ProtoMember(633272)]
         public long jobId {
             get {
                 return this.jobIdField;
@@ -264,7 +264,7 @@ namespace LorriLor {
         /// or null list produces no such elements at all.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tableInfoList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(11039834)]
+        [XmlManagedMsg.ProtoMember(11039834)]
         [XmlManagedMsg.ListAttribute("LorriLor.QLMTableFileInfo")]
         public System.Collections.Generic.List<QLMTableFileInfo> tableInfoList {
             get {
@@ -280,7 +280,7 @@ namespace LorriLor {
         /// 2438726.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2438726)]
+        [XmlManagedMsg.ProtoMember(2438726)]
         public int clientId {
             get {
                 return this.clientIdField;
@@ -296,7 +296,7 @@ namespace LorriLor {
         /// either one changes.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QReqHeaderMsg header {
             get {
                 return this.headerField;
@@ -313,8 +313,8 @@ namespace LorriLor {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("LANBETECServer_QLMReplicateDBResp", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(257269733)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(257269733)]
     public class QLMReplicateDBResp : ProcessingInfoBase {
         
         private QErrorMsg errorMsgField;
@@ -322,7 +322,7 @@ namespace LorriLor {
         private QReqHeaderMsg headerField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3588185)]
+        [XmlManagedMsg.ProtoMember(3588185)]
         public QErrorMsg errorMsg {
             get {
                 return this.errorMsgField;
@@ -333,7 +333,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QReqHeaderMsg header {
             get {
                 return this.headerField;
@@ -350,8 +350,8 @@ namespace LorriLor {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("LANBETECServer_VMCustomizationSpecInfo", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(265679237)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(265679237)]
     public class VMCustomizationSpecInfo : ProcessingInfoBase {
         private string lastUpdateTimeField;
         public bool lastUpdateTimeFieldSpecified;
@@ -373,7 +373,7 @@ namespace LorriLor {
         public bool changeVersionFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13835884)]
+        [XmlManagedMsg.ProtoMember(13835884)]
         public string lastUpdateTime {
             get {
                 return this.lastUpdateTimeField;
@@ -385,7 +385,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3507196)]
+        [XmlManagedMsg.ProtoMember(3507196)]
         public string description {
             get {
                 return this.descriptionField;
@@ -397,7 +397,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3373707)]
+        [XmlManagedMsg.ProtoMember(3373707)]
         public string name {
             get {
                 return this.nameField;
@@ -409,7 +409,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3575610)]
+        [XmlManagedMsg.ProtoMember(3575610)]
         public string type {
             get {
                 return this.typeField;
@@ -421,7 +421,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10099464)]
+        [XmlManagedMsg.ProtoMember(10099464)]
         public string changeVersion {
             get {
                 return this.changeVersionField;
@@ -439,14 +439,14 @@ namespace LorriLor {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("LANBETECServer_VMCustomizationSpecInfoList", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(267111363)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(267111363)]
     public class VMCustomizationSpecInfoList : ProcessingInfoBase {
         
         private System.Collections.Generic.List<VMCustomizationSpecInfo> customizationSpecInfoField;
         
         [System.Xml.Serialization.XmlElementAttribute("customizationSpecInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(1180668)]
+        [XmlManagedMsg.ProtoMember(1180668)]
         [XmlManagedMsg.ListAttribute("LorriLor.VMCustomizationSpecInfo")]
         public System.Collections.Generic.List<VMCustomizationSpecInfo> customizationSpecInfo {
             get {
@@ -464,8 +464,8 @@ namespace LorriLor {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("LANBETECServer_FSUser", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(254622264)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(254622264)]
     public class FSUser : ProcessingInfoBase {
         private int userIdField;
         public bool userIdFieldSpecified;
@@ -477,7 +477,7 @@ namespace LorriLor {
         /// Tag 2829894 is also used by RenreNex Header.userId, which is a uint rather than an int.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2829894)]
+        [XmlManagedMsg.ProtoMember(2829894)]
         public int userId {
             get {
                 return this.userIdField;
@@ -489,7 +489,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1768694)]
+        [XmlManagedMsg.ProtoMember(1768694)]
         public string userName {
             get {
                 return this.userNameField;
@@ -506,8 +506,8 @@ namespace LorriLor {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("LANBETECServer_FSGroup", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(263484850)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(263484850)]
     public class FSGroup : ProcessingInfoBase {
         
         private int groupIdField;
@@ -519,7 +519,7 @@ namespace LorriLor {
         public bool groupNameFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8215546)]
+        [XmlManagedMsg.ProtoMember(8215546)]
         public int groupId {
             get {
                 return this.groupIdField;
@@ -531,7 +531,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9997738)]
+        [XmlManagedMsg.ProtoMember(9997738)]
         public string groupName {
             get {
                 return this.groupNameField;
@@ -549,8 +549,8 @@ namespace LorriLor {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("LANBETECServer_FSAnalysisInfo", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(263311127)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(263311127)]
     public class FSAnalysisInfo : ProcessingInfoBase {
         
         private System.Collections.Generic.List<string> fileSystemNameField;
@@ -564,7 +564,7 @@ namespace LorriLor {
         /// opposed to a message type.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("fileSystemName", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(6871030)]
+        [XmlManagedMsg.ProtoMember(6871030)]
         [XmlManagedMsg.ListAttribute("String")]
         public System.Collections.Generic.List<string> fileSystemName {
             get {
@@ -576,7 +576,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("group", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(14743167)]
+        [XmlManagedMsg.ProtoMember(14743167)]
         [XmlManagedMsg.ListAttribute("LorriLor.FSGroup")]
         public System.Collections.Generic.List<FSGroup> group {
             get {
@@ -588,7 +588,7 @@ namespace LorriLor {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("user", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3599307)]
+        [XmlManagedMsg.ProtoMember(3599307)]
         [XmlManagedMsg.ListAttribute("LorriLor.FSUser")]
         public System.Collections.Generic.List<FSUser> user {
             get {

@@ -4,8 +4,8 @@ namespace SydaDex {
 /// One partition on a NetWare device. It is sent as a list element inside the device summary reply.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435544L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435544L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMNetwarePartition", Namespace="", IsNullable=false)]
 public class SRMNetwarePartition : ProcessingInfoBase {
     
@@ -30,7 +30,7 @@ public class SRMNetwarePartition : ProcessingInfoBase {
     /// alike.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(3373707L)]
+    [XmlManagedMsg.ProtoMember(3373707L)]
     public string name {
         get {
             return this.nameField;
@@ -45,7 +45,7 @@ public class SRMNetwarePartition : ProcessingInfoBase {
     /// The type is a raw int. No enumeration constrains the range it can take.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(3575610L)]
+    [XmlManagedMsg.ProtoMember(3575610L)]
     public int type {
         get {
             return this.typeField;
@@ -60,7 +60,7 @@ public class SRMNetwarePartition : ProcessingInfoBase {
     /// The size is signed and nothing here rejects a negative value.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(3530753L)]
+    [XmlManagedMsg.ProtoMember(3530753L)]
     public long size {
         get {
             return this.sizeField;
@@ -76,8 +76,8 @@ public class SRMNetwarePartition : ProcessingInfoBase {
 /// One NetWare volume record. Every member is an XML attribute with its own Specified flag.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435545L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435545L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMNetwareVolume", Namespace="", IsNullable=false)]
 public class SRMNetwareVolume : ProcessingInfoBase {
     
@@ -114,7 +114,7 @@ public class SRMNetwareVolume : ProcessingInfoBase {
     public bool nameFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(8326650L)]
+    [XmlManagedMsg.ProtoMember(8326650L)]
     public long freeSpace {
         get {
             return this.freeSpaceField;
@@ -126,7 +126,7 @@ public class SRMNetwareVolume : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(11395913L)]
+    [XmlManagedMsg.ProtoMember(11395913L)]
     public long usedSpace {
         get {
             return this.usedSpaceField;
@@ -138,7 +138,7 @@ public class SRMNetwareVolume : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(9277909L)]
+    [XmlManagedMsg.ProtoMember(9277909L)]
     public ulong volumeId {
         get {
             return this.volumeIdField;
@@ -150,7 +150,7 @@ public class SRMNetwareVolume : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(13488114L)]
+    [XmlManagedMsg.ProtoMember(13488114L)]
     public int status {
         get {
             return this.statusField;
@@ -166,7 +166,7 @@ public class SRMNetwareVolume : ProcessingInfoBase {
     /// poolId, so this field does not hold that id.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(3446812L)]
+    [XmlManagedMsg.ProtoMember(3446812L)]
     public string pool {
         get {
             return this.poolField;
@@ -178,7 +178,7 @@ public class SRMNetwareVolume : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(833689L)]
+    [XmlManagedMsg.ProtoMember(833689L)]
     public string storageCategory {
         get {
             return this.storageCategoryField;
@@ -190,7 +190,7 @@ public class SRMNetwareVolume : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(3373707L)]
+    [XmlManagedMsg.ProtoMember(3373707L)]
     public string name {
         get {
             return this.nameField;
@@ -207,8 +207,8 @@ public class SRMNetwareVolume : ProcessingInfoBase {
 /// device summary reply.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435539L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435539L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMNetwareDevice", Namespace="", IsNullable=false)]
 public class SRMNetwareDevice : ProcessingInfoBase {
     
@@ -241,7 +241,7 @@ public class SRMNetwareDevice : ProcessingInfoBase {
     public bool deviceIdFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(7715145L)]
+    [XmlManagedMsg.ProtoMember(7715145L)]
     public long sectorCount {
         get {
             return this.sectorCountField;
@@ -253,7 +253,7 @@ public class SRMNetwareDevice : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(3373707L)]
+    [XmlManagedMsg.ProtoMember(3373707L)]
     public string name {
         get {
             return this.nameField;
@@ -265,7 +265,7 @@ public class SRMNetwareDevice : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(16061626L)]
+    [XmlManagedMsg.ProtoMember(16061626L)]
     public long capacity {
         get {
             return this.capacityField;
@@ -277,7 +277,7 @@ public class SRMNetwareDevice : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(3967111L)]
+    [XmlManagedMsg.ProtoMember(3967111L)]
     public ulong sectorSize {
         get {
             return this.sectorSizeField;
@@ -292,7 +292,7 @@ public class SRMNetwareDevice : ProcessingInfoBase {
     /// Its tag matches SRMGetNetwareDeviceSummaryPage.deviceId.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(1894929L)]
+    [XmlManagedMsg.ProtoMember(1894929L)]
     public ulong deviceId {
         get {
             return this.deviceIdField;
@@ -309,8 +309,8 @@ public class SRMNetwareDevice : ProcessingInfoBase {
 /// by.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435548L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435548L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMNetwareStoragePool", Namespace="", IsNullable=false)]
 public class SRMNetwareStoragePool : ProcessingInfoBase {
     
@@ -347,7 +347,7 @@ public class SRMNetwareStoragePool : ProcessingInfoBase {
     public bool poolIdFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(8326650L)]
+    [XmlManagedMsg.ProtoMember(8326650L)]
     public long freeSpace {
         get {
             return this.freeSpaceField;
@@ -359,7 +359,7 @@ public class SRMNetwareStoragePool : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12367126L)]
+    [XmlManagedMsg.ProtoMember(12367126L)]
     public string costCategoryName {
         get {
             return this.costCategoryNameField;
@@ -371,7 +371,7 @@ public class SRMNetwareStoragePool : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(3373707L)]
+    [XmlManagedMsg.ProtoMember(3373707L)]
     public string name {
         get {
             return this.nameField;
@@ -383,7 +383,7 @@ public class SRMNetwareStoragePool : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(1863270L)]
+    [XmlManagedMsg.ProtoMember(1863270L)]
     public ulong costCategoryId {
         get {
             return this.costCategoryIdField;
@@ -395,7 +395,7 @@ public class SRMNetwareStoragePool : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2448867L)]
+    [XmlManagedMsg.ProtoMember(2448867L)]
     public long spaceUsed {
         get {
             return this.spaceUsedField;
@@ -407,7 +407,7 @@ public class SRMNetwareStoragePool : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(7277143L)]
+    [XmlManagedMsg.ProtoMember(7277143L)]
     public ulong poolId {
         get {
             return this.poolIdField;

@@ -6,8 +6,8 @@ namespace SydaDex {
 /// change once peers exchange it.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435537L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435537L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMNetwareSubclientSummaryPageResponse", Namespace="", IsNullable=false)]
 public class SRMNetwareSubclientSummaryPageResponse : ProcessingInfoBase {
     
@@ -30,7 +30,7 @@ public class SRMNetwareSubclientSummaryPageResponse : ProcessingInfoBase {
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("modTimes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMFileDistByTime")]
-    [XmlManagedMsg.ProtoMemberAttribute(2720100L)]
+    [XmlManagedMsg.ProtoMember(2720100L)]
     public System.Collections.Generic.List<SRMFileDistByTime> modTimes {
         get {
             return this.modTimesField;
@@ -42,7 +42,7 @@ public class SRMNetwareSubclientSummaryPageResponse : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute("distsBySize", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMFileDistBySize")]
-    [XmlManagedMsg.ProtoMemberAttribute(1594085L)]
+    [XmlManagedMsg.ProtoMember(1594085L)]
     public System.Collections.Generic.List<SRMFileDistBySize> distsBySize {
         get {
             return this.distsBySizeField;
@@ -54,7 +54,7 @@ public class SRMNetwareSubclientSummaryPageResponse : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute("distsByType", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMFileDistByType")]
-    [XmlManagedMsg.ProtoMemberAttribute(1638942L)]
+    [XmlManagedMsg.ProtoMember(1638942L)]
     public System.Collections.Generic.List<SRMFileDistByType> distsByType {
         get {
             return this.distsByTypeField;
@@ -70,7 +70,7 @@ public class SRMNetwareSubclientSummaryPageResponse : ProcessingInfoBase {
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("accessTimes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMFileDistByTime")]
-    [XmlManagedMsg.ProtoMemberAttribute(14098498L)]
+    [XmlManagedMsg.ProtoMember(14098498L)]
     public System.Collections.Generic.List<SRMFileDistByTime> accessTimes {
         get {
             return this.accessTimesField;
@@ -86,8 +86,8 @@ public class SRMNetwareSubclientSummaryPageResponse : ProcessingInfoBase {
 /// identifiers.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435538L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435538L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetAllNetwareDevices", Namespace="", IsNullable=false)]
 public class SRMGetAllNetwareDevices : ProcessingInfoBase {
     
@@ -112,7 +112,7 @@ public class SRMGetAllNetwareDevices : ProcessingInfoBase {
     /// handling of the field keeps working.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12831888L)]
+    [XmlManagedMsg.ProtoMember(12831888L)]
     public ulong instanceId {
         get {
             return this.instanceIdField;
@@ -129,7 +129,7 @@ public class SRMGetAllNetwareDevices : ProcessingInfoBase {
     /// The clientId tag is also shared across all requests here and must stay in step with them.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2438726L)]
+    [XmlManagedMsg.ProtoMember(2438726L)]
     public ulong clientId {
         get {
             return this.clientIdField;
@@ -146,8 +146,8 @@ public class SRMGetAllNetwareDevices : ProcessingInfoBase {
 /// number between them belongs to SRMNetwareDevice.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435540L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435540L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMAllNetwareDevicesResponse", Namespace="", IsNullable=false)]
 public class SRMAllNetwareDevicesResponse : ProcessingInfoBase {
     
@@ -159,7 +159,7 @@ public class SRMAllNetwareDevicesResponse : ProcessingInfoBase {
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("devices", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMNetwareDevice")]
-    [XmlManagedMsg.ProtoMemberAttribute(16297181L)]
+    [XmlManagedMsg.ProtoMember(16297181L)]
     public System.Collections.Generic.List<SRMNetwareDevice> devices {
         get {
             return this.devicesField;
@@ -175,8 +175,8 @@ public class SRMAllNetwareDevicesResponse : ProcessingInfoBase {
 /// and only the class number and root name separate the two.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435541L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435541L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetAllNetwareDevicesSummaryPage", Namespace="", IsNullable=false)]
 public class SRMGetAllNetwareDevicesSummaryPage : ProcessingInfoBase {
     
@@ -189,7 +189,7 @@ public class SRMGetAllNetwareDevicesSummaryPage : ProcessingInfoBase {
     public bool clientIdFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12831888L)]
+    [XmlManagedMsg.ProtoMember(12831888L)]
     public ulong instanceId {
         get {
             return this.instanceIdField;
@@ -201,7 +201,7 @@ public class SRMGetAllNetwareDevicesSummaryPage : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2438726L)]
+    [XmlManagedMsg.ProtoMember(2438726L)]
     public ulong clientId {
         get {
             return this.clientIdField;
@@ -217,8 +217,8 @@ public class SRMGetAllNetwareDevicesSummaryPage : ProcessingInfoBase {
 /// Summary-page reply: advisories plus the device list.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435542L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435542L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMAllNetwareDevicesSummaryPageResponse", Namespace="", IsNullable=false)]
 public class SRMAllNetwareDevicesSummaryPageResponse : ProcessingInfoBase {
     
@@ -231,7 +231,7 @@ public class SRMAllNetwareDevicesSummaryPageResponse : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute("advisories", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMAdvisory")]
-    [XmlManagedMsg.ProtoMemberAttribute(5709591L)]
+    [XmlManagedMsg.ProtoMember(5709591L)]
     public System.Collections.Generic.List<SRMAdvisory> advisories {
         get {
             return this.advisoriesField;
@@ -243,7 +243,7 @@ public class SRMAllNetwareDevicesSummaryPageResponse : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute("devices", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMNetwareDevice")]
-    [XmlManagedMsg.ProtoMemberAttribute(16297181L)]
+    [XmlManagedMsg.ProtoMember(16297181L)]
     public System.Collections.Generic.List<SRMNetwareDevice> devices {
         get {
             return this.devicesField;
@@ -258,8 +258,8 @@ public class SRMAllNetwareDevicesSummaryPageResponse : ProcessingInfoBase {
 /// Summary-page request for a single device, selected by deviceId within an instance and client.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435543L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435543L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetNetwareDeviceSummaryPage", Namespace="", IsNullable=false)]
 public class SRMGetNetwareDeviceSummaryPage : ProcessingInfoBase {
     
@@ -276,7 +276,7 @@ public class SRMGetNetwareDeviceSummaryPage : ProcessingInfoBase {
     public bool clientIdFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12831888L)]
+    [XmlManagedMsg.ProtoMember(12831888L)]
     public ulong instanceId {
         get {
             return this.instanceIdField;
@@ -292,7 +292,7 @@ public class SRMGetNetwareDeviceSummaryPage : ProcessingInfoBase {
     /// numbering for the id.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(1894929L)]
+    [XmlManagedMsg.ProtoMember(1894929L)]
     public ulong deviceId {
         get {
             return this.deviceIdField;
@@ -304,7 +304,7 @@ public class SRMGetNetwareDeviceSummaryPage : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2438726L)]
+    [XmlManagedMsg.ProtoMember(2438726L)]
     public ulong clientId {
         get {
             return this.clientIdField;
@@ -321,8 +321,8 @@ public class SRMGetNetwareDeviceSummaryPage : ProcessingInfoBase {
 /// volumes and pools.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435546L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435546L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMNetwareDeviceSummaryPageResponse", Namespace="", IsNullable=false)]
 public class SRMNetwareDeviceSummaryPageResponse : ProcessingInfoBase {
     
@@ -342,7 +342,7 @@ public class SRMNetwareDeviceSummaryPageResponse : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute("advisories", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMAdvisory")]
-    [XmlManagedMsg.ProtoMemberAttribute(5709591L)]
+    [XmlManagedMsg.ProtoMember(5709591L)]
     public System.Collections.Generic.List<SRMAdvisory> advisories {
         get {
             return this.advisoriesField;
@@ -354,7 +354,7 @@ public class SRMNetwareDeviceSummaryPageResponse : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute("partitions", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMNetwarePartition")]
-    [XmlManagedMsg.ProtoMemberAttribute(6900425L)]
+    [XmlManagedMsg.ProtoMember(6900425L)]
     public System.Collections.Generic.List<SRMNetwarePartition> partitions {
         get {
             return this.partitionsField;
@@ -369,7 +369,7 @@ public class SRMNetwareDeviceSummaryPageResponse : ProcessingInfoBase {
     /// the property changes the XML.
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.ProtoMemberAttribute(7020118L)]
+    [XmlManagedMsg.ProtoMember(7020118L)]
     public SRMNetwareDevice device {
         get {
             return this.deviceField;
@@ -381,7 +381,7 @@ public class SRMNetwareDeviceSummaryPageResponse : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute("volumes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMNetwareVolume")]
-    [XmlManagedMsg.ProtoMemberAttribute(11664537L)]
+    [XmlManagedMsg.ProtoMember(11664537L)]
     public System.Collections.Generic.List<SRMNetwareVolume> volumes {
         get {
             return this.volumesField;
@@ -397,7 +397,7 @@ public class SRMNetwareDeviceSummaryPageResponse : ProcessingInfoBase {
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("pools", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMNetwareStoragePool")]
-    [XmlManagedMsg.ProtoMemberAttribute(6187991L)]
+    [XmlManagedMsg.ProtoMember(6187991L)]
     public System.Collections.Generic.List<SRMNetwareStoragePool> pools {
         get {
             return this.poolsField;
@@ -412,8 +412,8 @@ public class SRMNetwareDeviceSummaryPageResponse : ProcessingInfoBase {
 /// Request for all storage pools of an instance and client.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435547L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435547L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetAllNetwareStoragePools", Namespace="", IsNullable=false)]
 public class SRMGetAllNetwareStoragePools : ProcessingInfoBase {
     
@@ -426,7 +426,7 @@ public class SRMGetAllNetwareStoragePools : ProcessingInfoBase {
     public bool clientIdFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12831888L)]
+    [XmlManagedMsg.ProtoMember(12831888L)]
     public ulong instanceId {
         get {
             return this.instanceIdField;
@@ -438,7 +438,7 @@ public class SRMGetAllNetwareStoragePools : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2438726L)]
+    [XmlManagedMsg.ProtoMember(2438726L)]
     public ulong clientId {
         get {
             return this.clientIdField;
@@ -455,8 +455,8 @@ public class SRMGetAllNetwareStoragePools : ProcessingInfoBase {
 /// SRMNetwareStoragePool.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435549L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435549L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMAllNetwareStoragePoolsResponse", Namespace="", IsNullable=false)]
 public class SRMAllNetwareStoragePoolsResponse : ProcessingInfoBase {
     
@@ -464,7 +464,7 @@ public class SRMAllNetwareStoragePoolsResponse : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute("pools", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMNetwareStoragePool")]
-    [XmlManagedMsg.ProtoMemberAttribute(6187991L)]
+    [XmlManagedMsg.ProtoMember(6187991L)]
     public System.Collections.Generic.List<SRMNetwareStoragePool> pools {
         get {
             return this.poolsField;
@@ -479,8 +479,8 @@ public class SRMAllNetwareStoragePoolsResponse : ProcessingInfoBase {
 /// Summary-page request across all pools. Its fields match SRMGetAllNetwareStoragePools.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435550L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435550L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetNetwareStoragePoolsSummaryPage", Namespace="", IsNullable=false)]
 public class SRMGetNetwareStoragePoolsSummaryPage : ProcessingInfoBase {
     
@@ -493,7 +493,7 @@ public class SRMGetNetwareStoragePoolsSummaryPage : ProcessingInfoBase {
     public bool clientIdFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12831888L)]
+    [XmlManagedMsg.ProtoMember(12831888L)]
     public ulong instanceId {
         get {
             return this.instanceIdField;
@@ -505,7 +505,7 @@ public class SRMGetNetwareStoragePoolsSummaryPage : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2438726L)]
+    [XmlManagedMsg.ProtoMember(2438726L)]
     public ulong clientId {
         get {
             return this.clientIdField;
@@ -521,8 +521,8 @@ public class SRMGetNetwareStoragePoolsSummaryPage : ProcessingInfoBase {
 /// Summary reply across pools: advisories plus the pool list.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435551L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435551L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMNetwareStoragePoolsSummaryPageResponse", Namespace="", IsNullable=false)]
 public class SRMNetwareStoragePoolsSummaryPageResponse : ProcessingInfoBase {
     
@@ -532,7 +532,7 @@ public class SRMNetwareStoragePoolsSummaryPageResponse : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute("advisories", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMAdvisory")]
-    [XmlManagedMsg.ProtoMemberAttribute(5709591L)]
+    [XmlManagedMsg.ProtoMember(5709591L)]
     public System.Collections.Generic.List<SRMAdvisory> advisories {
         get {
             return this.advisoriesField;
@@ -544,7 +544,7 @@ public class SRMNetwareStoragePoolsSummaryPageResponse : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute("pools", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMNetwareStoragePool")]
-    [XmlManagedMsg.ProtoMemberAttribute(6187991L)]
+    [XmlManagedMsg.ProtoMember(6187991L)]
     public System.Collections.Generic.List<SRMNetwareStoragePool> pools {
         get {
             return this.poolsField;
@@ -559,8 +559,8 @@ public class SRMNetwareStoragePoolsSummaryPageResponse : ProcessingInfoBase {
 /// Summary-page request for one pool, selected by poolId.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435552L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435552L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetNetwareStoragePoolSummaryPage", Namespace="", IsNullable=false)]
 public class SRMGetNetwareStoragePoolSummaryPage : ProcessingInfoBase {
     
@@ -577,7 +577,7 @@ public class SRMGetNetwareStoragePoolSummaryPage : ProcessingInfoBase {
     public bool poolIdFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12831888L)]
+    [XmlManagedMsg.ProtoMember(12831888L)]
     public ulong instanceId {
         get {
             return this.instanceIdField;
@@ -589,7 +589,7 @@ public class SRMGetNetwareStoragePoolSummaryPage : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2438726L)]
+    [XmlManagedMsg.ProtoMember(2438726L)]
     public ulong clientId {
         get {
             return this.clientIdField;
@@ -605,7 +605,7 @@ public class SRMGetNetwareStoragePoolSummaryPage : ProcessingInfoBase {
     /// same tag for the id.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(7277143L)]
+    [XmlManagedMsg.ProtoMember(7277143L)]
     public ulong poolId {
         get {
             return this.poolIdField;
@@ -621,8 +621,8 @@ public class SRMGetNetwareStoragePoolSummaryPage : ProcessingInfoBase {
 /// Single-pool summary reply.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435553L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435553L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMNetwareStoragePoolSummaryPageResponse", Namespace="", IsNullable=false)]
 public class SRMNetwareStoragePoolSummaryPageResponse : ProcessingInfoBase {
     
@@ -632,7 +632,7 @@ public class SRMNetwareStoragePoolSummaryPageResponse : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute("advisories", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMAdvisory")]
-    [XmlManagedMsg.ProtoMemberAttribute(5709591L)]
+    [XmlManagedMsg.ProtoMember(5709591L)]
     public System.Collections.Generic.List<SRMAdvisory> advisories {
         get {
             return this.advisoriesField;
@@ -648,7 +648,7 @@ public class SRMNetwareStoragePoolSummaryPageResponse : ProcessingInfoBase {
     /// can be changed assuming the two are the same member.
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.ProtoMemberAttribute(3446812L)]
+    [XmlManagedMsg.ProtoMember(3446812L)]
     public SRMNetwareStoragePool pool {
         get {
             return this.poolField;
@@ -663,8 +663,8 @@ public class SRMNetwareStoragePoolSummaryPageResponse : ProcessingInfoBase {
 /// Request for all volumes of an instance and client.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435554L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435554L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetAllNetwareVolumes", Namespace="", IsNullable=false)]
 public class SRMGetAllNetwareVolumes : ProcessingInfoBase {
     
@@ -677,7 +677,7 @@ public class SRMGetAllNetwareVolumes : ProcessingInfoBase {
     public bool clientIdFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12831888L)]
+    [XmlManagedMsg.ProtoMember(12831888L)]
     public ulong instanceId {
         get {
             return this.instanceIdField;
@@ -689,7 +689,7 @@ public class SRMGetAllNetwareVolumes : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2438726L)]
+    [XmlManagedMsg.ProtoMember(2438726L)]
     public ulong clientId {
         get {
             return this.clientIdField;
@@ -705,8 +705,8 @@ public class SRMGetAllNetwareVolumes : ProcessingInfoBase {
 /// Reply carrying the volume list.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435555L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435555L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMAllNetwareVolumesResponse", Namespace="", IsNullable=false)]
 public class SRMAllNetwareVolumesResponse : ProcessingInfoBase {
     
@@ -717,7 +717,7 @@ public class SRMAllNetwareVolumesResponse : ProcessingInfoBase {
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("volumes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("SydaDex.SRMNetwareVolume")]
-    [XmlManagedMsg.ProtoMemberAttribute(11664537L)]
+    [XmlManagedMsg.ProtoMember(11664537L)]
     public System.Collections.Generic.List<SRMNetwareVolume> volumes {
         get {
             return this.volumesField;
@@ -732,8 +732,8 @@ public class SRMAllNetwareVolumesResponse : ProcessingInfoBase {
 /// Summary-page request across all volumes. It carries the same fields as SRMGetAllNetwareVolumes.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(268435556L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(268435556L)]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetAllNetwareVolumesSummaryPage", Namespace="", IsNullable=false)]
 public class SRMGetAllNetwareVolumesSummaryPage : ProcessingInfoBase {
     
@@ -746,7 +746,7 @@ public class SRMGetAllNetwareVolumesSummaryPage : ProcessingInfoBase {
     public bool clientIdFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12831888L)]
+    [XmlManagedMsg.ProtoMember(12831888L)]
     public ulong instanceId {
         get {
             return this.instanceIdField;
@@ -758,7 +758,7 @@ public class SRMGetAllNetwareVolumesSummaryPage : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2438726L)]
+    [XmlManagedMsg.ProtoMember(2438726L)]
     public ulong clientId {
         get {
             return this.clientIdField;

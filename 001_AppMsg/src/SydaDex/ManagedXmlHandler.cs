@@ -12,8 +12,8 @@ namespace SydaDex {
   /// </summary>
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_OrclUsersStorageUsage", Namespace="", IsNullable=false)]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435776)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435776)]
   public class OrclUsersStorageUsage : ProcessingInfoBase {
     
     /// <summary>
@@ -126,8 +126,8 @@ namespace SydaDex {
   /// Response that carries the Oracle users' usage entries.
   /// </summary>
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435777)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435777)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_GetAllSRMOrclUsersStorageUsageResp", Namespace="", IsNullable=false)]
   public class GetAllSRMOrclUsersStorageUsageResp : ProcessingInfoBase {
     
@@ -156,8 +156,8 @@ namespace SydaDex {
   /// means "all" is decided by the receiver, not here.
   /// </summary>
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435778)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435778)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_GetAllSRMOrclDatabasesStorageUsageReq", Namespace="", IsNullable=false)]
   public class GetAllSRMOrclDatabasesStorageUsageReq : ProcessingInfoBase {
     
@@ -200,8 +200,8 @@ namespace SydaDex {
   }
   
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435779)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435779)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMOrclDatabasesStorageUsage", Namespace="", IsNullable=false)]
   public class SRMOrclDatabasesStorageUsage : ProcessingInfoBase {
     
@@ -258,8 +258,8 @@ namespace SydaDex {
   }
   
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435780)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435780)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_GetAllSRMOrclDatabasesStorageUsageResp", Namespace="", IsNullable=false)]
   public class GetAllSRMOrclDatabasesStorageUsageResp : ProcessingInfoBase {
     
@@ -282,8 +282,8 @@ namespace SydaDex {
   }
   
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435783)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435783)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMBEOperation", Namespace="", IsNullable=false)]
   public class SRMBEOperation : ProcessingInfoBase {
     
@@ -331,8 +331,8 @@ namespace SydaDex {
   
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetAllBillableEntitiesResp", Namespace="", IsNullable=false)]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435784)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435784)]
   public class SRMGetAllBillableEntitiesResp : ProcessingInfoBase {
     
     private System.Collections.Generic.List<BillableEntity> billableEntitiesField;
@@ -358,8 +358,8 @@ namespace SydaDex {
   /// SRMGetAllCostCategoryResp.
   /// </summary>
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435785)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435785)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_CostCategory", Namespace="", IsNullable=false)]
   public class CostCategory : ProcessingInfoBase {
     
@@ -482,8 +482,8 @@ namespace SydaDex {
   
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMCCOperation", Namespace="", IsNullable=false)]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435786)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435786)]
   public class SRMCCOperation : ProcessingInfoBase {
     
     /// <summary>
@@ -521,8 +521,8 @@ namespace SydaDex {
   
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetAllCostCategoryResp", Namespace="", IsNullable=false)]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435787)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435787)]
   public class SRMGetAllCostCategoryResp : ProcessingInfoBase {
     
     private System.Collections.Generic.List<CostCategory> costCategoriesField;
@@ -545,8 +545,8 @@ namespace SydaDex {
   
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetAllSQLServerInstancesReq", Namespace="", IsNullable=false)]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435788)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435788)]
   public class SRMGetAllSQLServerInstancesReq : ProcessingInfoBase {
     
     /// <summary>
@@ -591,8 +591,8 @@ namespace SydaDex {
   
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMGetAllSQLServerInstancesResp", Namespace="", IsNullable=false)]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435789)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435789)]
   public class SRMGetAllSQLServerInstancesResp : ProcessingInfoBase {
     
     private System.Collections.Generic.List<string> sqlServerInstancesField;
@@ -619,8 +619,8 @@ namespace SydaDex {
   /// flag, so a receiver can tell a missing id from id 0.
   /// </summary>
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435790)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435790)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_AssignCostCategoryReq", Namespace="", IsNullable=false)]
   public class AssignCostCategoryReq : ProcessingInfoBase {
     
@@ -662,8 +662,8 @@ namespace SydaDex {
   /// called.
   /// </summary>
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435791)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435791)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SQLSubclientsSummaryPageRequest", Namespace="", IsNullable=false)]
   public class SQLSubclientsSummaryPageRequest : ProcessingInfoBase {
     
@@ -717,8 +717,8 @@ namespace SydaDex {
   }
   
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435792)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435792)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SQLSubclientUsageInfo", Namespace="", IsNullable=false)]
   public class SQLSubclientUsageInfo : ProcessingInfoBase {
     
@@ -810,8 +810,8 @@ namespace SydaDex {
   }
   
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435793)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435793)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SQLSubclientsSummaryPageResponse", Namespace="", IsNullable=false)]
   public class SQLSubclientsSummaryPageResponse : ProcessingInfoBase {
     
@@ -838,8 +838,8 @@ namespace SydaDex {
   /// clientId, tags 3355 and 2438726). Only the root name and the class id tell them apart.
   /// </summary>
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435794)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435794)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SharepointSubclientsSummaryPageRequest", Namespace="", IsNullable=false)]
   public class SharepointSubclientsSummaryPageRequest : ProcessingInfoBase {
     
@@ -881,8 +881,8 @@ namespace SydaDex {
   /// </summary>
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SharepointSubclientInfo", Namespace="", IsNullable=false)]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435795)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435795)]
   public class SharepointSubclientInfo : ProcessingInfoBase {
     
     private string nameField;
@@ -938,8 +938,8 @@ namespace SydaDex {
   }
   
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435796)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435796)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SharepointSubclientsSummaryPageResponse", Namespace="", IsNullable=false)]
   public class SharepointSubclientsSummaryPageResponse : ProcessingInfoBase {
     
@@ -964,8 +964,8 @@ namespace SydaDex {
   }
   
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435797)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435797)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SharepointPerSubclientSummaryPageRequest", Namespace="", IsNullable=false)]
   public class SharepointPerSubclientSummaryPageRequest : ProcessingInfoBase {
     
@@ -1007,8 +1007,8 @@ namespace SydaDex {
   /// root name and class id 268435798.
   /// </summary>
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435798)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435798)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SharepointPerSubclientSummaryPageResponse", Namespace="", IsNullable=false)]
   public class SharepointPerSubclientSummaryPageResponse : ProcessingInfoBase {
     
@@ -1028,8 +1028,8 @@ namespace SydaDex {
   }
   
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435799)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435799)]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SharepointFarmGUIDRequest", Namespace="", IsNullable=false)]
   public class SharepointFarmGUIDRequest : ProcessingInfoBase {
     
@@ -1068,8 +1068,8 @@ namespace SydaDex {
   
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SharepointFarmGUIDResponse", Namespace="", IsNullable=false)]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435800)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435800)]
   public class SharepointFarmGUIDResponse : ProcessingInfoBase {
     
     private string guidField;
@@ -1115,8 +1115,8 @@ namespace SydaDex {
   /// </summary>
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_GetAllSubClientsAssocWithBEReq", Namespace="", IsNullable=false)]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(268435801)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(268435801)]
   public class GetAllSubClientsAssocWithBEReq : ProcessingInfoBase {
     
     private ulong billableEntityIdField;
