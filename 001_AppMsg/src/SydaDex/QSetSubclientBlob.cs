@@ -8,7 +8,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x10000002)]
 	[System.Serializable()]
-	public class QSetSubclientBlob : XmlManagedMsg.ProcessingInfoBase {
+	public class QSetSubclientBlob : ProcessingInfoBase {
 		
 		private string blobField;
 		

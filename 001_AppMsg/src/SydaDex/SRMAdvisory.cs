@@ -7,7 +7,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x10000005)]
 	[System.Serializable()]
-	public class SRMAdvisory : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMAdvisory : ProcessingInfoBase {
 		
 		private int placeHolderField;
 		

@@ -7,7 +7,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x1000000A)]
 	[System.Serializable()]
-	public class SRMClientDisksResponse : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMClientDisksResponse : ProcessingInfoBase {
 		
 		private System.Collections.Generic.List<SRMAdvisory> advisoriesField;
 		

@@ -7,7 +7,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x10000006)]
 	[System.Serializable()]
-	public class SRMDiskPartition : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMDiskPartition : ProcessingInfoBase {
 		
 		private long totalCapacityField;
 		

@@ -8,7 +8,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x10000007)]
 	[System.Serializable()]
-	public class SRMDiskProperties : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMDiskProperties : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Every value field has a companion Specified flag that the setter raises; readers should

@@ -7,7 +7,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x10000009)]
 	[System.Serializable()]
-	public class SRMDiskResponse : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMDiskResponse : ProcessingInfoBase {
 		
 		/// <summary>
 		/// List properties have no Specified flag; an unset list stays null, so readers must check

@@ -8,7 +8,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x10000008)]
 	[System.Serializable()]
-	public class SRMFileSystem : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMFileSystem : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Space and percentage fields are stored exactly as given; nothing here recomputes

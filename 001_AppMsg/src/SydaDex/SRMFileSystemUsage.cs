@@ -8,7 +8,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x1000000E)]
 	[System.Serializable()]
-	public class SRMFileSystemUsage : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMFileSystemUsage : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Each of the fourteen fields has its own Specified flag, so a row may carry only part of

@@ -8,7 +8,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x1000000B)]
 	[System.Serializable()]
-	public class SRMFileSystemsByClientRequest : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMFileSystemsByClientRequest : ProcessingInfoBase {
 		
 		private ulong clientIdField;
 		

@@ -8,7 +8,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x1000000C)]
 	[System.Serializable()]
-	public class SRMFileSystemsByDiskRequest : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMFileSystemsByDiskRequest : ProcessingInfoBase {
 		
 		private ulong clientIdField;
 		

@@ -7,7 +7,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x10000010)]
 	[System.Serializable()]
-	public class SRMFileSystemsByFSIDRequest : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMFileSystemsByFSIDRequest : ProcessingInfoBase {
 		
 		private ulong fsIdField;
 		

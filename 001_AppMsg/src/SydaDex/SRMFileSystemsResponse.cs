@@ -7,7 +7,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x1000000D)]
 	[System.Serializable()]
-	public class SRMFileSystemsResponse : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMFileSystemsResponse : ProcessingInfoBase {
 		
 		private System.Collections.Generic.List<SRMFileSystem> fileSystemsField;
 		

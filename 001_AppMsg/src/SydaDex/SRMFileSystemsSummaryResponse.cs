@@ -8,7 +8,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x1000000F)]
 	[System.Serializable()]
-	public class SRMFileSystemsSummaryResponse : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMFileSystemsSummaryResponse : ProcessingInfoBase {
 		
 		private System.Collections.Generic.List<SRMAdvisory> advisoriesField;
 		

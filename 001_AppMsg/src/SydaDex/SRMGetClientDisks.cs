@@ -8,7 +8,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x10000003)]
 	[System.Serializable()]
-	public class SRMGetClientDisks : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMGetClientDisks : ProcessingInfoBase {
 		
 		private ulong clientIdField;
 		

@@ -7,7 +7,7 @@ namespace SydaDex {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x10000004)]
 	[System.Serializable()]
-	public class SRMGetDisk : XmlManagedMsg.ProcessingInfoBase {
+	public class SRMGetDisk : ProcessingInfoBase {
 		
 		private ulong clientIdField;
 		
