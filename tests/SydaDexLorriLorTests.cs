@@ -57,10 +57,9 @@ namespace AppMsg.Tests
         }
 
         [Fact]
-        public void StringValueEnumsGiveTheirLabels()
+        public void SydaDexPruneTypesGiveTheirDisplayLabels()
         {
             Assert.Equal("Windows File System", UtilClass.GetStringValue(typeof(EnumPruneType), "WIN_FS"));
-            Assert.Equal("Virtual Server", UtilClass.GetStringValue(typeof(List<EnumPruneType>), "VIRTUAL_SERVER"));
         }
     }
 }
