@@ -10,7 +10,7 @@ namespace GalaxyOperationsMsg {
     /// must assign a list before adding to it.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(83886409)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_PruneSIDBStores", Namespace="", IsNullable=false)]
     public class PruneSIDBStores : ProcessingInfoBase {

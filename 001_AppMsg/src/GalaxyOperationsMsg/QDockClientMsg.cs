@@ -10,8 +10,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QDockClientReqMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886389)]
+    [ProtoContract]
+    [ProtoClass(83886389)]
     public class QDockClientReqMsg : ProcessingInfoBase
     {
         private QSessionInfoMsg sessionField;
@@ -94,8 +94,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QDockClientRespMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886390)]
+    [ProtoContract]
+    [ProtoClass(83886390)]
     public class QDockClientRespMsg : ProcessingInfoBase
     {
         private QErrorMsg errorField;

@@ -12,8 +12,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QMoveEntityReqMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886181)]
+    [ProtoContract]
+    [ProtoClass(83886181)]
     public class QMoveEntityReqMsg : ProcessingInfoBase
     {
         private int subclientIdField;

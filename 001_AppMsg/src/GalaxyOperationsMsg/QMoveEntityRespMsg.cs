@@ -10,8 +10,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QMoveEntityRespMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886182)]
+    [ProtoContract]
+    [ProtoClass(83886182)]
     public class QMoveEntityRespMsg : ProcessingInfoBase
     {
         /// <summary>

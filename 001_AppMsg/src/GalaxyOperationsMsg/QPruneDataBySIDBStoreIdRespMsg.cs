@@ -9,10 +9,10 @@ namespace GalaxyOperationsMsg {
     /// (…408, …409), so a new message must not reuse any of them.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(83886407)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QPruneDataBySIDBStoreIdRespMsg", Namespace="", IsNullable=false)]
-    public class QPruneDataBySIDBStoreIdRespMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QPruneDataBySIDBStoreIdRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
         

@@ -9,10 +9,10 @@ namespace GalaxyOperationsMsg {
     /// Names one deduplication store to prune. PruneSIDBStores carries a list of these.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QPruneDataBySIDBStoreInfo", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(83886408)]
-    public class QPruneDataBySIDBStoreInfo : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QPruneDataBySIDBStoreInfo : ProcessingInfoBase {
         
         /// <summary>
         /// A long field left unset still reads as 0. The flag below is what tells a real 0 apart

@@ -11,8 +11,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QPruneDataByJobIdReqMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886383)]
+    [ProtoContract]
+    [ProtoClass(83886383)]
     public class QPruneDataByJobIdReqMsg : ProcessingInfoBase
     {
         private string commServerField;
@@ -148,8 +148,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QPruneDataByJobIdRespMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886384)]
+    [ProtoContract]
+    [ProtoClass(83886384)]
     public class QPruneDataByJobIdRespMsg : ProcessingInfoBase
     {
         private QErrorMsg errorField;
@@ -191,8 +191,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QPruneDataInfo", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886385)]
+    [ProtoContract]
+    [ProtoClass(83886385)]
     public class QPruneDataInfo : ProcessingInfoBase
     {
         private int fileTypeField;
@@ -295,8 +295,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_PruneJobs", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886386)]
+    [ProtoContract]
+    [ProtoClass(83886386)]
     public class PruneJobs : ProcessingInfoBase
     {
         private System.Collections.Generic.List<QPruneDataInfo> JobInfoField;

@@ -10,8 +10,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QRegisterReqMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886387)]
+    [ProtoContract]
+    [ProtoClass(83886387)]
     public class QRegisterReqMsg : ProcessingInfoBase
     {
         /// <summary>
@@ -152,8 +152,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QRegisterRespMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886388)]
+    [ProtoContract]
+    [ProtoClass(83886388)]
     public class QRegisterRespMsg : ProcessingInfoBase
     {
         private QErrorMsg errorField;

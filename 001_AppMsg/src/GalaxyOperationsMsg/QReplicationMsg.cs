@@ -10,8 +10,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QReplicationReqMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886190)]
+    [ProtoContract]
+    [ProtoClass(83886190)]
     public class QReplicationReqMsg : ProcessingInfoBase
     {
         private int repSetIdField;
@@ -186,8 +186,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QReplicationRespMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886191)]
+    [ProtoContract]
+    [ProtoClass(83886191)]
     public class QReplicationRespMsg : ProcessingInfoBase
     {
         private QErrorMsg errorField;

@@ -10,8 +10,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QScriptInput", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886393)]
+    [ProtoContract]
+    [ProtoClass(83886393)]
     public class QScriptInput : ProcessingInfoBase
     {
         private string scriptInputField;

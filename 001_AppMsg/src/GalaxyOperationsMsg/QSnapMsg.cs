@@ -11,8 +11,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QSnapReqMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886391)]
+    [ProtoContract]
+    [ProtoClass(83886391)]
     public class QSnapReqMsg : ProcessingInfoBase
     {
         private string operationField;
@@ -155,8 +155,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QSnapRespMsg", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886392)]
+    [ProtoContract]
+    [ProtoClass(83886392)]
     public class QSnapRespMsg : ProcessingInfoBase
     {
         private QErrorMsg errorField;

@@ -10,8 +10,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_SearchRestoreStartReq", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886183)]
+    [ProtoContract]
+    [ProtoClass(83886183)]
     public class SearchRestoreStartReq : ProcessingInfoBase
     {
         private int searchTaskIdField;
@@ -95,8 +95,8 @@ namespace GalaxyOperationsMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_SearchRestoreResp", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute]
-    [ProtoClassAttribute(83886184)]
+    [ProtoContract]
+    [ProtoClass(83886184)]
     public class SearchRestoreResp : ProcessingInfoBase
     {
         private QErrorMsg errorField;

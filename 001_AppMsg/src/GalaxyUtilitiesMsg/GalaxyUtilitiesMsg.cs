@@ -44,7 +44,7 @@ namespace GalaxyUtilitiesMsg {
         /// name. If QStoragePolicy is renamed or moved, update the string too, because nothing
         /// checks it at compile time.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(10023248)]
+        [XmlManagedMsg.ProtoMember(10023248)]
         [XmlManagedMsg.ListAttribute("GalaxyUtilitiesMsg.QStoragePolicy")]
         [System.Xml.Serialization.XmlElementAttribute("policies", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<QStoragePolicy> policies {
@@ -76,8 +76,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetStoragePoliciesReqMsg",
-            Namespace="", IsNullable=false), XmlManagedMsg.ProtoContractAttribute(), 
-        XmlManagedMsg.ProtoClassAttribute(100663370)]
+            Namespace="", IsNullable=false), XmlManagedMsg.ProtoContract(), 
+        XmlManagedMsg.ProtoClass(100663370)]
     public class QSetStoragePoliciesReqMsg : ProcessingInfoBase {
         
         /// <summary>
@@ -199,7 +199,7 @@ namespace GalaxyUtilitiesMsg {
         /// specified. Assigning the default value, such as 0 or null, still marks the member as
         /// specified. A later "unset" therefore needs the flag cleared explicitly.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(1107013)]
+        [XmlManagedMsg.ProtoMember(1107013)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int siloDPSPoolId {
             get {
@@ -211,7 +211,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(9420929)]
+        [XmlManagedMsg.ProtoMember(9420929)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int drivePoolId {
             get {
@@ -223,7 +223,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(12588426)]
+        [XmlManagedMsg.ProtoMember(12588426)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string siloDPSPool {
             get {
@@ -235,7 +235,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(7465782)]
+        [XmlManagedMsg.ProtoMember(7465782)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int libraryId {
             get {
@@ -247,7 +247,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(10894822)]
+        [XmlManagedMsg.ProtoMember(10894822)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string libraryName {
             get {
@@ -259,7 +259,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(7651695)]
+        [XmlManagedMsg.ProtoMember(7651695)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int streamCount {
             get {
@@ -271,7 +271,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(8910752)]
+        [XmlManagedMsg.ProtoMember(8910752)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string siloDPLib {
             get {
@@ -283,7 +283,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(15512827)]
+        [XmlManagedMsg.ProtoMember(15512827)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string siloDPDPool {
             get {
@@ -295,7 +295,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(10742897)]
+        [XmlManagedMsg.ProtoMember(10742897)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string drivePoolName {
             get {
@@ -307,7 +307,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3241900)]
+        [XmlManagedMsg.ProtoMember(3241900)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string mediaAgentName {
             get {
@@ -324,7 +324,7 @@ namespace GalaxyUtilitiesMsg {
         /// appear in the delete and copy-listing requests and the set response. Changing one of
         /// them in a single class makes that class disagree with the others on the wire.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(210628)]
+        [XmlManagedMsg.ProtoMember(210628)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int archGroupId {
             get {
@@ -336,7 +336,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(1911033)]
+        [XmlManagedMsg.ProtoMember(1911033)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string siloDPMA {
             get {
@@ -348,7 +348,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(6854875)]
+        [XmlManagedMsg.ProtoMember(6854875)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int siloDPLibId {
             get {
@@ -360,7 +360,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(1236468)]
+        [XmlManagedMsg.ProtoMember(1236468)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string archGroupName {
             get {
@@ -377,7 +377,7 @@ namespace GalaxyUtilitiesMsg {
         /// archGroupName. They have their own tags and flags, and neither pair is derived from the
         /// other.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(16427046)]
+        [XmlManagedMsg.ProtoMember(16427046)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int incarchGroupId {
             get {
@@ -389,7 +389,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(7788532)]
+        [XmlManagedMsg.ProtoMember(7788532)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int siloDPMAId {
             get {
@@ -401,7 +401,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(9661302)]
+        [XmlManagedMsg.ProtoMember(9661302)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int siloDPDPoolId {
             get {
@@ -418,7 +418,7 @@ namespace GalaxyUtilitiesMsg {
         /// null means they are omitted.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QHeaderMsg header {
             get {
                 return this.headerField;
@@ -428,7 +428,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(12263650)]
+        [XmlManagedMsg.ProtoMember(12263650)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int operationId {
             get {
@@ -444,7 +444,7 @@ namespace GalaxyUtilitiesMsg {
         /// enableSiloBkp is declared as an int rather than a bool. Keep it an int, because changing
         /// the type changes both the XML attribute content and the binary encoding.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(7906603)]
+        [XmlManagedMsg.ProtoMember(7906603)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int enableSiloBkp {
             get {
@@ -456,7 +456,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(15957718)]
+        [XmlManagedMsg.ProtoMember(15957718)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string incarchGroupName {
             get {
@@ -468,7 +468,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QSessionInfoMsg session {
             get {
@@ -479,7 +479,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(11339249)]
+        [XmlManagedMsg.ProtoMember(11339249)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int scratchPoolId {
             get {
@@ -491,7 +491,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(8754657)]
+        [XmlManagedMsg.ProtoMember(8754657)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string scratchPoolName {
             get {
@@ -503,7 +503,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(15523452)]
+        [XmlManagedMsg.ProtoMember(15523452)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int mediaAgentId {
             get {
@@ -518,7 +518,7 @@ namespace GalaxyUtilitiesMsg {
         /// <summary>
         /// commcellNo uses tag 11270351 in every request that carries it.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11270351)]
+        [XmlManagedMsg.ProtoMember(11270351)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int commcellNo {
             get {
@@ -533,7 +533,7 @@ namespace GalaxyUtilitiesMsg {
         /// <summary>
         /// dedupPath is a plain string attribute, and no format or length is checked here.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(7886627)]
+        [XmlManagedMsg.ProtoMember(7886627)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string dedupPath {
             get {
@@ -551,8 +551,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetStoragePoliciesRespMsg",
-            Namespace="", IsNullable=false), XmlManagedMsg.ProtoContractAttribute(), 
-        XmlManagedMsg.ProtoClassAttribute(100663371)]
+            Namespace="", IsNullable=false), XmlManagedMsg.ProtoContract(), 
+        XmlManagedMsg.ProtoClass(100663371)]
     public class QSetStoragePoliciesRespMsg : ProcessingInfoBase {
         
         private int archGroupIdField;
@@ -567,7 +567,7 @@ namespace GalaxyUtilitiesMsg {
         /// The getter returns 0 when the response carried no id. Check archGroupIdFieldSpecified
         /// before using the value.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(210628)]
+        [XmlManagedMsg.ProtoMember(210628)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int archGroupId {
             get {
@@ -579,7 +579,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QErrorMsg error {
             get {
@@ -591,7 +591,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QHeaderMsg header {
             get {
                 return this.headerField;
@@ -608,8 +608,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDeleteStoragePolicyReqMsg",
-            Namespace="", IsNullable=false), XmlManagedMsg.ProtoContractAttribute(), 
-        XmlManagedMsg.ProtoClassAttribute(100663372)]
+            Namespace="", IsNullable=false), XmlManagedMsg.ProtoContract(), 
+        XmlManagedMsg.ProtoClass(100663372)]
     public class QDeleteStoragePolicyReqMsg : ProcessingInfoBase {
         
         private int archGroupIdField;
@@ -628,7 +628,7 @@ namespace GalaxyUtilitiesMsg {
         
         private QHeaderMsg headerField;
 
-        [XmlManagedMsg.ProtoMemberAttribute(210628)]
+        [XmlManagedMsg.ProtoMember(210628)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int archGroupId {
             get {
@@ -640,7 +640,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(1236468)]
+        [XmlManagedMsg.ProtoMember(1236468)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string archGroupName {
             get {
@@ -653,7 +653,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         public QSessionInfoMsg session {
             get {
                 return this.sessionField;
@@ -668,7 +668,7 @@ namespace GalaxyUtilitiesMsg {
         /// numbers and the XML names matter for matching.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11270351)]
+        [XmlManagedMsg.ProtoMember(11270351)]
         public int commcellNo {
             get {
                 return this.commcellNoField;
@@ -680,7 +680,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QHeaderMsg header {
             get {
                 return this.headerField;
@@ -696,15 +696,15 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDeleteStoragePolicyRespMsg",
-            Namespace="", IsNullable=false), XmlManagedMsg.ProtoContractAttribute(), 
-        XmlManagedMsg.ProtoClassAttribute(100663373)]
+            Namespace="", IsNullable=false), XmlManagedMsg.ProtoContract(), 
+        XmlManagedMsg.ProtoClass(100663373)]
     public class QDeleteStoragePolicyRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
         
         private QHeaderMsg headerField;
 
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QErrorMsg error {
             get {
@@ -715,7 +715,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -767,7 +767,7 @@ namespace GalaxyUtilitiesMsg {
 
         public bool isSnapCopyFieldSpecified;
 
-        [XmlManagedMsg.ProtoMemberAttribute(4078946)]
+        [XmlManagedMsg.ProtoMember(4078946)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int isPrimarySnap {
             get {
@@ -779,7 +779,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(11425144)]
+        [XmlManagedMsg.ProtoMember(11425144)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int isPrimary {
             get {
@@ -791,7 +791,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(6198430)]
+        [XmlManagedMsg.ProtoMember(6198430)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int isMirrorCopy {
             get {
@@ -807,7 +807,7 @@ namespace GalaxyUtilitiesMsg {
         /// copyId reads 0 when it was not sent. Use copyIdFieldSpecified to tell the two cases
         /// apart.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(4239216)]
+        [XmlManagedMsg.ProtoMember(4239216)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int copyId {
             get {
@@ -823,7 +823,7 @@ namespace GalaxyUtilitiesMsg {
         /// copyName may be null when it was not set, and no uniqueness among copies is enforced
         /// here.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(13949856)]
+        [XmlManagedMsg.ProtoMember(13949856)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string copyName {
             get {
@@ -835,7 +835,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(10274217)]
+        [XmlManagedMsg.ProtoMember(10274217)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int isSnapCopy {
             get {
@@ -879,7 +879,7 @@ namespace GalaxyUtilitiesMsg {
         /// As with delete, the policy can be chosen by id or name. Unset members keep their
         /// Specified flag false.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(210628)]
+        [XmlManagedMsg.ProtoMember(210628)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int archGroupId {
             get {
@@ -891,7 +891,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(1236468)]
+        [XmlManagedMsg.ProtoMember(1236468)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string archGroupName {
             get {
@@ -904,7 +904,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         public QSessionInfoMsg session {
             get {
                 return this.sessionField;
@@ -915,7 +915,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11270351)]
+        [XmlManagedMsg.ProtoMember(11270351)]
         public int commcellNo {
             get {
                 return this.commcellNoField;
@@ -926,7 +926,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -959,7 +959,7 @@ namespace GalaxyUtilitiesMsg {
         /// type name must match QStoragePolicyCopy's full name.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("copies", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(4224723)]
+        [XmlManagedMsg.ProtoMember(4224723)]
         [XmlManagedMsg.ListAttribute("GalaxyUtilitiesMsg.QStoragePolicyCopy")]
         public System.Collections.Generic.List<QStoragePolicyCopy> copies {
             get {
@@ -975,7 +975,7 @@ namespace GalaxyUtilitiesMsg {
         /// list.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         public QErrorMsg error {
             get {
                 return this.errorField;
@@ -986,7 +986,7 @@ namespace GalaxyUtilitiesMsg {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QHeaderMsg header {
             get {
                 return this.headerField;

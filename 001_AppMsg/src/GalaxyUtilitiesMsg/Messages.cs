@@ -10,8 +10,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetSnapsReqMsg", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663697)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663697)]
     public class QGetSnapsReqMsg : ProcessingInfoBase {
         
         private string jobIdField;
@@ -38,7 +38,7 @@ namespace GalaxyUtilitiesMsg {
         /// As a string XML attribute, a null jobId is left out of the document, while an empty
         /// string is written as an empty attribute.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(633272)]
+        [XmlManagedMsg.ProtoMember(633272)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string jobId {
             get {
@@ -58,7 +58,7 @@ namespace GalaxyUtilitiesMsg {
         /// Session tag 5276310 is shared by every request in this file. Changing it in one class
         /// alone would break the common mapping of the session member.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QSessionInfoMsg session {
             get {
@@ -73,7 +73,7 @@ namespace GalaxyUtilitiesMsg {
         /// commCellId uses tag 1107017, while commcellId in QDiscoverContentReqMsg uses 11270185.
         /// The two spellings map to different members and must not be merged.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(1107017)]
+        [XmlManagedMsg.ProtoMember(1107017)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int commCellId {
             // An int cannot be null, so an unset commCellId reads as 0. Only
@@ -88,7 +88,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(13949856)]
+        [XmlManagedMsg.ProtoMember(13949856)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string copyName {
             get {
@@ -104,7 +104,7 @@ namespace GalaxyUtilitiesMsg {
         /// Header tag 3465869 is the same in every message here. Keep it identical when adding or
         /// editing messages.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -122,8 +122,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetSnapsRespMsg", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663698)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663698)]
     public class QGetSnapsRespMsg : ProcessingInfoBase {
         
         private System.Collections.Generic.List<QSnapshot> snapsField;
@@ -139,7 +139,7 @@ namespace GalaxyUtilitiesMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("snaps", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("GalaxyUtilitiesMsg.QSnapshot")]
-        [XmlManagedMsg.ProtoMemberAttribute(8915433)]
+        [XmlManagedMsg.ProtoMember(8915433)]
         public System.Collections.Generic.List<QSnapshot> snaps {
             get {
                 return this.snapsField;
@@ -154,7 +154,7 @@ namespace GalaxyUtilitiesMsg {
         /// <summary>
         /// Error tag 12898824 is shared by all response messages in this file.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QErrorMsg error {
             get {
@@ -165,7 +165,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -183,8 +183,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetSchedulePoliciesReqMsg", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663699)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663699)]
     public class QSetSchedulePoliciesReqMsg : ProcessingInfoBase {
         
         private int taskIdField;
@@ -260,7 +260,7 @@ namespace GalaxyUtilitiesMsg {
         /// members, so reordering properties does not change the tags.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8319360)]
+        [XmlManagedMsg.ProtoMember(8319360)]
         public int taskId {
             get {
                 return this.taskIdField;
@@ -275,7 +275,7 @@ namespace GalaxyUtilitiesMsg {
         /// subclientId and subclientName are separate members with separate flags, so either, both
         /// or neither may be specified.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(10794118)]
+        [XmlManagedMsg.ProtoMember(10794118)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int subclientId {
             get {
@@ -292,7 +292,7 @@ namespace GalaxyUtilitiesMsg {
         /// same member name mapped to the same tag.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12831888)]
+        [XmlManagedMsg.ProtoMember(12831888)]
         public int instanceId {
             get {
                 return this.instanceIdField;
@@ -307,7 +307,7 @@ namespace GalaxyUtilitiesMsg {
         /// backupSetId here uses tag 923771. The differently spelled backupsetId in
         /// QDiscoverContentReqMsg uses 13699227, so the two are separate members.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(923771)]
+        [XmlManagedMsg.ProtoMember(923771)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int backupSetId {
             get {
@@ -319,7 +319,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(4977462)]
+        [XmlManagedMsg.ProtoMember(4977462)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string subclientName {
             get {
@@ -331,7 +331,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -346,7 +346,7 @@ namespace GalaxyUtilitiesMsg {
         /// clientId tag 2438726 is shared by every message in this file that has a clientId.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2438726)]
+        [XmlManagedMsg.ProtoMember(2438726)]
         public int clientId {
             get {
                 return this.clientIdField;
@@ -360,7 +360,7 @@ namespace GalaxyUtilitiesMsg {
         /// <summary>
         /// appName tag 11169868 is likewise shared across the request messages.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11169868)]
+        [XmlManagedMsg.ProtoMember(11169868)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string appName {
             get {
@@ -373,7 +373,7 @@ namespace GalaxyUtilitiesMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1758567)]
+        [XmlManagedMsg.ProtoMember(1758567)]
         public int operation {
             get {
                 return this.operationField;
@@ -384,7 +384,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QSessionInfoMsg session {
             get {
@@ -396,7 +396,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(340160)]
+        [XmlManagedMsg.ProtoMember(340160)]
         public string instanceName {
             get {
                 return this.instanceNameField;
@@ -408,7 +408,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11732214)]
+        [XmlManagedMsg.ProtoMember(11732214)]
         public string clientName {
             get {
                 return this.clientNameField;
@@ -424,7 +424,7 @@ namespace GalaxyUtilitiesMsg {
         /// flag.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(5421013)]
+        [XmlManagedMsg.ProtoMember(5421013)]
         public int clientGrpId {
             get {
                 return this.clientGrpIdField;
@@ -435,7 +435,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(15478251)]
+        [XmlManagedMsg.ProtoMember(15478251)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string backupSetName {
             get {
@@ -451,7 +451,7 @@ namespace GalaxyUtilitiesMsg {
         /// appType tag 11371771 is shared with the replication requests. QDiscoverContentReqMsg
         /// instead uses a distinct appTypeId member with tag 6306678.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11371771)]
+        [XmlManagedMsg.ProtoMember(11371771)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int appType {
             get {
@@ -466,7 +466,7 @@ namespace GalaxyUtilitiesMsg {
         /// <summary>
         /// commcellNo tag 11270351 is also used by QConfigureClientsReqMsg.commcellNo.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11270351)]
+        [XmlManagedMsg.ProtoMember(11270351)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int commcellNo {
             get {
@@ -485,8 +485,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QCreateRepSetReqNew", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663796)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663796)]
     public class QCreateRepSetReqNew : ProcessingInfoBase {
         
         private string destinationHostNameField;
@@ -555,7 +555,7 @@ namespace GalaxyUtilitiesMsg {
         
         public bool commonBaseFolderFieldSpecified;
         
-        [XmlManagedMsg.ProtoMemberAttribute(15567489)]
+        [XmlManagedMsg.ProtoMember(15567489)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string destinationHostName {
             get {
@@ -571,7 +571,7 @@ namespace GalaxyUtilitiesMsg {
         /// repsetName tag 8746704 is also used by QCreateReplicationPairReqMsg.repsetName.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8746704)]
+        [XmlManagedMsg.ProtoMember(8746704)]
         public string repsetName {
             get {
                 return this.repsetNameField;
@@ -582,7 +582,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -593,7 +593,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(2438726)]
+        [XmlManagedMsg.ProtoMember(2438726)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int clientId {
             get {
@@ -606,7 +606,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3253303)]
+        [XmlManagedMsg.ProtoMember(3253303)]
         public string repsetPolicy {
             get {
                 return this.repsetPolicyField;
@@ -622,7 +622,7 @@ namespace GalaxyUtilitiesMsg {
         /// request uses a different member, operation, with tag 1758567.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12263650)]
+        [XmlManagedMsg.ProtoMember(12263650)]
         public int operationId {
             get {
                 return this.operationIdField;
@@ -634,7 +634,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11169868)]
+        [XmlManagedMsg.ProtoMember(11169868)]
         public string appName {
             get {
                 return this.appNameField;
@@ -646,7 +646,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13214353)]
+        [XmlManagedMsg.ProtoMember(13214353)]
         public ulong destinationHostId {
             get {
                 return this.destinationHostIdField;
@@ -657,7 +657,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QSessionInfoMsg session {
             get {
@@ -669,7 +669,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3507196)]
+        [XmlManagedMsg.ProtoMember(3507196)]
         public string description {
             get {
                 return this.descriptionField;
@@ -685,7 +685,7 @@ namespace GalaxyUtilitiesMsg {
         /// &lt;filterPaths&gt; element, and a null entry inside the list is written differently
         /// from a missing one.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(1626198)]
+        [XmlManagedMsg.ProtoMember(1626198)]
         [XmlManagedMsg.ListAttribute("String")]
         [System.Xml.Serialization.XmlElementAttribute("filterPaths", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<string> filterPaths {
@@ -697,7 +697,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(11732214)]
+        [XmlManagedMsg.ProtoMember(11732214)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string clientName {
             get {
@@ -710,7 +710,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11371771)]
+        [XmlManagedMsg.ProtoMember(11371771)]
         public int appType {
             get {
                 return this.appTypeField;
@@ -722,7 +722,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(738866)]
+        [XmlManagedMsg.ProtoMember(738866)]
         public int allowRecoveryPoint {
             get {
                 return this.allowRecoveryPointField;
@@ -736,7 +736,7 @@ namespace GalaxyUtilitiesMsg {
         /// <summary>
         /// commonBaseFolder is stored as given. No path normalisation happens in this class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11258602)]
+        [XmlManagedMsg.ProtoMember(11258602)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string commonBaseFolder {
             get {
@@ -754,15 +754,15 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QCreateRepSetRespMsg", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663797)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663797)]
     public class QCreateRepSetRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
         
         private QHeaderMsg headerField;
         
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QErrorMsg error {
             get {
@@ -773,7 +773,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -790,8 +790,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QConfigureClientsReqMsg", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(101741206)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(101741206)]
     public class QConfigureClientsReqMsg : ProcessingInfoBase {
         
         private System.Collections.Generic.List<QConfigureClientReqMsg> configureClientsReqField;
@@ -810,7 +810,7 @@ namespace GalaxyUtilitiesMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("configureClientsReq", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("GalaxyUtilitiesMsg.QConfigureClientReqMsg")]
-        [XmlManagedMsg.ProtoMemberAttribute(4781308)]
+        [XmlManagedMsg.ProtoMember(4781308)]
         public System.Collections.Generic.List<QConfigureClientReqMsg> configureClientsReq {
             get {
                 return this.configureClientsReqField;
@@ -820,7 +820,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QSessionInfoMsg session {
             get {
@@ -831,7 +831,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(11270351)]
+        [XmlManagedMsg.ProtoMember(11270351)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int commcellNo {
             get {
@@ -843,7 +843,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -861,15 +861,15 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QConfigureClientsRespMsg", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(103377758)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(103377758)]
     public class QConfigureClientsRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
         
         private QHeaderMsg headerField;
         
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QErrorMsg error {
             get {
@@ -880,7 +880,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -898,8 +898,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QCreateReplicationPairReqMsg", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663816)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663816)]
     public class QCreateReplicationPairReqMsg : ProcessingInfoBase {
         
         private string appNameField;
@@ -953,7 +953,7 @@ namespace GalaxyUtilitiesMsg {
         
         public bool operationIdFieldSpecified;
         
-        [XmlManagedMsg.ProtoMemberAttribute(11169868)]
+        [XmlManagedMsg.ProtoMember(11169868)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string appName {
             get {
@@ -966,7 +966,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(15689043)]
+        [XmlManagedMsg.ProtoMember(15689043)]
         public string destinationPath {
             get {
                 return this.destinationPathField;
@@ -978,7 +978,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8796406)]
+        [XmlManagedMsg.ProtoMember(8796406)]
         public int timeStamp {
             get {
                 return this.timeStampField;
@@ -989,7 +989,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QSessionInfoMsg session {
             get {
@@ -1001,7 +1001,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11732214)]
+        [XmlManagedMsg.ProtoMember(11732214)]
         public string clientName {
             get {
                 return this.clientNameField;
@@ -1012,7 +1012,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(12499680)]
+        [XmlManagedMsg.ProtoMember(12499680)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string sourcePath {
             get {
@@ -1025,7 +1025,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12474016)]
+        [XmlManagedMsg.ProtoMember(12474016)]
         public int repsetId {
             get {
                 return this.repsetIdField;
@@ -1037,7 +1037,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8746704)]
+        [XmlManagedMsg.ProtoMember(8746704)]
         public string repsetName {
             get {
                 return this.repsetNameField;
@@ -1049,7 +1049,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11371771)]
+        [XmlManagedMsg.ProtoMember(11371771)]
         public int appType {
             get {
                 return this.appTypeField;
@@ -1061,7 +1061,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2438726)]
+        [XmlManagedMsg.ProtoMember(2438726)]
         public int clientId {
             get {
                 return this.clientIdField;
@@ -1072,7 +1072,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -1084,7 +1084,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12263650)]
+        [XmlManagedMsg.ProtoMember(12263650)]
         public int operationId {
             get {
                 return this.operationIdField;
@@ -1101,15 +1101,15 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QCreateReplicationPairRespMsg", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663817)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663817)]
     public class QCreateReplicationPairRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
         
         private QHeaderMsg headerField;
 
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QErrorMsg error {
             get {
@@ -1120,7 +1120,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -1138,8 +1138,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDiscoverContentReqMsg", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(102851234)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(102851234)]
     public class QDiscoverContentReqMsg : ProcessingInfoBase {
         
         /// <summary>
@@ -1185,7 +1185,7 @@ namespace GalaxyUtilitiesMsg {
         
         private QHeaderMsg headerField;
         
-        [XmlManagedMsg.ProtoMemberAttribute(881043)]
+        [XmlManagedMsg.ProtoMember(881043)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int placeHolder {
             get {
@@ -1197,7 +1197,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QSessionInfoMsg session {
             get {
@@ -1209,7 +1209,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(15875293)]
+        [XmlManagedMsg.ProtoMember(15875293)]
         public int targetMailboxesFlag {
             get {
                 return this.targetMailboxesFlagField;
@@ -1220,7 +1220,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(11270185)]
+        [XmlManagedMsg.ProtoMember(11270185)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int commcellId {
             get {
@@ -1233,7 +1233,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3364068)]
+        [XmlManagedMsg.ProtoMember(3364068)]
         public int browseType {
             get {
                 return this.browseTypeField;
@@ -1245,7 +1245,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12831888)]
+        [XmlManagedMsg.ProtoMember(12831888)]
         public int instanceId {
             get {
                 return this.instanceIdField;
@@ -1257,7 +1257,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13699227)]
+        [XmlManagedMsg.ProtoMember(13699227)]
         public int backupsetId {
             get {
                 return this.backupsetIdField;
@@ -1269,7 +1269,7 @@ namespace GalaxyUtilitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6306678)]
+        [XmlManagedMsg.ProtoMember(6306678)]
         public int appTypeId {
             get {
                 return this.appTypeIdField;
@@ -1280,7 +1280,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(2438726)]
+        [XmlManagedMsg.ProtoMember(2438726)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int clientId {
             get {
@@ -1292,7 +1292,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {
@@ -1310,8 +1310,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDiscoverContent", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(103757759)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(103757759)]
     public class QDiscoverContent : ProcessingInfoBase {
         
         private System.Collections.Generic.List<string> discoverContentListField;
@@ -1322,7 +1322,7 @@ namespace GalaxyUtilitiesMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("discoverContentList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("String")]
-        [XmlManagedMsg.ProtoMemberAttribute(8046862)]
+        [XmlManagedMsg.ProtoMember(8046862)]
         public System.Collections.Generic.List<string> discoverContentList {
             get {
                 return this.discoverContentListField;
@@ -1339,8 +1339,8 @@ namespace GalaxyUtilitiesMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDiscoverContentRespMsg", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(104234194)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(104234194)]
     public class QDiscoverContentRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
@@ -1349,7 +1349,7 @@ namespace GalaxyUtilitiesMsg {
         
         private QHeaderMsg headerField;
         
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QErrorMsg error {
             get {
@@ -1363,7 +1363,7 @@ namespace GalaxyUtilitiesMsg {
         /// <summary>
         /// Tag 7687248 belongs only to discoverContent.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(7687248)]
+        [XmlManagedMsg.ProtoMember(7687248)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QDiscoverContent discoverContent {
             get {
@@ -1374,7 +1374,7 @@ namespace GalaxyUtilitiesMsg {
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header {
             get {

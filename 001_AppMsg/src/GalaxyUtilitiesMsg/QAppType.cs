@@ -8,10 +8,10 @@ namespace GalaxyUtilitiesMsg {
     /// One installed application as listed in QGetAppTypesRespMsg.appTypes.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663317)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QAppType", Namespace="", IsNullable=false)]
-    public class QAppType : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QAppType : ProcessingInfoBase {
         
         private string appNameField;
 

@@ -8,10 +8,10 @@ namespace GalaxyUtilitiesMsg {
     /// One protected machine as listed in QGetClientsRespMsg.clients.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663307)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QClient", Namespace="", IsNullable=false)]
-    public class QClient : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QClient : ProcessingInfoBase {
         
         /// <summary>
         /// releaseId is unsigned, and the other numeric fields here are signed int.

@@ -8,10 +8,10 @@ namespace GalaxyUtilitiesMsg {
     /// Configures or deconfigures one application instance on a machine.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663312)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QConfigureClientReqMsg", Namespace="", IsNullable=false)]
-    public class QConfigureClientReqMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QConfigureClientReqMsg : ProcessingInfoBase {
         
         private QSessionInfoMsg sessionField;
 

@@ -8,10 +8,10 @@ namespace GalaxyUtilitiesMsg {
     /// The reply to QConfigureClientReqMsg. It holds only error and header.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663313)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QConfigureClientRespMsg", Namespace="", IsNullable=false)]
-    public class QConfigureClientRespMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QConfigureClientRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
 

@@ -8,10 +8,10 @@ namespace GalaxyUtilitiesMsg {
     /// Error detail carried by every reply shown here.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663298)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QErrorMsg", Namespace="", IsNullable=false)]
-    public class QErrorMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QErrorMsg : ProcessingInfoBase {
         
         private ulong errorCodeField;
 

@@ -9,10 +9,10 @@ namespace GalaxyUtilitiesMsg {
     /// content when written as XML.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QEvMgrSXMLReqMsg", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(100663301)]
-    public class QEvMgrSXMLReqMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QEvMgrSXMLReqMsg : ProcessingInfoBase {
         
         private string messageField;
 

@@ -9,10 +9,10 @@ namespace GalaxyUtilitiesMsg {
     /// request.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QEvMgrSXMLRespMsg", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(100663302)]
-    public class QEvMgrSXMLRespMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QEvMgrSXMLRespMsg : ProcessingInfoBase {
         
         private string messageField;
 

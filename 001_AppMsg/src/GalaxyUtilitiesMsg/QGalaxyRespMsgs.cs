@@ -13,7 +13,7 @@ namespace GalaxyUtilitiesMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetStoragePolicyCopiesReqMsg", Namespace="", IsNullable=false)]
     [ProtoContract]                                                 // *** XmlManagedMsg *** // 
-    [ProtoClassAttribute(100663380)]                                // *** XmlManagedMsg *** // 
+    [ProtoClass(100663380)]                                // *** XmlManagedMsg *** // 
     public class QSetStoragePolicyCopiesReqMsg : ProcessingInfoBase {
 
         private int encryptDataField;
@@ -629,7 +629,7 @@ namespace GalaxyUtilitiesMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetStoragePolicyCopiesRespMsg", Namespace="", IsNullable=false)]
     [ProtoContract]                                                 // *** XmlManagedMsg *** // 
-    [ProtoClassAttribute(100663381)]                                // *** XmlManagedMsg *** // 
+    [ProtoClass(100663381)]                                // *** XmlManagedMsg *** // 
     public class QSetStoragePolicyCopiesRespMsg : ProcessingInfoBase {
 
         private QErrorMsg errorField;
@@ -689,7 +689,7 @@ namespace GalaxyUtilitiesMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDeleteStoragePolicyCopyReqMsg", Namespace="", IsNullable=false)]
     [ProtoContract]                                                 // *** XmlManagedMsg *** // 
-    [ProtoClassAttribute(100663382)]                                // *** XmlManagedMsg *** // 
+    [ProtoClass(100663382)]                                // *** XmlManagedMsg *** // 
     public class QDeleteStoragePolicyCopyReqMsg : ProcessingInfoBase {
 
         private int archGroupIdField;
@@ -803,7 +803,7 @@ namespace GalaxyUtilitiesMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDeleteStoragePolicyCopyRespMsg", Namespace="", IsNullable=false)]
     [ProtoContract]                                                 // *** XmlManagedMsg *** // 
-    [ProtoClassAttribute(100663383)]                                // *** XmlManagedMsg *** // 
+    [ProtoClass(100663383)]                                // *** XmlManagedMsg *** // 
     public class QDeleteStoragePolicyCopyRespMsg : ProcessingInfoBase {
 
         private QErrorMsg errorField;
@@ -840,7 +840,7 @@ namespace GalaxyUtilitiesMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QMediaAgent", Namespace="", IsNullable=false)]
     [ProtoContract]                                                 // *** XmlManagedMsg *** // 
-    [ProtoClassAttribute(100663387)]                                // *** XmlManagedMsg *** // 
+    [ProtoClass(100663387)]                                // *** XmlManagedMsg *** // 
     public class QMediaAgent : ProcessingInfoBase {
 
         private int mediaAgentIdField;
@@ -883,7 +883,7 @@ namespace GalaxyUtilitiesMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetMediaAgentsReqMsg", Namespace="", IsNullable=false)]
     [ProtoContract]                                                 // *** XmlManagedMsg *** // 
-    [ProtoClassAttribute(100663388)]                                // *** XmlManagedMsg *** // 
+    [ProtoClass(100663388)]                                // *** XmlManagedMsg *** // 
     public class QGetMediaAgentsReqMsg : ProcessingInfoBase {
 
         private QSessionInfoMsg sessionField;
@@ -934,7 +934,7 @@ namespace GalaxyUtilitiesMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetMediaAgentsRespMsg", Namespace="", IsNullable=false)]
     [ProtoContract]                                                 // *** XmlManagedMsg *** // 
-    [ProtoClassAttribute(100663389)]                                // *** XmlManagedMsg *** // 
+    [ProtoClass(100663389)]                                // *** XmlManagedMsg *** // 
     public class QGetMediaAgentsRespMsg : ProcessingInfoBase {
 
         private QErrorMsg errorField;
@@ -994,7 +994,7 @@ namespace GalaxyUtilitiesMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QControlMediaAgentReqMsg", Namespace="", IsNullable=false)]
     [ProtoContract]                                                 // *** XmlManagedMsg *** // 
-    [ProtoClassAttribute(100663390)]                                // *** XmlManagedMsg *** // 
+    [ProtoClass(100663390)]                                // *** XmlManagedMsg *** // 
     public class QControlMediaAgentReqMsg : ProcessingInfoBase {
 
         private int operationField;
@@ -1082,7 +1082,7 @@ namespace GalaxyUtilitiesMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QControlMediaAgentRespMsg", Namespace="", IsNullable=false)]
     [ProtoContract]                                                 // *** XmlManagedMsg *** // 
-    [ProtoClassAttribute(100663391)]                                // *** XmlManagedMsg *** // 
+    [ProtoClass(100663391)]                                // *** XmlManagedMsg *** // 
     public class QControlMediaAgentRespMsg : ProcessingInfoBase {
 
         private QErrorMsg errorField;
@@ -1119,7 +1119,7 @@ namespace GalaxyUtilitiesMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QMediaLibrary", Namespace="", IsNullable=false)]
     [ProtoContract]                                                 // *** XmlManagedMsg *** // 
-    [ProtoClassAttribute(100663397)]                                // *** XmlManagedMsg *** // 
+    [ProtoClass(100663397)]                                // *** XmlManagedMsg *** // 
     public class QMediaLibrary : ProcessingInfoBase {
 
         private int libraryIdField;
@@ -1230,7 +1230,7 @@ namespace GalaxyUtilitiesMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetMediaLibrariesReqMsg", Namespace="", IsNullable=false)]
     [ProtoContract]                                                 // *** XmlManagedMsg *** // 
-    [ProtoClassAttribute(100663398)]                                // *** XmlManagedMsg *** // 
+    [ProtoClass(100663398)]                                // *** XmlManagedMsg *** // 
     public class QGetMediaLibrariesReqMsg : ProcessingInfoBase {
 
         private QSessionInfoMsg sessionField;

@@ -9,10 +9,10 @@ namespace GalaxyUtilitiesMsg {
     /// clientId, or by both.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663318)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetAppTypesReqMsg", Namespace="", IsNullable=false)]
-    public class QGetAppTypesReqMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QGetAppTypesReqMsg : ProcessingInfoBase {
         
         private QSessionInfoMsg sessionField;
 

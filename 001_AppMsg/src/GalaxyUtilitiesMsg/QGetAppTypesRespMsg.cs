@@ -10,10 +10,10 @@ namespace GalaxyUtilitiesMsg {
     /// well as empty.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663319)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetAppTypesRespMsg", Namespace="", IsNullable=false)]
-    public class QGetAppTypesRespMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QGetAppTypesRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
 

@@ -8,10 +8,10 @@ namespace GalaxyUtilitiesMsg {
     /// Asks for the machine list. It carries only session, commcellNo and header.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663308)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetClientsReqMsg", Namespace="", IsNullable=false)]
-    public class QGetClientsReqMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QGetClientsReqMsg : ProcessingInfoBase {
         
         private QSessionInfoMsg sessionField;
 

@@ -10,10 +10,10 @@ namespace GalaxyUtilitiesMsg {
     /// empty.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663309)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetClientsRespMsg", Namespace="", IsNullable=false)]
-    public class QGetClientsRespMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QGetClientsRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
 

@@ -8,10 +8,10 @@ namespace GalaxyUtilitiesMsg {
     /// The common header embedded in requests and replies under member id 3465869.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663297)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QHeaderMsg", Namespace="", IsNullable=false)]
-    public class QHeaderMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QHeaderMsg : ProcessingInfoBase {
         
         private string hostNameField;
 

@@ -8,10 +8,10 @@ namespace GalaxyUtilitiesMsg {
     /// Session details sent inside each request's session element, under member id 5276310.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663299)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSessionInfoMsg", Namespace="", IsNullable=false)]
-    public class QSessionInfoMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QSessionInfoMsg : ProcessingInfoBase {
         
         private string csNameField;
 

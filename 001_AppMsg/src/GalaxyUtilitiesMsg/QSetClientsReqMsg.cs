@@ -8,10 +8,10 @@ namespace GalaxyUtilitiesMsg {
     /// Sets the job priority for one machine, chosen by clientId.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663310)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetClientsReqMsg", Namespace="", IsNullable=false)]
-    public class QSetClientsReqMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QSetClientsReqMsg : ProcessingInfoBase {
         
         private QSessionInfoMsg sessionField;
 

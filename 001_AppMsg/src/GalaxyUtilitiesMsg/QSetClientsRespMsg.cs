@@ -8,10 +8,10 @@ namespace GalaxyUtilitiesMsg {
     /// The reply to QSetClientsReqMsg. It holds only error and header.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(100663311)]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetClientsRespMsg", Namespace="", IsNullable=false)]
-    public class QSetClientsRespMsg : GalaxyUtilitiesMsg.ProcessingInfoBase {
+    public class QSetClientsRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
 

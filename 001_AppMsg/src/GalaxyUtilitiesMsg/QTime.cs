@@ -9,7 +9,7 @@ namespace GalaxyUtilitiesMsg {
     /// in any subset.
     /// </summary>
     [Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QTime", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(100663300)]
     public class QTime : ProcessingInfoBase {

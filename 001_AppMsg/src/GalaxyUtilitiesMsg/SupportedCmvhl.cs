@@ -14,8 +14,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetScratchPoolsRespMsg", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663489)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663489)]
     public class QGetScratchPoolsRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
@@ -30,7 +30,7 @@ namespace GalaxyUtilitiesMsg
         /// members have no Specified flag, and a null reference is their only "absent" state.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         public QErrorMsg error
         {
             get {
@@ -47,7 +47,7 @@ namespace GalaxyUtilitiesMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("pools", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("GalaxyUtilitiesMsg.QScratchPool")]
-        [XmlManagedMsg.ProtoMemberAttribute(6187991)]
+        [XmlManagedMsg.ProtoMember(6187991)]
         public System.Collections.Generic.List<QScratchPool> pools
         {
             get {
@@ -59,7 +59,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QHeaderMsg header
         {
             get {
@@ -76,8 +76,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetLibraryChildrenReqMsg", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663497)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663497)]
     public class QGetLibraryChildrenReqMsg : ProcessingInfoBase {
         
         /// <summary>
@@ -114,7 +114,7 @@ namespace GalaxyUtilitiesMsg
         /// breaks exchange with peers that still use the old number.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3145580)]
+        [XmlManagedMsg.ProtoMember(3145580)]
         public int flag
         {
             get
@@ -129,7 +129,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7465782)]
+        [XmlManagedMsg.ProtoMember(7465782)]
         public int libraryId
         {
             get
@@ -143,7 +143,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         public QSessionInfoMsg session
         {
             get {
@@ -155,7 +155,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10894822)]
+        [XmlManagedMsg.ProtoMember(10894822)]
         public string libraryName
         {
             get {
@@ -173,7 +173,7 @@ namespace GalaxyUtilitiesMsg
         /// Member 11270351 is reused as commcellNo in every request that carries it.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11270351)]
+        [XmlManagedMsg.ProtoMember(11270351)]
         public int commcellNo
         {
             get
@@ -192,7 +192,7 @@ namespace GalaxyUtilitiesMsg
         /// numbered form.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QHeaderMsg header
         {
             get {
@@ -209,8 +209,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetLibraryChildrenRespMsg", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663498)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663498)]
     public class QGetLibraryChildrenRespMsg : ProcessingInfoBase
     {
         
@@ -226,7 +226,7 @@ namespace GalaxyUtilitiesMsg
         
         private System.Collections.Generic.List<QScratchPool> spoolsField;
         
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QErrorMsg error
         {
@@ -239,7 +239,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute("mdpools", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(672928)]
+        [XmlManagedMsg.ProtoMember(672928)]
         [XmlManagedMsg.ListAttribute("GalaxyUtilitiesMsg.QMasterDrivePool")]
         public System.Collections.Generic.List<QMasterDrivePool> mdpools
         {
@@ -251,7 +251,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header
         {
@@ -268,7 +268,7 @@ namespace GalaxyUtilitiesMsg
         /// may both produce no elements.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("spools", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(10206020)]
+        [XmlManagedMsg.ProtoMember(10206020)]
         [XmlManagedMsg.ListAttribute("GalaxyUtilitiesMsg.QScratchPool")]
         public System.Collections.Generic.List<QScratchPool> spools
         {
@@ -286,8 +286,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetSystemDatabasesReqMsg", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663507)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663507)]
     public class QGetSystemDatabasesReqMsg : ProcessingInfoBase {
         
         private int instanceIdField;
@@ -344,7 +344,7 @@ namespace GalaxyUtilitiesMsg
         public bool commcellNoFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12831888)]
+        [XmlManagedMsg.ProtoMember(12831888)]
         public int instanceId
         {
             get {
@@ -357,7 +357,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(923771)]
+        [XmlManagedMsg.ProtoMember(923771)]
         public int backupSetId
         {
             get {
@@ -369,7 +369,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(4263406)]
+        [XmlManagedMsg.ProtoMember(4263406)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int archGrpCopyPrecedence
         {
@@ -383,7 +383,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header
         {
@@ -395,7 +395,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(2438726)]
+        [XmlManagedMsg.ProtoMember(2438726)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int clientId
         {
@@ -408,7 +408,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3547112)]
+        [XmlManagedMsg.ProtoMember(3547112)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QTime toTime
         {
@@ -420,7 +420,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(11169868)]
+        [XmlManagedMsg.ProtoMember(11169868)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string appName
         {
@@ -433,7 +433,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QSessionInfoMsg session
         {
@@ -445,7 +445,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(340160)]
+        [XmlManagedMsg.ProtoMember(340160)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string instanceName
         {
@@ -458,7 +458,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(11732214)]
+        [XmlManagedMsg.ProtoMember(11732214)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string clientName
         {
@@ -471,7 +471,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(15478251)]
+        [XmlManagedMsg.ProtoMember(15478251)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string backupSetName
         {
@@ -484,7 +484,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(11371771)]
+        [XmlManagedMsg.ProtoMember(11371771)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int appType
         {
@@ -497,7 +497,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(11270351)]
+        [XmlManagedMsg.ProtoMember(11270351)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int commcellNo
         {
@@ -516,8 +516,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetSystemDatabasesRespMsg", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663508)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663508)]
     public class QGetSystemDatabasesRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
@@ -533,7 +533,7 @@ namespace GalaxyUtilitiesMsg
         private QHeaderMsg headerField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         public QErrorMsg error
         {
             get {
@@ -544,7 +544,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(930376)]
+        [XmlManagedMsg.ProtoMember(930376)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long dbCodes
         {
@@ -559,7 +559,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QHeaderMsg header
         {
             get {
@@ -576,8 +576,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetGalaxyUserReqMsg", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663517)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663517)]
     public class QSetGalaxyUserReqMsg : ProcessingInfoBase
     {
         
@@ -657,7 +657,7 @@ namespace GalaxyUtilitiesMsg
         
         public bool dateExpiresFieldSpecified;
         
-        [XmlManagedMsg.ProtoMemberAttribute(5763011)]
+        [XmlManagedMsg.ProtoMember(5763011)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string pager
         {
@@ -670,7 +670,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(678313)]
+        [XmlManagedMsg.ProtoMember(678313)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string newLogin
         {
@@ -683,7 +683,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(7481435)]
+        [XmlManagedMsg.ProtoMember(7481435)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string newPassword
         {
@@ -696,7 +696,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(16102303)]
+        [XmlManagedMsg.ProtoMember(16102303)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string currentUserPassword
         {
@@ -710,7 +710,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12762008)]
+        [XmlManagedMsg.ProtoMember(12762008)]
         public int loginEnabled
         {
             get {
@@ -722,7 +722,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header
         {
@@ -735,7 +735,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3023549)]
+        [XmlManagedMsg.ProtoMember(3023549)]
         public int passwordAgingRule
         {
             get {
@@ -747,7 +747,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(12263650)]
+        [XmlManagedMsg.ProtoMember(12263650)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int operationId
         {
@@ -760,7 +760,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QSessionInfoMsg session
         {
@@ -772,7 +772,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(12733340)]
+        [XmlManagedMsg.ProtoMember(12733340)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string email
         {
@@ -785,7 +785,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3507196)]
+        [XmlManagedMsg.ProtoMember(3507196)]
         [System.Xml.Serialization.XmlElementAttribute("description", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("String")]
         public System.Collections.Generic.List<string> description
@@ -803,7 +803,7 @@ namespace GalaxyUtilitiesMsg
         /// it in step across all three.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2829894)]
+        [XmlManagedMsg.ProtoMember(2829894)]
         public int userId
         {
             get {
@@ -819,7 +819,7 @@ namespace GalaxyUtilitiesMsg
         /// Member 1768694 is shared with the user type's userName.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1768694)]
+        [XmlManagedMsg.ProtoMember(1768694)]
         public string userName
         {
             get {
@@ -832,7 +832,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute("groups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(4053460)]
+        [XmlManagedMsg.ProtoMember(4053460)]
         [XmlManagedMsg.ListAttribute("int")]
         public System.Collections.Generic.List<int> groups
         {
@@ -844,7 +844,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(11270351)]
+        [XmlManagedMsg.ProtoMember(11270351)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int commcellNo
         {
@@ -857,7 +857,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3272614)]
+        [XmlManagedMsg.ProtoMember(3272614)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int dateExpires
         {
@@ -876,8 +876,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetGalaxyUserRespMsg", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663518)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663518)]
     public class QSetGalaxyUserRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
@@ -885,7 +885,7 @@ namespace GalaxyUtilitiesMsg
         private QHeaderMsg headerField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         public QErrorMsg error
         {
             get {
@@ -897,7 +897,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QHeaderMsg header
         {
             get {
@@ -914,8 +914,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGalaxyUserGroup", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663519)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663519)]
     public class QGalaxyUserGroup : ProcessingInfoBase {
         
         /// <summary>
@@ -939,7 +939,7 @@ namespace GalaxyUtilitiesMsg
         public bool flagsFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1018689)]
+        [XmlManagedMsg.ProtoMember(1018689)]
         public int enabled
         {
             get {
@@ -952,7 +952,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8215546)]
+        [XmlManagedMsg.ProtoMember(8215546)]
         public int groupId
         {
             get {
@@ -965,7 +965,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9997738)]
+        [XmlManagedMsg.ProtoMember(9997738)]
         public string groupName
         {
             get {
@@ -978,7 +978,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015)]
+        [XmlManagedMsg.ProtoMember(13627015)]
         public int flags
         {
             get {
@@ -996,8 +996,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetGalaxyUserGroupsReqMsg", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663520)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663520)]
     public class QGetGalaxyUserGroupsReqMsg : ProcessingInfoBase {
         
         private QSessionInfoMsg sessionField;
@@ -1012,7 +1012,7 @@ namespace GalaxyUtilitiesMsg
         
         private QHeaderMsg headerField;
         
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QSessionInfoMsg session
         {
@@ -1025,7 +1025,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2829894)]
+        [XmlManagedMsg.ProtoMember(2829894)]
         public int userId
         {
             get {
@@ -1038,7 +1038,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11270351)]
+        [XmlManagedMsg.ProtoMember(11270351)]
         public int commcellNo
         {
             get {
@@ -1051,7 +1051,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QHeaderMsg header
         {
             get {
@@ -1068,8 +1068,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetGalaxyUserGroupsRespMsg", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663521)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663521)]
     public class QGetGalaxyUserGroupsRespMsg : ProcessingInfoBase {
         
         private QErrorMsg errorField;
@@ -1082,7 +1082,7 @@ namespace GalaxyUtilitiesMsg
         
         private QHeaderMsg headerField;
         
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QErrorMsg error
         {
@@ -1094,7 +1094,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(4053460)]
+        [XmlManagedMsg.ProtoMember(4053460)]
         [System.Xml.Serialization.XmlElementAttribute("groups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("GalaxyUtilitiesMsg.QGalaxyUserGroup")]
         public System.Collections.Generic.List<QGalaxyUserGroup> groups
@@ -1108,7 +1108,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QHeaderMsg header
         {
             get {
@@ -1125,8 +1125,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGalaxyUser", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663527)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663527)]
     public class QGalaxyUser : ProcessingInfoBase
     {
         
@@ -1142,7 +1142,7 @@ namespace GalaxyUtilitiesMsg
         
         public bool loginNameFieldSpecified;
         
-        [XmlManagedMsg.ProtoMemberAttribute(2829894)]
+        [XmlManagedMsg.ProtoMember(2829894)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int userId
         {
@@ -1156,7 +1156,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1768694)]
+        [XmlManagedMsg.ProtoMember(1768694)]
         public string userName
         {
             get {
@@ -1169,7 +1169,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8585620)]
+        [XmlManagedMsg.ProtoMember(8585620)]
         public string loginName
         {
             get {
@@ -1187,8 +1187,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetGalaxyUsersReqMsg", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663528)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663528)]
     public class QGetGalaxyUsersReqMsg : ProcessingInfoBase {
         
         private QSessionInfoMsg sessionField;
@@ -1199,7 +1199,7 @@ namespace GalaxyUtilitiesMsg
         
         private QHeaderMsg headerField;
         
-        [XmlManagedMsg.ProtoMemberAttribute(5276310)]
+        [XmlManagedMsg.ProtoMember(5276310)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QSessionInfoMsg session
         {
@@ -1212,7 +1212,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11270351)]
+        [XmlManagedMsg.ProtoMember(11270351)]
         public int commcellNo
         {
             get {
@@ -1224,7 +1224,7 @@ namespace GalaxyUtilitiesMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public QHeaderMsg header
         {
@@ -1242,8 +1242,8 @@ namespace GalaxyUtilitiesMsg
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetGalaxyUsersRespMsg", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(100663529)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(100663529)]
     public class QGetGalaxyUsersRespMsg : ProcessingInfoBase {
         
         /// <summary>
@@ -1259,7 +1259,7 @@ namespace GalaxyUtilitiesMsg
         /// Member 10915336 identifies the users list. Changing it breaks binary exchange with
         /// existing peers.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(10915336)]
+        [XmlManagedMsg.ProtoMember(10915336)]
         [System.Xml.Serialization.XmlElementAttribute("users", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("GalaxyUtilitiesMsg.QGalaxyUser")]
         public System.Collections.Generic.List<QGalaxyUser> users
@@ -1273,7 +1273,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         public QErrorMsg error
         {
             get {
@@ -1285,7 +1285,7 @@ namespace GalaxyUtilitiesMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869)]
+        [XmlManagedMsg.ProtoMember(3465869)]
         public QHeaderMsg header
         {
             get {
