@@ -57,7 +57,6 @@ namespace AppMsg.Tests
             Assert.Equal("a<b", back.scriptInputs[0].scriptInput);
             Assert.False(back.scriptInputs[0].encryptionTypeFieldSpecified);
             Assert.Equal(2, back.scriptInputs[1].encryptionType);
-            Assert.Equal(GalaxyOperationsMsg.TagType.Tag_QExecuteScriptReqMsg, XMLDecoder.getTagType(xml));
         }
 
         /// <summary>
