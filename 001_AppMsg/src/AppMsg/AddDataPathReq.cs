@@ -7,8 +7,8 @@ namespace AppMsg
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("App_AddDataPathReq", Namespace="", IsNullable=false)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(517390318)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(517390318)]
     [Serializable]
     public class AddDataPathReq : ProcessingInfoBase {
 
@@ -20,7 +20,7 @@ namespace AppMsg
         private StoragePolicyCopyInfo storagePolicyCopyInfoField;
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(542350)]
+        [global::XmlManagedMsg.ProtoMember(542350)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.TextAttribute(text="CommCell")]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36309645)]
@@ -34,7 +34,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(13310064)]
+        [global::XmlManagedMsg.ProtoMember(13310064)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310852)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public StoragePolicyCopyInfo storagePolicyCopyInfo {

@@ -11,8 +11,8 @@ namespace AppMsg
 	/// </summary>
 	[SerializableAttribute]
 	[XmlRootAttribute("App_ExchangeDBProp", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(508142852L)]
-	[ProtoContractAttribute]
+	[ProtoClass(508142852L)]
+	[ProtoContract]
 	public class ExchangeDBProp : ProcessingInfoBase
 	{
 		/// <summary>
@@ -60,7 +60,7 @@ namespace AppMsg
 		/// ProtoMember numbers are wire tags. Renumbering one breaks the exchange of messages
 		/// already encoded with the old number.
 		/// </summary>
-		[ProtoMemberAttribute(10705928L)]
+		[ProtoMember(10705928L)]
 		[LocaleMsg(messageId = 36308469L)]
 		[XmlAttributeAttribute]
 		public bool generateExchActivityLog
@@ -75,7 +75,7 @@ namespace AppMsg
 				generateExchActivityLogFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(4562229L)]
+		[ProtoMember(4562229L)]
 		[LocaleMsg(messageId = 36308468L)]
 		[XmlAttributeAttribute]
 		public string dagName
@@ -92,7 +92,7 @@ namespace AppMsg
 		}
 		[LocaleMsg(messageId = 36308467L)]
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(5928786L)]
+		[ProtoMember(5928786L)]
 		public string idaVersion
 		{
 			get
@@ -105,7 +105,7 @@ namespace AppMsg
 				idaVersionFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(3003567L)]
+		[ProtoMember(3003567L)]
 		[XmlAttributeAttribute]
 		[LocaleMsg(messageId = 36308471L)]
 		public bool manageContentAutomatically
@@ -120,7 +120,7 @@ namespace AppMsg
 				manageContentAutomaticallyFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(16644332L)]
+		[ProtoMember(16644332L)]
 		[LocaleMsg(messageId = 36308470L)]
 		[XmlAttributeAttribute]
 		[Text(text = "Exchange MB Log Location")]
@@ -136,7 +136,7 @@ namespace AppMsg
 				exchMBLogLocationFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(12506593L)]
+		[ProtoMember(12506593L)]
 		[LocaleMsg(messageId = 36308473L)]
 		[XmlAttributeAttribute]
 		public bool releaseTopologyLock
@@ -157,7 +157,7 @@ namespace AppMsg
 		/// classes when editing any one of them.
 		/// </summary>
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(11239138L)]
+		[ProtoMember(11239138L)]
 		[LocaleMsg(messageId = 36308477L)]
 		public ulong backupLevel
 		{
@@ -171,7 +171,7 @@ namespace AppMsg
 				backupLevelFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(2606190L)]
+		[ProtoMember(2606190L)]
 		[LocaleMsg(messageId = 36308465L)]
 		[XmlAttributeAttribute]
 		public string serverName
@@ -186,7 +186,7 @@ namespace AppMsg
 				serverNameFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(1267933L)]
+		[ProtoMember(1267933L)]
 		[XmlAttributeAttribute]
 		[Text(text = "Exchange DB Throttling")]
 		[LocaleMsg(messageId = 36308464L)]
@@ -206,7 +206,7 @@ namespace AppMsg
 		/// Unqualified form writes this element without a namespace prefix. That matches the empty
 		/// Namespace given on the XmlRoot.
 		/// </summary>
-		[ProtoMemberAttribute(15865506L)]
+		[ProtoMember(15865506L)]
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[LocaleMsg(messageId = 36308476L)]
 		public CommonMsg.UserPassword remoteSQLServerAccount
@@ -222,7 +222,7 @@ namespace AppMsg
 		}
 		[LocaleMsg(messageId = 36308475L)]
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(9849473L)]
+		[ProtoMember(9849473L)]
 		public bool isRemoteSQLServer
 		{
 			get
@@ -235,7 +235,7 @@ namespace AppMsg
 				isRemoteSQLServerFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(4064007L)]
+		[ProtoMember(4064007L)]
 		[LocaleMsg(messageId = 36308478L)]
 		[XmlAttributeAttribute]
 		public ulong appTypeFlag
@@ -251,7 +251,7 @@ namespace AppMsg
 			}
 		}
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[ProtoMemberAttribute(8493309L)]
+		[ProtoMember(8493309L)]
 		[LocaleMsg(messageId = 36308472L)]
 		public CommonMsg.UserPassword exchangeJournalLogAccount
 		{
@@ -265,7 +265,7 @@ namespace AppMsg
 			}
 		}
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(79553L)]
+		[ProtoMember(79553L)]
 		[LocaleMsg(messageId = 36308466L)]
 		public bool isOptimizeDataForSearchEnabled
 		{
@@ -279,7 +279,7 @@ namespace AppMsg
 				isOptimizeDataForSearchEnabledFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(13187557L)]
+		[ProtoMember(13187557L)]
 		[XmlAttributeAttribute]
 		[LocaleMsg(messageId = 36308474L)]
 		public string remoteIndexBackupRestorePath
@@ -294,7 +294,7 @@ namespace AppMsg
 				remoteIndexBackupRestorePathFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(13986786L)]
+		[ProtoMember(13986786L)]
 		[LocaleMsg(messageId = 36308463L)]
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public CommonMsg.UserPassword userAccount
@@ -314,8 +314,8 @@ namespace AppMsg
 	/// ExchangeDBProp. The LocaleMsg ids differ, so display text is looked up per class.
 	/// </summary>
 	[SerializableAttribute]
-	[ProtoClassAttribute(506014551L)]
-	[ProtoContractAttribute]
+	[ProtoClass(506014551L)]
+	[ProtoContract]
 	[XmlRootAttribute("App_FastraxForExchProp", Namespace = "", IsNullable = false)]
 	public class FastraxForExchProp : ProcessingInfoBase
 	{
@@ -324,7 +324,7 @@ namespace AppMsg
 		private string serverNameField;
 		private bool serverNameFieldSpecified;
 		private CommonMsg.UserPassword userAccountField;
-		[ProtoMemberAttribute(11239138L)]
+		[ProtoMember(11239138L)]
 		[LocaleMsg(messageId = 36308481L)]
 		[XmlAttributeAttribute]
 		public ulong backupLevel
@@ -339,7 +339,7 @@ namespace AppMsg
 				backupLevelFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(2606190L)]
+		[ProtoMember(2606190L)]
 		[LocaleMsg(messageId = 36308480L)]
 		[XmlAttributeAttribute]
 		public string serverName
@@ -356,7 +356,7 @@ namespace AppMsg
 		}
 		[LocaleMsg(messageId = 36308479L)]
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[ProtoMemberAttribute(13986786L)]
+		[ProtoMember(13986786L)]
 		public CommonMsg.UserPassword userAccount
 		{
 			get
@@ -374,9 +374,9 @@ namespace AppMsg
 	/// LocaleMsg ids.
 	/// </summary>
 	[SerializableAttribute]
-	[ProtoContractAttribute]
+	[ProtoContract]
 	[XmlRootAttribute("App_SharepointDBProp", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(516177266L)]
+	[ProtoClass(516177266L)]
 	public class SharepointDBProp : ProcessingInfoBase
 	{
 		private ulong backupLevelField;
@@ -384,7 +384,7 @@ namespace AppMsg
 		private string serverNameField;
 		private bool serverNameFieldSpecified;
 		private CommonMsg.UserPassword userAccountField;
-		[ProtoMemberAttribute(11239138L)]
+		[ProtoMember(11239138L)]
 		[LocaleMsg(messageId = 36308484L)]
 		[XmlAttributeAttribute]
 		public ulong backupLevel
@@ -399,7 +399,7 @@ namespace AppMsg
 				backupLevelFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(2606190L)]
+		[ProtoMember(2606190L)]
 		[LocaleMsg(messageId = 36308483L)]
 		[XmlAttributeAttribute]
 		public string serverName
@@ -414,7 +414,7 @@ namespace AppMsg
 				serverNameFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(13986786L)]
+		[ProtoMember(13986786L)]
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[LocaleMsg(messageId = 36308482L)]
 		public CommonMsg.UserPassword userAccount
@@ -434,8 +434,8 @@ namespace AppMsg
 	/// isAutoDiscoveredEnabled records whether it was set.
 	/// </summary>
 	[SerializableAttribute]
-	[ProtoClassAttribute(520070365L)]
-	[ProtoContractAttribute]
+	[ProtoClass(520070365L)]
+	[ProtoContract]
 	[XmlRootAttribute("App_Oracle8Prop", Namespace = "", IsNullable = false)]
 	public class Oracle8Prop : ProcessingInfoBase
 	{
@@ -445,7 +445,7 @@ namespace AppMsg
 		private bool isAutoDiscoveredEnabledFieldSpecified;
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[LocaleMsg(messageId = 36310412L)]
-		[ProtoMemberAttribute(15713961L)]
+		[ProtoMember(15713961L)]
 		public DorreTo.StoragePolicyEntity logStoragePolicy
 		{
 			get
@@ -459,7 +459,7 @@ namespace AppMsg
 		}
 		[LocaleMsg(messageId = 36310411L)]
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[ProtoMemberAttribute(1855491L)]
+		[ProtoMember(1855491L)]
 		public DorreTo.StoragePolicyEntity dataStoragePolicy
 		{
 			get
@@ -477,7 +477,7 @@ namespace AppMsg
 		/// </summary>
 		[LocaleMsg(messageId = 36308485L)]
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(13920992L)]
+		[ProtoMember(13920992L)]
 		[Text(text = "Enable Instance Discovery")]
 		public bool isAutoDiscoveredEnabled
 		{
@@ -498,8 +498,8 @@ namespace AppMsg
 	/// deserializing into this type.
 	/// </summary>
 	[XmlRootAttribute("App_SQL61Prop", Namespace = "", IsNullable = false)]
-	[ProtoContractAttribute]
-	[ProtoClassAttribute(516362220L)]
+	[ProtoContract]
+	[ProtoClass(516362220L)]
 	[SerializableAttribute]
 	public class SQL61Prop : ProcessingInfoBase
 	{
@@ -517,7 +517,7 @@ namespace AppMsg
 		private bool appTypeIdFieldSpecified;
 		private UserAuthentication overrideHigherLevelSettingsField;
 		[LocaleMsg(messageId = 36308489L)]
-		[ProtoMemberAttribute(907435L)]
+		[ProtoMember(907435L)]
 		[XmlAttributeAttribute]
 		[Text(text = "Manage Content Automatically")]
 		[Suppress]
@@ -540,7 +540,7 @@ namespace AppMsg
 		/// </summary>
 		[LocaleMsg(messageId = 36308491L)]
 		[Password]
-		[ProtoMemberAttribute(9797197L)]
+		[ProtoMember(9797197L)]
 		[CommandParam(name = "u")]
 		[XmlAttributeAttribute]
 		public byte[] DisplayName
@@ -555,7 +555,7 @@ namespace AppMsg
 				DisplayNameFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(9364574L)]
+		[ProtoMember(9364574L)]
 		[XmlAttributeAttribute]
 		[LocaleMsg(messageId = 36308490L)]
 		public ulong EntityID
@@ -571,7 +571,7 @@ namespace AppMsg
 			}
 		}
 		[LocaleMsg(messageId = 36308488L)]
-		[ProtoMemberAttribute(1440370L)]
+		[ProtoMember(1440370L)]
 		[XmlAttributeAttribute]
 		[Text(text = "Auto Discover Instances")]
 		public bool isAutoDiscoverSQLInstances
@@ -590,7 +590,7 @@ namespace AppMsg
 		/// AssocLevel is an enum written as an XML attribute. Renaming an enum member changes the
 		/// text written for it.
 		/// </summary>
-		[ProtoMemberAttribute(11329679L)]
+		[ProtoMember(11329679L)]
 		[LocaleMsg(messageId = 36308492L)]
 		[XmlAttributeAttribute]
 		public AssociationLevel AssocLevel
@@ -605,7 +605,7 @@ namespace AppMsg
 				AssocLevelFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(6306678L)]
+		[ProtoMember(6306678L)]
 		[LocaleMsg(messageId = 36308486L)]
 		[XmlAttributeAttribute]
 		public ulong appTypeId
@@ -626,7 +626,7 @@ namespace AppMsg
 		/// </summary>
 		[LocaleMsg(messageId = 36308487L)]
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[ProtoMemberAttribute(15230668L)]
+		[ProtoMember(15230668L)]
 		public UserAuthentication overrideHigherLevelSettings
 		{
 			get
@@ -643,17 +643,17 @@ namespace AppMsg
 	/// This class holds a single flag that shares wire tag 13920992 with
 	/// Oracle8Prop.isAutoDiscoveredEnabled.
 	/// </summary>
-	[ProtoClassAttribute(508123351L)]
+	[ProtoClass(508123351L)]
 	[SerializableAttribute]
 	[XmlRootAttribute("App_Db2Prop", Namespace = "", IsNullable = false)]
-	[ProtoContractAttribute]
+	[ProtoContract]
 	public class Db2Prop : ProcessingInfoBase
 	{
 		private bool isAutoDiscoveredEnabledField;
 		private bool isAutoDiscoveredEnabledFieldSpecified;
 		[LocaleMsg(messageId = 36308493L)]
 		[Text(text = "Enable Database Discovery")]
-		[ProtoMemberAttribute(13920992L)]
+		[ProtoMember(13920992L)]
 		[XmlAttributeAttribute]
 		public bool isAutoDiscoveredEnabled
 		{
@@ -672,9 +672,9 @@ namespace AppMsg
 	/// The three ClientEntity members are reference elements without Specified flags. The string,
 	/// port and osType members each carry their own flag.
 	/// </summary>
-	[ProtoClassAttribute(507307586L)]
+	[ProtoClass(507307586L)]
 	[SerializableAttribute]
-	[ProtoContractAttribute]
+	[ProtoContract]
 	[XmlRootAttribute("App_TurboNAS", Namespace = "", IsNullable = false)]
 	public class TurboNAS : ProcessingInfoBase
 	{
@@ -691,7 +691,7 @@ namespace AppMsg
 		private DorreTo.ClientEntity primaryClientField;
 		[LocaleMsg(messageId = 36308494L)]
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(8031750L)]
+		[ProtoMember(8031750L)]
 		[Text(text = "Http Cifs Addr")]
 		public string http_cifs_addr
 		{
@@ -706,7 +706,7 @@ namespace AppMsg
 			}
 		}
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(14924417L)]
+		[ProtoMember(14924417L)]
 		[LocaleMsg(messageId = 36308496L)]
 		[Text(text = "Proxy Stub Path")]
 		public string proxyStubPath
@@ -722,7 +722,7 @@ namespace AppMsg
 			}
 		}
 		[LocaleMsg(messageId = 36310413L)]
-		[ProtoMemberAttribute(4562905L)]
+		[ProtoMember(4562905L)]
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public DorreTo.ClientEntity proxyClient
 		{
@@ -739,7 +739,7 @@ namespace AppMsg
 		/// nas_http_port is ulong, so the type itself does not limit the range. Nothing shown
 		/// restricts it to a valid port number.
 		/// </summary>
-		[ProtoMemberAttribute(5249401L)]
+		[ProtoMember(5249401L)]
 		[Text(text = "Nas Http Port")]
 		[XmlAttributeAttribute]
 		[LocaleMsg(messageId = 36308495L)]
@@ -756,7 +756,7 @@ namespace AppMsg
 			}
 		}
 		[LocaleMsg(messageId = 36310414L)]
-		[ProtoMemberAttribute(15105854L)]
+		[ProtoMember(15105854L)]
 		[XmlAttributeAttribute]
 		public OSType osType
 		{
@@ -771,7 +771,7 @@ namespace AppMsg
 			}
 		}
 		[LocaleMsg(messageId = 36308498L)]
-		[ProtoMemberAttribute(3566175L)]
+		[ProtoMember(3566175L)]
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public DorreTo.ClientEntity secondaryClient
 		{
@@ -784,7 +784,7 @@ namespace AppMsg
 				secondaryClientField = value;
 			}
 		}
-		[ProtoMemberAttribute(16704621L)]
+		[ProtoMember(16704621L)]
 		[LocaleMsg(messageId = 36308497L)]
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public DorreTo.ClientEntity primaryClient
@@ -805,8 +805,8 @@ namespace AppMsg
 	/// type must write System.TimeZoneInfo in full.
 	/// </summary>
 	[XmlRootAttribute("App_TimeZoneInfo", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(515978375L)]
-	[ProtoContractAttribute]
+	[ProtoClass(515978375L)]
+	[ProtoContract]
 	[SerializableAttribute]
 	public class TimeZoneInfo : ProcessingInfoBase
 	{
@@ -845,7 +845,7 @@ namespace AppMsg
 		private int DSTMonthField;
 		private bool DSTMonthFieldSpecified;
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(14294876L)]
+		[ProtoMember(14294876L)]
 		[LocaleMsg(messageId = 36308501L)]
 		[Text(text = "STD Bias")]
 		public int STDBias
@@ -862,7 +862,7 @@ namespace AppMsg
 		}
 		[LocaleMsg(messageId = 36308502L)]
 		[Text(text = "STD month")]
-		[ProtoMemberAttribute(506429L)]
+		[ProtoMember(506429L)]
 		[XmlAttributeAttribute]
 		public int STDMonth
 		{
@@ -877,7 +877,7 @@ namespace AppMsg
 			}
 		}
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(12183292L)]
+		[ProtoMember(12183292L)]
 		[LocaleMsg(messageId = 36308505L)]
 		public int STDSeconds
 		{
@@ -892,7 +892,7 @@ namespace AppMsg
 			}
 		}
 		[LocaleMsg(messageId = 36308504L)]
-		[ProtoMemberAttribute(6416025L)]
+		[ProtoMember(6416025L)]
 		[XmlAttributeAttribute]
 		[Text(text = "STD Day")]
 		public int STDDay
@@ -909,7 +909,7 @@ namespace AppMsg
 		}
 		[LocaleMsg(messageId = 36308509L)]
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(5622018L)]
+		[ProtoMember(5622018L)]
 		public int DSTDayOfWeek
 		{
 			get
@@ -924,7 +924,7 @@ namespace AppMsg
 		}
 		[LocaleMsg(messageId = 36308510L)]
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(12739511L)]
+		[ProtoMember(12739511L)]
 		public int DSTDay
 		{
 			get
@@ -938,7 +938,7 @@ namespace AppMsg
 			}
 		}
 		[LocaleMsg(messageId = 36308511L)]
-		[ProtoMemberAttribute(3843354L)]
+		[ProtoMember(3843354L)]
 		[XmlAttributeAttribute]
 		public int DSTSeconds
 		{
@@ -955,7 +955,7 @@ namespace AppMsg
 		[LocaleMsg(messageId = 36308503L)]
 		[XmlAttributeAttribute]
 		[Text(text = "STD Day of Week")]
-		[ProtoMemberAttribute(793188L)]
+		[ProtoMember(793188L)]
 		public int STDDayOfWeek
 		{
 			get
@@ -968,7 +968,7 @@ namespace AppMsg
 				STDDayOfWeekFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(8996350L)]
+		[ProtoMember(8996350L)]
 		[LocaleMsg(messageId = 36308507L)]
 		[XmlAttributeAttribute]
 		public int DSTBias
@@ -983,7 +983,7 @@ namespace AppMsg
 				DSTBiasFieldSpecified = true;
 			}
 		}
-		[ProtoMemberAttribute(14842743L)]
+		[ProtoMember(14842743L)]
 		[LocaleMsg(messageId = 36308506L)]
 		[XmlAttributeAttribute]
 		public string TimeZoneDSTName
@@ -1001,7 +1001,7 @@ namespace AppMsg
 		[LocaleMsg(messageId = 36308500L)]
 		[XmlAttributeAttribute]
 		[Text(text = "Time Zone STD Name")]
-		[ProtoMemberAttribute(9525461L)]
+		[ProtoMember(9525461L)]
 		public string TimeZoneStdName
 		{
 			get
@@ -1019,7 +1019,7 @@ namespace AppMsg
 		/// Specified flag, so setting one leaves the others unmarked.
 		/// </summary>
 		[LocaleMsg(messageId = 36308499L)]
-		[ProtoMemberAttribute(2070233L)]
+		[ProtoMember(2070233L)]
 		[XmlAttributeAttribute]
 		public int Bias
 		{
@@ -1034,7 +1034,7 @@ namespace AppMsg
 			}
 		}
 		[XmlAttributeAttribute]
-		[ProtoMemberAttribute(4024283L)]
+		[ProtoMember(4024283L)]
 		[LocaleMsg(messageId = 36308508L)]
 		public int DSTMonth
 		{

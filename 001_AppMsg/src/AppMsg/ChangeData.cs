@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoClass(515373978)]
     [ProtoContract]
 
-    public class ChangeData: XmlManagedMsg.ProcessingInfoBase
+    public class ChangeData: ProcessingInfoBase
     {
         #region private fields
         /// <summary>

@@ -7,8 +7,8 @@ namespace AppMsg
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("App_ChangeStoragePolicyCopyPrecedenceReq", Namespace="", IsNullable=false)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(511324322)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(511324322)]
     [Serializable]
     public class ChangeStoragePolicyCopyPrecedenceReq : ProcessingInfoBase {
 
@@ -24,7 +24,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310841)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(5066461)]
+        [global::XmlManagedMsg.ProtoMember(5066461)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.StoragePolicyEntity archiveGroup {
             get {
@@ -37,7 +37,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(542350)]
+        [global::XmlManagedMsg.ProtoMember(542350)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310840)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.TextAttribute(text="CommCell")]
@@ -52,7 +52,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310842)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(12336991)]
+        [global::XmlManagedMsg.ProtoMember(12336991)]
         [System.Xml.Serialization.XmlElementAttribute("copyPrecedence", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.ListAttribute("AppMsg.StoragePolicyCopyPrecedence")]
         public System.Collections.Generic.List<StoragePolicyCopyPrecedence> copyPrecedence {

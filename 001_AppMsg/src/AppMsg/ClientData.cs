@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoClass(511727157)]
     [ProtoContract]
 
-    public class ClientData: XmlManagedMsg.ProcessingInfoBase
+    public class ClientData: ProcessingInfoBase
     {
         #region private fields
         /// <summary>

@@ -7,8 +7,8 @@ namespace AppMsg
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("App_CloneStoragePolicyReq", Namespace="", IsNullable=false)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(510182702)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(510182702)]
     [Serializable]
     public class CloneStoragePolicyReq : ProcessingInfoBase {
 
@@ -33,7 +33,7 @@ namespace AppMsg
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310813)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(5066461)]
+        [global::XmlManagedMsg.ProtoMember(5066461)]
         public DorreTo.StoragePolicyEntity archiveGroup {
             get {
                 return this.archiveGroupField;
@@ -44,7 +44,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(542350)]
+        [global::XmlManagedMsg.ProtoMember(542350)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310812)]
         public DorreTo.CommCellEntity commCell {
@@ -57,7 +57,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(13186552)]
+        [global::XmlManagedMsg.ProtoMember(13186552)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310814)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string newStoragePolicyName {

@@ -7,8 +7,8 @@ namespace AppMsg
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("App_CreateStoragePolicyCopyReq", Namespace="", IsNullable=false)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(518234072)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(518234072)]
     [Serializable]
     public class CreateStoragePolicyCopyReq : ProcessingInfoBase {
 
@@ -45,7 +45,7 @@ namespace AppMsg
         /// <remarks/>
         [global::XmlManagedMsg.TextAttribute(text="CommCell")]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310843)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(542350)]
+        [global::XmlManagedMsg.ProtoMember(542350)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.CommCellEntity commCell {
             get {
@@ -58,7 +58,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310846)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3507196)]
+        [global::XmlManagedMsg.ProtoMember(3507196)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string description {
             get {
@@ -71,7 +71,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(11212252)]
+        [global::XmlManagedMsg.ProtoMember(11212252)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310847)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.StoragePolicyEntity useGlobalPolicy {
@@ -86,7 +86,7 @@ namespace AppMsg
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310844)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(13949856)]
+        [global::XmlManagedMsg.ProtoMember(13949856)]
         public string copyName {
             get {
                 return this.copyNameField;
@@ -101,7 +101,7 @@ namespace AppMsg
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310845)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(13310064)]
+        [global::XmlManagedMsg.ProtoMember(13310064)]
         public StoragePolicyCopyInfo storagePolicyCopyInfo {
             get {
                 return this.storagePolicyCopyInfoField;

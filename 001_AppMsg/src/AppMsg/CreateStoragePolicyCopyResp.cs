@@ -7,8 +7,8 @@ namespace AppMsg
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("App_CreateStoragePolicyCopyResp", Namespace="", IsNullable=false)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(512777174)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(512777174)]
     [Serializable]
     public class CreateStoragePolicyCopyResp : ProcessingInfoBase {
 
@@ -35,7 +35,7 @@ namespace AppMsg
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310850)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [global::XmlManagedMsg.ProtoMember(12898824)]
         public GenericResp error {
             get {
                 return this.errorField;
@@ -46,7 +46,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(372636)]
+        [global::XmlManagedMsg.ProtoMember(372636)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310851)]
         public GenericResp warning {
@@ -59,7 +59,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(15705571)]
+        [global::XmlManagedMsg.ProtoMember(15705571)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310849)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool isAuxCopyScheduleAvailable {
@@ -75,7 +75,7 @@ namespace AppMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(4242418)]
+        [global::XmlManagedMsg.ProtoMember(4242418)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310848)]
         public DorreTo.StoragePolicyCopyEntity archiveGroupCopy {
             get {

@@ -7,8 +7,8 @@ namespace AppMsg
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("App_CreateStoragePolicyResp", Namespace="", IsNullable=false)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(506338113)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(506338113)]
     [Serializable]
     public class CreateStoragePolicyResp : ProcessingInfoBase {
 
@@ -41,7 +41,7 @@ namespace AppMsg
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310810)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [global::XmlManagedMsg.ProtoMember(12898824)]
         public GenericResp error {
             get {
                 return this.errorField;
@@ -54,7 +54,7 @@ namespace AppMsg
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310809)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(13176603)]
+        [global::XmlManagedMsg.ProtoMember(13176603)]
         public ResponseType responseType {
             get {
                 return this.responseTypeField;
@@ -68,7 +68,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(372636)]
+        [global::XmlManagedMsg.ProtoMember(372636)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310811)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public GenericResp warning {
@@ -82,7 +82,7 @@ namespace AppMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(4242418)]
+        [global::XmlManagedMsg.ProtoMember(4242418)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310808)]
         public DorreTo.StoragePolicyCopyEntity archiveGroupCopy {
             get {

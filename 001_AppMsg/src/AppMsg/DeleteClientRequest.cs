@@ -12,7 +12,7 @@ namespace AppMsg
     [ProtoClass(518917177)]
     [ProtoContract]
 
-    public class DeleteClientRequest: XmlManagedMsg.ProcessingInfoBase
+    public class DeleteClientRequest: ProcessingInfoBase
     {
         #region private fields
         private Associations associationField;

@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoClass(519778263)]
     [ProtoContract]
 
-    public class DeleteClientResponse: XmlManagedMsg.ProcessingInfoBase
+    public class DeleteClientResponse: ProcessingInfoBase
     {
         #region private fields
         private List<GenericEntityResponse> responseField;

@@ -7,8 +7,8 @@ namespace AppMsg
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("App_DeleteStoragePolicyCopyReq", Namespace="", IsNullable=false)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(505042695)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(505042695)]
     [Serializable]
     public class DeleteStoragePolicyCopyReq : ProcessingInfoBase {
 
@@ -20,7 +20,7 @@ namespace AppMsg
         private DorreTo.StoragePolicyCopyEntity archiveGroupCopyField;
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(542350)]
+        [global::XmlManagedMsg.ProtoMember(542350)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310860)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.TextAttribute(text="CommCell")]
@@ -34,7 +34,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(4242418)]
+        [global::XmlManagedMsg.ProtoMember(4242418)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310861)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.StoragePolicyCopyEntity archiveGroupCopy {

@@ -7,8 +7,8 @@ namespace AppMsg
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("App_DeleteStoragePolicyReq", Namespace="", IsNullable=false)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(503475644)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(503475644)]
     [Serializable]
     public class DeleteStoragePolicyReq : ProcessingInfoBase {
 
@@ -24,7 +24,7 @@ namespace AppMsg
         private DorreTo.CommCellEntity commCellField;
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(5066461)]
+        [global::XmlManagedMsg.ProtoMember(5066461)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310839)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.StoragePolicyEntity archiveGroup {
@@ -39,7 +39,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310838)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(542350)]
+        [global::XmlManagedMsg.ProtoMember(542350)]
         [global::XmlManagedMsg.TextAttribute(text="CommCell")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.CommCellEntity commCell {

@@ -13,7 +13,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_FSDataMigratorSubclientProp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(509665242)]
-    public class FSDataMigratorSubclientProp : AppMsg.ProcessingInfoBase {
+    public class FSDataMigratorSubclientProp : ProcessingInfoBase {
         
         /// <summary>
         /// proxyStubPath, proxyStubAddress and proxyStubPortNumber are stored independently. None

@@ -14,7 +14,7 @@ namespace AppMsg {
 	[System.Xml.Serialization.XmlRootAttribute("App_FSDataRulesMigratorInfo", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(504674539)]
-    public class FSDataRulesMigratorInfo : AppMsg.ProcessingInfoBase {
+    public class FSDataRulesMigratorInfo : ProcessingInfoBase {
         
         private ulong messageRetentionModifiedTimeField;
 

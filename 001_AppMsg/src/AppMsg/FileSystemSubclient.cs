@@ -14,7 +14,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_FileSystemSubclient", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(516167520)]
-    public class FileSystemSubclient : AppMsg.ProcessingInfoBase {
+    public class FileSystemSubclient : ProcessingInfoBase {
         
         private CommonMsg.UserPassword usernameUNCPathField;
 

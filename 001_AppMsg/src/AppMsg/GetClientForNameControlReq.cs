@@ -12,7 +12,7 @@ namespace AppMsg
     [ProtoClass(514042740)]
     [ProtoContract]
 
-    public class GetClientForNameControlReq: XmlManagedMsg.ProcessingInfoBase
+    public class GetClientForNameControlReq: ProcessingInfoBase
     {
     }
 }

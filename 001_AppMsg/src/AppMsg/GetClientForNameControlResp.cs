@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoClass(517063610)]
     [ProtoContract]
 
-    public class GetClientForNameControlResp: XmlManagedMsg.ProcessingInfoBase
+    public class GetClientForNameControlResp: ProcessingInfoBase
     {
         #region private fields
         private List<ClientData> clientListField;

@@ -12,7 +12,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_GranularADSubclientProp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(504729899)]
-    public class GranularADSubclientProp : AppMsg.ProcessingInfoBase {
+    public class GranularADSubclientProp : ProcessingInfoBase {
         
         private CommonMsg.UserPassword uncPathCredentialsField;
 

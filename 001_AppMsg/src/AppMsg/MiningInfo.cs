@@ -12,7 +12,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_MiningInfo", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(517702974)]
-    public class MiningInfo : AppMsg.ProcessingInfoBase {
+    public class MiningInfo : ProcessingInfoBase {
         
         private DorreTo.ClientEntity miningProxyClientInfoField;
 

@@ -13,7 +13,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_NTAPDataMigratorSubclientProp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(506305842)]
-    public class NTAPDataMigratorSubclientProp : AppMsg.ProcessingInfoBase {
+    public class NTAPDataMigratorSubclientProp : ProcessingInfoBase {
         
         private bool subclientSystemStateField;
 

@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoClass(517814122)]
     [ProtoContract]
 
-    public class NameChangeOperationAtClient: XmlManagedMsg.ProcessingInfoBase
+    public class NameChangeOperationAtClient: ProcessingInfoBase
     {
         #region private fields
         private ClientEntity commserveField;

@@ -15,7 +15,7 @@ namespace AppMsg
     [ProtoClass(512139220)]
     [ProtoContract]
 
-    public class NameChangeRequest: XmlManagedMsg.ProcessingInfoBase
+    public class NameChangeRequest: ProcessingInfoBase
     {
         #region private fields
         /// <summary>

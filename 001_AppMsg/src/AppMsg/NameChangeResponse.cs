@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoClass(510988188)]
     [ProtoContract]
 
-    public class NameChangeResponse: XmlManagedMsg.ProcessingInfoBase
+    public class NameChangeResponse: ProcessingInfoBase
     {
         #region private fields
         private List<GenericEntityResponse> failedClientListField;

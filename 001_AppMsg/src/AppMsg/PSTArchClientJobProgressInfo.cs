@@ -12,7 +12,7 @@ namespace AppMsg
     [ProtoClass(511828262)]
     [ProtoContract]
     [XmlRoot("App_PSTArchClientJobProgressInfo", Namespace = "", IsNullable = false)]
-    public class PSTArchClientJobProgressInfo: XmlManagedMsg.ProcessingInfoBase
+    public class PSTArchClientJobProgressInfo: ProcessingInfoBase
     {
         #region private fields
         /// <summary>

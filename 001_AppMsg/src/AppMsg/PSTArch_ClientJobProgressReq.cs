@@ -12,7 +12,7 @@ namespace AppMsg
     [ProtoClass(505236119)]
     [ProtoContract]
     [XmlRoot("App_PSTArch_ClientJobProgressReq", Namespace = "", IsNullable = false)]
-    public class PSTArch_ClientJobProgressReq: XmlManagedMsg.ProcessingInfoBase
+    public class PSTArch_ClientJobProgressReq: ProcessingInfoBase
     {
         #region private fields
         private PSTArchClientJobProgressInfo JobProgressInfoField;

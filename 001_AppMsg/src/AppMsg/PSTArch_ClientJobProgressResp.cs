@@ -12,7 +12,7 @@ namespace AppMsg
     [ProtoClass(512493815)]
     [ProtoContract]
     [XmlRoot("App_PSTArch_ClientJobProgressResp", Namespace = "", IsNullable = false)]
-    public class PSTArch_ClientJobProgressResp: XmlManagedMsg.ProcessingInfoBase
+    public class PSTArch_ClientJobProgressResp: ProcessingInfoBase
     {
         #region private fields
         private int resultField;

@@ -12,7 +12,7 @@ namespace AppMsg
     [ProtoClass(518007668)]
     [ProtoContract]
     [XmlRoot("App_PSTArch_ClientServerInfo", Namespace = "", IsNullable = false)]
-    public class PSTArch_ClientServerInfo: XmlManagedMsg.ProcessingInfoBase
+    public class PSTArch_ClientServerInfo: ProcessingInfoBase
     {
         #region private fields
         /// <summary>

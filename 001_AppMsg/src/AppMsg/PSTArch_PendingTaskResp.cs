@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoClass(513784820)]
     [ProtoContract]
     [XmlRoot("App_PSTArch_PendingTaskResp", Namespace = "", IsNullable = false)]
-    public class PSTArch_PendingTaskResp: XmlManagedMsg.ProcessingInfoBase
+    public class PSTArch_PendingTaskResp: ProcessingInfoBase
     {
         #region private fields
         private int resultField;

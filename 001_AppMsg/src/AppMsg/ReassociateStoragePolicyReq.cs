@@ -7,8 +7,8 @@ namespace AppMsg
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("App_ReassociateStoragePolicyReq", Namespace="", IsNullable=false)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(515190300)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(515190300)]
     [Serializable]
     public class ReassociateStoragePolicyReq : ProcessingInfoBase {
 
@@ -46,7 +46,7 @@ namespace AppMsg
         /// <remarks/>
         [global::XmlManagedMsg.TextAttribute(text="Commcell")]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310815)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(542350)]
+        [global::XmlManagedMsg.ProtoMember(542350)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.CommCellEntity commCell {
             get {
@@ -59,7 +59,7 @@ namespace AppMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(6157773)]
+        [global::XmlManagedMsg.ProtoMember(6157773)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310817)]
         public DorreTo.StoragePolicyEntity newStoragePolicy {
             get {
@@ -72,7 +72,7 @@ namespace AppMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(6990484)]
+        [global::XmlManagedMsg.ProtoMember(6990484)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310816)]
         public DorreTo.StoragePolicyEntity currentStoragePolicy {
             get {
@@ -84,7 +84,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(16504744)]
+        [global::XmlManagedMsg.ProtoMember(16504744)]
         [global::XmlManagedMsg.TextAttribute(text="Subclients")]
         [System.Xml.Serialization.XmlElementAttribute("subClients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310818)]
@@ -100,7 +100,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(10828019)]
+        [global::XmlManagedMsg.ProtoMember(10828019)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310819)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool forceNextBkpToFull {
@@ -115,7 +115,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(9426078)]
+        [global::XmlManagedMsg.ProtoMember(9426078)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310820)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool runSyntheticFullForTurbo {

@@ -4,23 +4,8 @@ namespace AppMsg {
   using System.Xml.Serialization;
   using System.CodeDom.Compiler;
   using DorreTo;
-  using UMCredentialsMsg;
-  using AdminMsg;
-  using SRMMsg;
-  using SimCallMgrMsg;
-  using WebServer;
-  using SelAsMsg;
-  using DocumentumMsg;
-  using DTOManagementMsg;
-  using AttributeMessage;
-  using RDRMsg;
-  using BotMsg;
-  using CVMFBackupMsg;
-  using FTWMsg;
-  using BlackBoxEngineMsg;
   using XmlManagedMsg;
   using System.Xml.Schema;
-  using SerializationHelper;
 
   /// <summary>
   /// The root element name App_SubClientCommonProp is fixed here and does not follow the class

@@ -13,7 +13,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_SubClientContents", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(515936837)]
-    public class SubClientContents : AppMsg.ProcessingInfoBase {
+    public class SubClientContents : ProcessingInfoBase {
         
         private LotusNotesDBInfo lotusNotesDBContentField;
         

@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoClass(507387070)]
     [ProtoContract]
 
-    public class UNCToFilerVolumeItem: XmlManagedMsg.ProcessingInfoBase
+    public class UNCToFilerVolumeItem: ProcessingInfoBase
     {
         #region private fields
         /// <summary>

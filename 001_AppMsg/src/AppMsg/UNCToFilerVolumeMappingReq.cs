@@ -15,7 +15,7 @@ namespace AppMsg
     [ProtoClass(519389787)]
     [ProtoContract]
 
-    public class UNCToFilerVolumeMappingReq: XmlManagedMsg.ProcessingInfoBase
+    public class UNCToFilerVolumeMappingReq: ProcessingInfoBase
     {
         #region private fields
         /// <summary>

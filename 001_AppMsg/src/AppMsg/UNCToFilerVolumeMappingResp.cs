@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoClass(515049907)]
     [ProtoContract]
 
-    public class UNCToFilerVolumeMappingResp: XmlManagedMsg.ProcessingInfoBase
+    public class UNCToFilerVolumeMappingResp: ProcessingInfoBase
     {
         #region private fields
         private int resultField;

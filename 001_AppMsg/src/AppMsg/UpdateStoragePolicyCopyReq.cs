@@ -7,8 +7,8 @@ namespace AppMsg
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("App_UpdateStoragePolicyCopyReq", Namespace="", IsNullable=false)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(516509477)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(516509477)]
     [Serializable]
     public class UpdateStoragePolicyCopyReq : ProcessingInfoBase {
 
@@ -51,7 +51,7 @@ namespace AppMsg
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310853)]
         [global::XmlManagedMsg.TextAttribute(text="CommCell")]
-        [global::XmlManagedMsg.ProtoMemberAttribute(542350)]
+        [global::XmlManagedMsg.ProtoMember(542350)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.CommCellEntity commCell {
             get {
@@ -64,7 +64,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310857)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(201856)]
+        [global::XmlManagedMsg.ProtoMember(201856)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int copiesNotInSync {
             get {
@@ -78,7 +78,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310856)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3507196)]
+        [global::XmlManagedMsg.ProtoMember(3507196)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string description {
             get {
@@ -92,7 +92,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310859)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(11911908)]
+        [global::XmlManagedMsg.ProtoMember(11911908)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int UpdateOptype {
             get {
@@ -107,7 +107,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310854)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(12405088)]
+        [global::XmlManagedMsg.ProtoMember(12405088)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string newCopyName {
             get {
@@ -122,7 +122,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310858)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(12555156)]
+        [global::XmlManagedMsg.ProtoMember(12555156)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool forceUpdate {
             get {
@@ -136,7 +136,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310855)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(13310064)]
+        [global::XmlManagedMsg.ProtoMember(13310064)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public StoragePolicyCopyInfo storagePolicyCopyInfo {
             get {

@@ -7,8 +7,8 @@ namespace AppMsg
     
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("App_UpdateStoragePolicyReq", Namespace="", IsNullable=false)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(515777754)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(515777754)]
     [Serializable]
     public class UpdateStoragePolicyReq : ProcessingInfoBase {
 
@@ -111,7 +111,7 @@ namespace AppMsg
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310835)]
         [global::XmlManagedMsg.PasswordAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(10327263)]
+        [global::XmlManagedMsg.ProtoMember(10327263)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public byte[] newMediaPassword {
             get {
@@ -127,7 +127,7 @@ namespace AppMsg
         /// <remarks/>
         [global::XmlManagedMsg.TextAttribute(text="CommCell")]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310821)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(542350)]
+        [global::XmlManagedMsg.ProtoMember(542350)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.CommCellEntity commCell {
             get {
@@ -139,7 +139,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(14235514)]
+        [global::XmlManagedMsg.ProtoMember(14235514)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310832)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong auxCopyAlertDays {
@@ -155,7 +155,7 @@ namespace AppMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(457581)]
+        [global::XmlManagedMsg.ProtoMember(457581)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310822)]
         public DorreTo.StoragePolicyEntity StoragePolicy {
             get {
@@ -168,7 +168,7 @@ namespace AppMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3193881)]
+        [global::XmlManagedMsg.ProtoMember(3193881)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310837)]
         public DorreTo.CVTimeZone timeZone {
             get {
@@ -180,7 +180,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(4730385)]
+        [global::XmlManagedMsg.ProtoMember(4730385)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310830)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong sidbBlockSizeKB {
@@ -195,7 +195,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(3575610)]
+        [global::XmlManagedMsg.ProtoMember(3575610)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310824)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ArchiveGroupType type {
@@ -212,7 +212,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310823)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(13186552)]
+        [global::XmlManagedMsg.ProtoMember(13186552)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string newStoragePolicyName {
             get {
@@ -227,7 +227,7 @@ namespace AppMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3145580)]
+        [global::XmlManagedMsg.ProtoMember(3145580)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310827)]
         public StoragePolicyFlags flag {
             get {
@@ -239,7 +239,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(3507196)]
+        [global::XmlManagedMsg.ProtoMember(3507196)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310828)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string description {
@@ -255,7 +255,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310825)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(11491827)]
+        [global::XmlManagedMsg.ProtoMember(11491827)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int numberOfCopies {
             get {
@@ -269,7 +269,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(13090974)]
+        [global::XmlManagedMsg.ProtoMember(13090974)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310831)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong auxCopyAlertGB {
@@ -284,7 +284,7 @@ namespace AppMsg
 
         /// <remarks/>
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310826)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(4334035)]
+        [global::XmlManagedMsg.ProtoMember(4334035)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int numberOfStreams {
             get {
@@ -300,7 +300,7 @@ namespace AppMsg
         /// <remarks/>
         [global::XmlManagedMsg.PasswordAttribute()]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310834)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(12149688)]
+        [global::XmlManagedMsg.ProtoMember(12149688)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public byte[] oldMediaPassword {
             get {
@@ -315,7 +315,7 @@ namespace AppMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(9213395)]
+        [global::XmlManagedMsg.ProtoMember(9213395)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310829)]
         public DorreTo.StoragePolicyEntity incrementalStoragePolicy {
             get {
@@ -327,7 +327,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(10828019)]
+        [global::XmlManagedMsg.ProtoMember(10828019)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310833)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool forceNextBkpToFull {
@@ -341,7 +341,7 @@ namespace AppMsg
         }
 
         /// <remarks/>
-        [global::XmlManagedMsg.ProtoMemberAttribute(16452339)]
+        [global::XmlManagedMsg.ProtoMember(16452339)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36310836)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public TimeZoneType timeZoneType {

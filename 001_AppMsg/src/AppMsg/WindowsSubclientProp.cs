@@ -13,7 +13,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_WindowsSubclientProp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(515328619)]
     [XmlManagedMsg.ProtoContract]
-    public class WindowsSubclientProp : AppMsg.ProcessingInfoBase {
+    public class WindowsSubclientProp : ProcessingInfoBase {
         
         /// <summary>
         /// The field initializer and the DefaultValue attribute name the same enum member. They

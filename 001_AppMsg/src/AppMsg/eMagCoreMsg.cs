@@ -3,12 +3,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 
 using CommonMsg;
-using ClientMsg;
-using JobMsg;
 using DorreTo;
-using UniversalMsg;
-using NodeEntitiesMsg;
-using VirtualServerAG;
 
 using XmlManagedMsg;
 
