@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Text;
 using AppMsg;
 using DorreTo;
 using XmlManagedMsg;
@@ -8,8 +7,8 @@ using Xunit;
 namespace AppMsg.Tests
 {
     /// <summary>
-    /// The AppMsg and VirtualServerMsg folders: a request round trip and the [XDate] and
-    /// password byte[] fields these folders hold.
+    /// The AppMsg and VirtualServerMsg folders: a request round trip and the [XDate] fields these
+    /// folders hold (their password byte[] fields take the path EncoderDecoderTests already covers).
     /// </summary>
     public class AppMsgTests
     {
@@ -52,22 +51,6 @@ namespace AppMsg.Tests
 
             info = (SubClientInfo)XMLDecoder.ReadXml("<App_SubClientInfo lastReferenceTime=\"1234\" />", null);
             Assert.Equal(1234UL, info.lastReferenceTime);
-        }
-
-        [Fact]
-        public void PasswordBytesCarryTheirEncryptionMarker()
-        {
-            UserValidationParams user = new UserValidationParams();
-            user.email = "a@b.c";
-            user.password = Encoding.UTF8.GetBytes("2secret");
-
-            string xml = XMLEncoder.encode(user);
-            Assert.Contains("password=\"||#04!", xml);
-            Assert.DoesNotContain("password=", XMLEncoder.encode(user, false, true));
-
-            UserValidationParams back = (UserValidationParams)XMLDecoder.ReadXml(xml, null);
-            Assert.Equal("a@b.c", back.email);
-            Assert.Equal(Encoding.UTF8.GetBytes("2secret"), back.password);
         }
     }
 }
