@@ -52,5 +52,12 @@ namespace AppMsg.Tests
             info = (SubClientInfo)XMLDecoder.ReadXml("<App_SubClientInfo lastReferenceTime=\"1234\" />", null);
             Assert.Equal(1234UL, info.lastReferenceTime);
         }
+            [Fact]
+        public void ElementNameWithASecondUnderscoreKeepsItInTheClassName()
+        {
+            string xml = XMLEncoder.encode(new PSTArch_ClientJobProgressReq());
+            Assert.IsType<PSTArch_ClientJobProgressReq>(XMLDecoder.ReadXml(xml, null));
+            Assert.Equal(TagType.Tag_PSTArch_ClientJobProgressReq, XMLDecoder.getTagType(xml));
+        }
     }
 }

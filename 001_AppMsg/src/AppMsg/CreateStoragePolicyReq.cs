@@ -80,7 +80,7 @@ namespace AppMsg {
         private StoragePolicyCopyInfo storagePolicyCopyInfoField;
         
         [XmlManagedMsg.LocaleMsg(messageId=36310806)]
-        [XmlManagedMsg.ProtoMember(10981342)]
+        [XmlManagedMsg.ProtoMember(10981342, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public IdName replicationProtocolType {
             get {
@@ -92,7 +92,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310803)]
-        [XmlManagedMsg.ProtoMember(542350)]
+        [XmlManagedMsg.ProtoMember(542350, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.CommCellEntity commCell {
             get {
@@ -104,7 +104,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310796)]
-        [XmlManagedMsg.ProtoMember(7482296)]
+        [XmlManagedMsg.ProtoMember(7482296, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string storagePolicyName {
             get {
@@ -118,7 +118,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310799)]
-        [XmlManagedMsg.ProtoMember(11491827)]
+        [XmlManagedMsg.ProtoMember(11491827, IsRequired = false)]
         [XmlManagedMsg.DefaultValue(defaultValue=1)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int numberOfCopies {
@@ -133,7 +133,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310800)]
-        [XmlManagedMsg.ProtoMember(4334035)]
+        [XmlManagedMsg.ProtoMember(4334035, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Text(text="Number of Streams")]
         public int numberOfStreams {
@@ -147,7 +147,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310804)]
-        [XmlManagedMsg.ProtoMember(4730385)]
+        [XmlManagedMsg.ProtoMember(4730385, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong sidbBlockSizeKB {
             get {
@@ -160,7 +160,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310801)]
-        [XmlManagedMsg.ProtoMember(9213395)]
+        [XmlManagedMsg.ProtoMember(9213395, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.StoragePolicyEntity incrementalStoragePolicy {
             get {
@@ -172,7 +172,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310798)]
-        [XmlManagedMsg.ProtoMember(3575610)]
+        [XmlManagedMsg.ProtoMember(3575610, IsRequired = false)]
         [XmlManagedMsg.DefaultValue(defaultValue=ArchiveGroupType.CVA_REGULAR_SP)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ArchiveGroupType type {
@@ -186,7 +186,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310805)]
-        [XmlManagedMsg.ProtoMember(14783310)]
+        [XmlManagedMsg.ProtoMember(14783310, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public IdName dfmServer {
             get {
@@ -198,7 +198,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310807)]
-        [XmlManagedMsg.ProtoMember(11212252)]
+        [XmlManagedMsg.ProtoMember(11212252, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.StoragePolicyEntity useGlobalPolicy {
             get {
@@ -210,7 +210,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310797)]
-        [XmlManagedMsg.ProtoMember(13949856)]
+        [XmlManagedMsg.ProtoMember(13949856, IsRequired = false)]
         [XmlManagedMsg.DefaultValue(defaultValue="Primary")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string copyName {
@@ -224,7 +224,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310802)]
-        [XmlManagedMsg.ProtoMember(13310064)]
+        [XmlManagedMsg.ProtoMember(13310064, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public StoragePolicyCopyInfo storagePolicyCopyInfo {
             get {

@@ -208,7 +208,7 @@ namespace AppMsg {
         
         [XmlManagedMsg.LocaleMsg(messageId=36310784)]
         [XmlManagedMsg.List("AppMsg.IdName")]
-        [XmlManagedMsg.ProtoMember(3290402)]
+        [XmlManagedMsg.ProtoMember(3290402, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute("dfmResourcePoolsListIdName", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<IdName> dfmResourcePoolsListIdName {
             get {
@@ -220,7 +220,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310783)]
-        [XmlManagedMsg.ProtoMember(10311082)]
+        [XmlManagedMsg.ProtoMember(10311082, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string provisioningPolicyName {
             get {
@@ -234,7 +234,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310752)]
-        [XmlManagedMsg.ProtoMember(6198430)]
+        [XmlManagedMsg.ProtoMember(6198430, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool isMirrorCopy {
             get {
@@ -249,7 +249,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310790)]
-        [XmlManagedMsg.ProtoMember(14976498)]
+        [XmlManagedMsg.ProtoMember(14976498, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong maxCacheDBSizeMB {
             get {
@@ -262,7 +262,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310774)]
-        [XmlManagedMsg.ProtoMember(9534483)]
+        [XmlManagedMsg.ProtoMember(9534483, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong encryptionKeyAccesss {
             get {
@@ -277,7 +277,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310795)]
-        [XmlManagedMsg.ProtoMember(15438398)]
+        [XmlManagedMsg.ProtoMember(15438398, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong hardWareCompression {
             get {
@@ -290,7 +290,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310770)]
-        [XmlManagedMsg.ProtoMember(14371174)]
+        [XmlManagedMsg.ProtoMember(14371174, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool enableEncryption {
             get {
@@ -305,7 +305,7 @@ namespace AppMsg {
         
         [XmlManagedMsg.LocaleMsg(messageId=36310786)]
         [XmlManagedMsg.List("String")]
-        [XmlManagedMsg.ProtoMember(10230738)]
+        [XmlManagedMsg.ProtoMember(10230738, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute("resourcePoolsListName", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<string> resourcePoolsListName {
             get {
@@ -317,7 +317,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310778)]
-        [XmlManagedMsg.ProtoMember(14971108)]
+        [XmlManagedMsg.ProtoMember(14971108, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ArchiveTask sealStore {
             get {
@@ -329,7 +329,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310748)]
-        [XmlManagedMsg.ProtoMember(3252354)]
+        [XmlManagedMsg.ProtoMember(3252354, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.StoragePolicyCopyEntity StoragePolicyCopy {
             get {
@@ -341,7 +341,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310782)]
-        [XmlManagedMsg.ProtoMember(11254007)]
+        [XmlManagedMsg.ProtoMember(11254007, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int dfmProvisionPolicyId {
             get {
@@ -354,7 +354,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310766)]
-        [XmlManagedMsg.ProtoMember(1411663)]
+        [XmlManagedMsg.ProtoMember(1411663, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.CVDate startTime {
             get {
@@ -366,7 +366,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310756)]
-        [XmlManagedMsg.ProtoMember(7728334)]
+        [XmlManagedMsg.ProtoMember(7728334, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public StoragePolicyCopyExtendedFlags extendedFlags {
             get {
@@ -378,7 +378,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310762)]
-        [XmlManagedMsg.ProtoMember(4210247)]
+        [XmlManagedMsg.ProtoMember(4210247, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DataPathConfiguration dataPathConfiguration {
             get {
@@ -390,7 +390,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310750)]
-        [XmlManagedMsg.ProtoMember(8723895)]
+        [XmlManagedMsg.ProtoMember(8723895, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool isDefault {
             get {
@@ -403,7 +403,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310772)]
-        [XmlManagedMsg.ProtoMember(10684569)]
+        [XmlManagedMsg.ProtoMember(10684569, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong encryptionKeyLen {
             get {
@@ -416,7 +416,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310749)]
-        [XmlManagedMsg.ProtoMember(14151759)]
+        [XmlManagedMsg.ProtoMember(14151759, IsRequired = false)]
         [XmlManagedMsg.DefaultValue(defaultValue=CopyType.NONE)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public CopyType copyType {
@@ -430,7 +430,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310775)]
-        [XmlManagedMsg.ProtoMember(3496911)]
+        [XmlManagedMsg.ProtoMember(3496911, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong nwWriteSpeedInMBhour {
             get {
@@ -443,7 +443,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310764)]
-        [XmlManagedMsg.ProtoMember(11821878)]
+        [XmlManagedMsg.ProtoMember(11821878, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.StoragePolicyCopyEntity globalAuxCopy {
             get {
@@ -455,7 +455,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310794)]
-        [XmlManagedMsg.ProtoMember(12106262)]
+        [XmlManagedMsg.ProtoMember(12106262, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public AppParallelDedupConfig DDBPartitionInfo {
             get {
@@ -467,7 +467,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310773)]
-        [XmlManagedMsg.ProtoMember(13016911)]
+        [XmlManagedMsg.ProtoMember(13016911, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong encryptDrToolAccess {
             get {
@@ -480,7 +480,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310755)]
-        [XmlManagedMsg.ProtoMember(5943314)]
+        [XmlManagedMsg.ProtoMember(5943314, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public StoragePolicyCopyFlags copyFlags {
             get {
@@ -493,7 +493,7 @@ namespace AppMsg {
         
         [XmlManagedMsg.LocaleMsg(messageId=36310761)]
         [XmlManagedMsg.List("AppMsg.DataPathProperties")]
-        [XmlManagedMsg.ProtoMember(9481602)]
+        [XmlManagedMsg.ProtoMember(9481602, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute("dataPathProperties", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<DataPathProperties> dataPathProperties {
             get {
@@ -505,7 +505,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310793)]
-        [XmlManagedMsg.ProtoMember(1356928)]
+        [XmlManagedMsg.ProtoMember(1356928, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DedupeFlags dedupeFlags {
             get {
@@ -517,7 +517,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310769)]
-        [XmlManagedMsg.ProtoMember(16067267)]
+        [XmlManagedMsg.ProtoMember(16067267, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long archiveCheck_ExpireMediaAfterMonths {
             get {
@@ -530,7 +530,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310758)]
-        [XmlManagedMsg.ProtoMember(15937921)]
+        [XmlManagedMsg.ProtoMember(15937921, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.MediaAgentEntity mediaAgent {
             get {
@@ -542,7 +542,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310759)]
-        [XmlManagedMsg.ProtoMember(8442054)]
+        [XmlManagedMsg.ProtoMember(8442054, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.DrivePoolEntity drivePool {
             get {
@@ -554,7 +554,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310754)]
-        [XmlManagedMsg.ProtoMember(2826010)]
+        [XmlManagedMsg.ProtoMember(2826010, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public StoragePolicyFlags StoragePolicyFlags {
             get {
@@ -566,7 +566,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310760)]
-        [XmlManagedMsg.ProtoMember(11752242)]
+        [XmlManagedMsg.ProtoMember(11752242, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.SpareMediaGroupEntity spareMediaGroup {
             get {
@@ -578,7 +578,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310768)]
-        [XmlManagedMsg.ProtoMember(11476873)]
+        [XmlManagedMsg.ProtoMember(11476873, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.CVDate archiveCheckStartTime {
             get {
@@ -590,7 +590,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310788)]
-        [XmlManagedMsg.ProtoMember(4730385)]
+        [XmlManagedMsg.ProtoMember(4730385, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong sidbBlockSizeKB {
             get {
@@ -603,7 +603,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310777)]
-        [XmlManagedMsg.ProtoMember(12808354)]
+        [XmlManagedMsg.ProtoMember(12808354, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public SparseCopyHeader sparseCopyHeader {
             get {
@@ -615,7 +615,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310771)]
-        [XmlManagedMsg.ProtoMember(1415517)]
+        [XmlManagedMsg.ProtoMember(1415517, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong encryptionType {
             get {
@@ -628,7 +628,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310792)]
-        [XmlManagedMsg.ProtoMember(2776888)]
+        [XmlManagedMsg.ProtoMember(2776888, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong maxSizeAllowedMB {
             get {
@@ -641,7 +641,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310767)]
-        [XmlManagedMsg.ProtoMember(12125744)]
+        [XmlManagedMsg.ProtoMember(12125744, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.StoragePolicyCopyEntity sourceCopy {
             get {
@@ -653,7 +653,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310779)]
-        [XmlManagedMsg.ProtoMember(6328064)]
+        [XmlManagedMsg.ProtoMember(6328064, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long deferAuxiliaryCopyDays {
             get {
@@ -666,7 +666,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310789)]
-        [XmlManagedMsg.ProtoMember(766385)]
+        [XmlManagedMsg.ProtoMember(766385, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong numberOfStreamsToCombine {
             get {
@@ -679,7 +679,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310765)]
-        [XmlManagedMsg.ProtoMember(4148279)]
+        [XmlManagedMsg.ProtoMember(4148279, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public MediaProperties mediaProperties {
             get {
@@ -691,7 +691,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310763)]
-        [XmlManagedMsg.ProtoMember(6175865)]
+        [XmlManagedMsg.ProtoMember(6175865, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public RetentionRules retentionRules {
             get {
@@ -704,7 +704,7 @@ namespace AppMsg {
         
         [XmlManagedMsg.LocaleMsg(messageId=36310776)]
         [XmlManagedMsg.List("AppMsg.ArchGroupCopySubset")]
-        [XmlManagedMsg.ProtoMember(5420050)]
+        [XmlManagedMsg.ProtoMember(5420050, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute("associations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<ArchGroupCopySubset> associations {
             get {
@@ -716,7 +716,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310757)]
-        [XmlManagedMsg.ProtoMember(15213755)]
+        [XmlManagedMsg.ProtoMember(15213755, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.LibraryEntity library {
             get {
@@ -730,7 +730,7 @@ namespace AppMsg {
         [XmlManagedMsg.LocaleMsg(messageId=36310753)]
         [XmlManagedMsg.DefaultValue(defaultValue=true)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(3112710)]
+        [XmlManagedMsg.ProtoMember(3112710, IsRequired = false)]
         public bool active {
             get {
                 return this.activeField;
@@ -742,7 +742,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310780)]
-        [XmlManagedMsg.ProtoMember(13746763)]
+        [XmlManagedMsg.ProtoMember(13746763, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string vFilerName {
             get {
@@ -755,7 +755,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310791)]
-        [XmlManagedMsg.ProtoMember(1011454)]
+        [XmlManagedMsg.ProtoMember(1011454, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ulong blockCacheValidDays {
             get {
@@ -769,7 +769,7 @@ namespace AppMsg {
         
         [XmlManagedMsg.LocaleMsg(messageId=36310785)]
         [XmlManagedMsg.List("int")]
-        [XmlManagedMsg.ProtoMember(10748259)]
+        [XmlManagedMsg.ProtoMember(10748259, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute("dfmResourcePoolIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<int> dfmResourcePoolIds {
             get {
@@ -782,7 +782,7 @@ namespace AppMsg {
         
         [XmlManagedMsg.LocaleMsg(messageId=36310787)]
         [XmlManagedMsg.List("String")]
-        [XmlManagedMsg.ProtoMember(2881362)]
+        [XmlManagedMsg.ProtoMember(2881362, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute("dfmResourcePoolStringIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<string> dfmResourcePoolStringIds {
             get {
@@ -794,7 +794,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310781)]
-        [XmlManagedMsg.ProtoMember(14155752)]
+        [XmlManagedMsg.ProtoMember(14155752, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string dfmProvisionPolicyStringId {
             get {
@@ -807,7 +807,7 @@ namespace AppMsg {
         }
         
         [XmlManagedMsg.LocaleMsg(messageId=36310751)]
-        [XmlManagedMsg.ProtoMember(10274217)]
+        [XmlManagedMsg.ProtoMember(10274217, IsRequired = false)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool isSnapCopy {
             get {

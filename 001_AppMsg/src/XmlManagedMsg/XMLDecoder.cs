@@ -93,7 +93,7 @@ namespace XmlManagedMsg
                     if (!messageNamePostfix.EndsWith("."))
                         messageNamePostfix += ".";
 
-                string className = reader.Name.Replace("_", messageNamePostfix);
+                string className = new System.Text.RegularExpressions.Regex("_").Replace(reader.Name, messageNamePostfix, 1);
 
                 if (!string.IsNullOrEmpty(namespaceName))
                 {
@@ -128,7 +128,7 @@ namespace XmlManagedMsg
 
             MoveToNextNode(reader);
             string className = reader.Name.Split("_".ToCharArray())[0] + "Msg.TagType";
-            string tagName = "Tag_" + reader.Name.Split("_".ToCharArray())[1];
+            string tagName = "Tag_" + reader.Name.Split("_".ToCharArray(), 2)[1];
 
             Type type = Type.GetType(className);
             object moduleScriptsTag = Activator.CreateInstance(type);

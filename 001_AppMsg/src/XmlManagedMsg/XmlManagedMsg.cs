@@ -119,6 +119,7 @@ namespace XmlManagedMsg {
     /// </summary>
     public class ProtoMember : System.Attribute {
         public long id;
+        public bool IsRequired;
         public ProtoMember(long value) {
             this.id = value;
         }
