@@ -3,7 +3,7 @@ namespace EvveTix
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_RestoreOption", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(201905283)]
     public class RestoreOption : ProcessingInfoBase
     {
@@ -998,7 +998,7 @@ namespace EvveTix
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_OneTouchRestoreOptions", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(205582633)]
     public class OneTouchRestoreOptions : ProcessingInfoBase
     {

@@ -11,7 +11,7 @@ namespace EvveTix
   /// </summary>
   [global::System.Serializable, global::System.Xml.Serialization.XmlRoot("RenreNex_DataBkpOtion", Namespace="", IsNullable=false), global::XmlManagedMsg.ProtoClass(201566438)]
   [global::XmlManagedMsg.ProtoContract()]
-  public class DataBkpOtion : global::EvveTix.ProcessingInfoBase
+  public class DataBkpOtion : ProcessingInfoBase
   {
     #region protected variable
 

@@ -5,8 +5,8 @@ namespace EvveTix
     /// parents and children, and a subset query.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute]
-    [XmlManagedMsg.ProtoClassAttribute(217618324L)]
+    [XmlManagedMsg.ProtoContract]
+    [XmlManagedMsg.ProtoClass(217618324L)]
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_DbArchiveRestoreOptions", Namespace = "", IsNullable = false)]
     public class DbArchiveRestoreOptions : ProcessingInfoBase
     {
@@ -62,7 +62,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833981L)]
-        [XmlManagedMsg.ProtoMemberAttribute(8293430L)]
+        [XmlManagedMsg.ProtoMember(8293430L)]
         [XmlManagedMsg.Text(text = "Redirect Path For Archive Data Files")]
         public string redirectDataFilesPath
         {
@@ -82,7 +82,7 @@ namespace EvveTix
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833979L)]
-        [XmlManagedMsg.ProtoMemberAttribute(10668710L)]
+        [XmlManagedMsg.ProtoMember(10668710L)]
         public DorreTo.InstanceEntity databaseName
         {
             get
@@ -97,7 +97,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833985L)]
-        [XmlManagedMsg.ProtoMemberAttribute(9194219L)]
+        [XmlManagedMsg.ProtoMember(9194219L)]
         [XmlManagedMsg.Text(text = "Cleanup Archive Database")]
         public bool cleanupHistoryDatabase
         {
@@ -119,7 +119,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue = true)]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833978L)]
-        [XmlManagedMsg.ProtoMemberAttribute(16590150L)]
+        [XmlManagedMsg.ProtoMember(16590150L)]
         [XmlManagedMsg.Text(text = "Archived Database")]
         public bool restoreToHistoryDatabase
         {
@@ -137,7 +137,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue = true)]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833986L)]
-        [XmlManagedMsg.ProtoMemberAttribute(15804817L)]
+        [XmlManagedMsg.ProtoMember(15804817L)]
         [XmlManagedMsg.Text(text = "Include all child tables")]
         public bool restoreAllDependentTables
         {
@@ -157,7 +157,7 @@ namespace EvveTix
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833983L)]
-        [XmlManagedMsg.ProtoMemberAttribute(1726406L)]
+        [XmlManagedMsg.ProtoMember(1726406L)]
         [XmlManagedMsg.Text(text = "Apply Query while importing Data Into source table")]
         public string subsetQuery
         {
@@ -174,7 +174,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833984L)]
-        [XmlManagedMsg.ProtoMemberAttribute(10332034L)]
+        [XmlManagedMsg.ProtoMember(10332034L)]
         [XmlManagedMsg.Text(text = "Include all parent tables in the restore")]
         public bool restoreAllParentTables
         {
@@ -193,7 +193,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833980L)]
-        [XmlManagedMsg.ProtoMemberAttribute(6960319L)]
+        [XmlManagedMsg.ProtoMember(6960319L)]
         [XmlManagedMsg.Text(text = "Source Database")]
         public bool restoreToSourceDatabase
         {
@@ -210,7 +210,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833982L)]
-        [XmlManagedMsg.ProtoMemberAttribute(9134841L)]
+        [XmlManagedMsg.ProtoMember(9134841L)]
         [XmlManagedMsg.Text(text = "Import data into source table")]
         public bool importToSourceDB
         {

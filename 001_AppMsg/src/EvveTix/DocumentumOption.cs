@@ -5,8 +5,8 @@ namespace EvveTix
     /// serialized to XML under the root shown and to the binary format by class id.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute]
-    [XmlManagedMsg.ProtoClassAttribute(202898280L)]
+    [XmlManagedMsg.ProtoContract]
+    [XmlManagedMsg.ProtoClass(202898280L)]
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_DocumentumOption", Namespace = "", IsNullable = false)]
     public class DocumentumOption : ProcessingInfoBase
     {
@@ -23,7 +23,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId = 1744831146L)]
-        [XmlManagedMsg.ProtoMemberAttribute(6457286L)]
+        [XmlManagedMsg.ProtoMember(6457286L)]
         public DorreTo.ClientEntity sourceClient
         {
             get
@@ -38,7 +38,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744831147L)]
-        [XmlManagedMsg.ProtoMemberAttribute(15689043L)]
+        [XmlManagedMsg.ProtoMember(15689043L)]
         public string destinationPath
         {
             get
@@ -56,7 +56,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId = 1744831145L)]
-        [XmlManagedMsg.ProtoMemberAttribute(1204601L)]
+        [XmlManagedMsg.ProtoMember(1204601L)]
         public DorreTo.ClientEntity destinationClient
         {
             get

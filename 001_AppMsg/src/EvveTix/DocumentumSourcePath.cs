@@ -4,8 +4,8 @@ namespace EvveTix
     /// A single path entry, used by the filter and source path lists of the restore option.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute]
-    [XmlManagedMsg.ProtoClassAttribute(207846483L)]
+    [XmlManagedMsg.ProtoContract]
+    [XmlManagedMsg.ProtoClass(207846483L)]
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_DocumentumSourcePath", Namespace = "", IsNullable = false)]
     public class DocumentumSourcePath : ProcessingInfoBase
     {
@@ -15,7 +15,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744832743L)]
-        [XmlManagedMsg.ProtoMemberAttribute(5775598L)]
+        [XmlManagedMsg.ProtoMember(5775598L)]
         public string paths
         {
             get

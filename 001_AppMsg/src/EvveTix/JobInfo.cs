@@ -24,7 +24,7 @@ namespace EvveTix
     
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(203925925)]
-    public class Task : XmlManagedMsg.ProcessingInfoBase {
+    public class Task : ProcessingInfoBase {
         
         /// <summary>
         /// Initializers here repeat the DefaultValue attributes on the properties; keep each pair
@@ -488,7 +488,7 @@ namespace EvveTix
 #pragma warning disable 168
 #pragma warning restore 168
     
-    public class ClientCaptureOption : XmlManagedMsg.ProcessingInfoBase {
+    public class ClientCaptureOption : ProcessingInfoBase {
         
         private bool captureOperationWindowField;
         
@@ -553,7 +553,7 @@ namespace EvveTix
 #pragma warning disable 168
 #pragma warning restore 168
     
-    public class SubOperations : XmlManagedMsg.ProcessingInfoBase {
+    public class SubOperations : ProcessingInfoBase {
         
         private List<TaskSubOperationType> subOperationTypeField;
 
@@ -590,7 +590,7 @@ namespace EvveTix
 #pragma warning disable 168
 #pragma warning restore 168
     
-    public class SubTask : XmlManagedMsg.ProcessingInfoBase {
+    public class SubTask : ProcessingInfoBase {
         
         private int subTaskIdField;
 
@@ -764,7 +764,7 @@ namespace EvveTix
 #pragma warning disable 168
 #pragma warning restore 168
     
-    public class SubTaskFiles : XmlManagedMsg.ProcessingInfoBase {
+    public class SubTaskFiles : ProcessingInfoBase {
         
         private string valueField = "";
         
@@ -819,7 +819,7 @@ namespace EvveTix
 #pragma warning disable 168
 #pragma warning restore 168
     
-    public class SubTaskInfo : XmlManagedMsg.ProcessingInfoBase {
+    public class SubTaskInfo : ProcessingInfoBase {
         
         private List<IdId> summaryOptionField;
 

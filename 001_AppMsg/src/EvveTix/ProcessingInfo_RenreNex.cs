@@ -17,7 +17,7 @@ namespace EvveTix
 	[global::XmlManagedMsg.ProtoClass(211469059L)]
 	[global::System.Xml.Serialization.XmlRoot("RenreNex_OfflineMiningRestoreOptions", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract]
-	public class OfflineMiningRestoreOptions : global::EvveTix.ProcessingInfoBase
+	public class OfflineMiningRestoreOptions : ProcessingInfoBase
 	{
 		private global::CommonMsg.UserPassword userAccountOfSQLField;
 		/// <summary>
@@ -181,7 +181,7 @@ namespace EvveTix
 	[global::XmlManagedMsg.ProtoClass(210970113L)]
 	[global::System.Xml.Serialization.XmlRoot("RenreNex_SharePointDocRstOption", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract]
-	public class SharePointDocRstOption : global::EvveTix.ProcessingInfoBase
+	public class SharePointDocRstOption : ProcessingInfoBase
 	{
 		private global::EvveTix.OfflineMiningRestoreOptions offlineMiningRestoreOptionsField;
 		/// <summary>
@@ -230,7 +230,7 @@ namespace EvveTix
 	[global::XmlManagedMsg.ProtoClass(217692801L)]
 	[global::System.Xml.Serialization.XmlRoot("RenreNex_ActiveDirectoryRstOption", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract]
-	public class ActiveDirectoryRstOption : global::EvveTix.ProcessingInfoBase
+	public class ActiveDirectoryRstOption : ProcessingInfoBase
 	{
 		private global::EvveTix.ActiveDirectoryOfflineMiningRestoreOptions activeDirectoryOfflineMiningRestoreOptionsField;
 
@@ -258,7 +258,7 @@ namespace EvveTix
 	[global::XmlManagedMsg.ProtoClass(215305404L)]
 	[global::XmlManagedMsg.ProtoContract]
 	[global::System.Xml.Serialization.XmlRoot("RenreNex_ActiveDirectoryOfflineMiningRestoreOptions", Namespace = "", IsNullable = false)]
-	public class ActiveDirectoryOfflineMiningRestoreOptions : global::EvveTix.ProcessingInfoBase
+	public class ActiveDirectoryOfflineMiningRestoreOptions : ProcessingInfoBase
 	{
 		private string destinationDumpPathField;
 		private bool destinationDumpPathFieldSpecified;
@@ -334,7 +334,7 @@ namespace EvveTix
 	[global::XmlManagedMsg.ProtoClass(214405001L)]
 	[global::XmlManagedMsg.ProtoContract]
 	[global::System.Xml.Serialization.XmlRoot("RenreNex_VolumeRestoreOption", Namespace = "", IsNullable = false)]
-	public class VolumeRestoreOption : global::EvveTix.ProcessingInfoBase
+	public class VolumeRestoreOption : ProcessingInfoBase
 	{
 		private bool volumeLeveRestoreField;
 		private bool volumeLeveRestoreFieldSpecified;
@@ -413,7 +413,7 @@ namespace EvveTix
 	[global::System.Xml.Serialization.XmlRoot("RenreNex_DiskLevelVMDataStoreInfo", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(202903687L)]
-	public class DiskLevelVMDataStoreInfo : global::EvveTix.ProcessingInfoBase
+	public class DiskLevelVMDataStoreInfo : ProcessingInfoBase
 	{
 		private long totalSizeInBytesField;
 		private bool totalSizeInBytesFieldSpecified;
@@ -485,7 +485,7 @@ namespace EvveTix
 	[global::XmlManagedMsg.ProtoContract]
 	[global::System.Xml.Serialization.XmlRoot("RenreNex_VMWAdvancedRestoreOptionsDisk", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoClass(204620367L)]
-	public class VMWAdvancedRestoreOptionsDisk : global::EvveTix.ProcessingInfoBase
+	public class VMWAdvancedRestoreOptionsDisk : ProcessingInfoBase
 	{
 		/// <summary>
 		/// The members named DestinationPath, DisplayName and Datastore are PascalCase while the
@@ -575,7 +575,7 @@ namespace EvveTix
 	[global::XmlManagedMsg.ProtoContract]
 	[global::System.Xml.Serialization.XmlRoot("RenreNex_VMWAdvancedRestoreOptions", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoClass(203217298L)]
-	public class VMWAdvancedRestoreOptions : global::EvveTix.ProcessingInfoBase
+	public class VMWAdvancedRestoreOptions : ProcessingInfoBase
 	{
 		private string guidField;
 		private bool guidFieldSpecified;

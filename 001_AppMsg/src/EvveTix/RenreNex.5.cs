@@ -812,11 +812,7 @@ namespace EvveTix {
     /// Information-management job options. Legal-hold options are nested as an object with no
     /// Specified flag, so null means none.
     /// </summary>
-    [System.Xml.Serialization.XmlRootAttribute("RenreNex_InfoMgmtOption", Namespace = "", IsNullable = false)]
-    [Serializable]
-    [ProtoContract]
-    [ProtoClass(209635332L)]
-    public class InfoMgmtOption : ProcessingInfoBase {
+    public partial class InfoMgmtOption : ProcessingInfoBase {
         private int complianceIdField;
         private bool complianceIdFieldSpecified;
         /// <summary>

@@ -9,8 +9,8 @@ namespace EvveTix {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("RenreNex_Header", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(211406509)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(211406509)]
     public class Header : ProcessingInfoBase {
         
         private uint localeIdField;
@@ -30,7 +30,7 @@ namespace EvveTix {
         /// to them differ from those on the other classes, even where the member names match.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4974869)]
+        [XmlManagedMsg.ProtoMember(4974869)]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1744833134)]
         public uint localeId {
@@ -44,7 +44,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2829894)]
+        [XmlManagedMsg.ProtoMember(2829894)]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1744833133)]
         public uint userId {
@@ -63,8 +63,8 @@ namespace EvveTix {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("RenreNex_IdName", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(204989030)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(204989030)]
     public class IdName : ProcessingInfoBase {
         
         private uint idField;
@@ -80,7 +80,7 @@ namespace EvveTix {
         /// classes, so each one has to be kept in step separately.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3355)]
+        [XmlManagedMsg.ProtoMember(3355)]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1744830466)]
         public uint id {
@@ -94,7 +94,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3373707)]
+        [XmlManagedMsg.ProtoMember(3373707)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830467)]
         public string name {
             get {
@@ -113,15 +113,15 @@ namespace EvveTix {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("RenreNex_Locale", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(217774714)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(217774714)]
     public class Locale : ProcessingInfoBase {
         private uint localeIDField;
         
         private bool localeIDFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4974837)]
+        [XmlManagedMsg.ProtoMember(4974837)]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1744830469)]
         public uint localeID {
@@ -141,8 +141,8 @@ namespace EvveTix {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("RenreNex_IdTypeName", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(204755776)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(204755776)]
     public class IdTypeName : ProcessingInfoBase {
         
         private uint idField;
@@ -158,7 +158,7 @@ namespace EvveTix {
         private bool typeFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3355)]
+        [XmlManagedMsg.ProtoMember(3355)]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1744833135)]
         public uint id {
@@ -172,7 +172,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3373707)]
+        [XmlManagedMsg.ProtoMember(3373707)]
         [XmlManagedMsg.LocaleMsg(messageId=1744833137)]
         public string name {
             get {
@@ -185,7 +185,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3575610)]
+        [XmlManagedMsg.ProtoMember(3575610)]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1744833136)]
         public uint type {
@@ -205,8 +205,8 @@ namespace EvveTix {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("RenreNex_IdIdName", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(207410017)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(207410017)]
     public class IdIdName : ProcessingInfoBase {
         
         private uint id2Field;
@@ -226,7 +226,7 @@ namespace EvveTix {
         /// alone would exchange the two values for peers that use the other class.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(104055)]
+        [XmlManagedMsg.ProtoMember(104055)]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1744830472)]
         public uint id2 {
@@ -240,7 +240,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(104054)]
+        [XmlManagedMsg.ProtoMember(104054)]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1744830471)]
         public uint id1 {
@@ -254,7 +254,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3373707)]
+        [XmlManagedMsg.ProtoMember(3373707)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830473)]
         public string name {
             get {
@@ -272,8 +272,8 @@ namespace EvveTix {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("RenreNex_IdId", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(203599798)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(203599798)]
     public class IdId : ProcessingInfoBase {
         
         private uint id2Field;
@@ -285,7 +285,7 @@ namespace EvveTix {
         private bool id1FieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(104055)]
+        [XmlManagedMsg.ProtoMember(104055)]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1744830476)]
         public uint id2 {
@@ -299,7 +299,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(104054)]
+        [XmlManagedMsg.ProtoMember(104054)]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1744830475)]
         public uint id1 {
@@ -319,8 +319,8 @@ namespace EvveTix {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("RenreNex_RepeatPattern", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(203297109)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(203297109)]
     public class RepeatPattern : ProcessingInfoBase {
         
         private WhenToRepeat repeatOnField;
@@ -348,7 +348,7 @@ namespace EvveTix {
         private bool occurrenceFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16202970)]
+        [XmlManagedMsg.ProtoMember(16202970)]
         [XmlManagedMsg.LocaleMsg(messageId=1744833441)]
         public WhenToRepeat repeatOn {
             get {
@@ -365,7 +365,7 @@ namespace EvveTix {
         /// Values outside the int range fit only this class.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13066982)]
+        [XmlManagedMsg.ProtoMember(13066982)]
         [XmlManagedMsg.LocaleMsg(messageId=1744833442)]
         public long onDayNumber {
             get {
@@ -378,7 +378,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(5193021)]
+        [XmlManagedMsg.ProtoMember(5193021)]
         [XmlManagedMsg.LocaleMsg(messageId=1744833440)]
         public long onDay {
             get {
@@ -391,7 +391,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(5230671)]
+        [XmlManagedMsg.ProtoMember(5230671)]
         [XmlManagedMsg.LocaleMsg(messageId=1744833443)]
         public bool exception {
             get {
@@ -404,7 +404,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10152401)]
+        [XmlManagedMsg.ProtoMember(10152401)]
         [XmlManagedMsg.LocaleMsg(messageId=1744833439)]
         public long occurrence {
             get {
@@ -423,8 +423,8 @@ namespace EvveTix {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlRootAttribute("RenreNex_DaysToRun", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(207764441)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(207764441)]
     public class DaysToRun : ProcessingInfoBase {
         
         private int onDayNumberField;
@@ -476,7 +476,7 @@ namespace EvveTix {
         private bool sundayFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13066982)]
+        [XmlManagedMsg.ProtoMember(13066982)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830542)]
         public int onDayNumber {
             get {
@@ -493,7 +493,7 @@ namespace EvveTix {
         /// flag records whether it was sent.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14040025)]
+        [XmlManagedMsg.ProtoMember(14040025)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830541)]
         public bool Saturday {
@@ -507,7 +507,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9309690)]
+        [XmlManagedMsg.ProtoMember(9309690)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830539)]
         public bool Thursday {
@@ -521,7 +521,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11853104)]
+        [XmlManagedMsg.ProtoMember(11853104)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830536)]
         public bool Monday {
@@ -535,7 +535,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16220717)]
+        [XmlManagedMsg.ProtoMember(16220717)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830537)]
         public bool Tuesday {
@@ -549,7 +549,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8501046)]
+        [XmlManagedMsg.ProtoMember(8501046)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830538)]
         public bool Wednesday {
@@ -567,7 +567,7 @@ namespace EvveTix {
         /// with the same name in RepeatPattern.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(99228)]
+        [XmlManagedMsg.ProtoMember(99228)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830544)]
         public Day day {
             get {
@@ -580,7 +580,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(15397247)]
+        [XmlManagedMsg.ProtoMember(15397247)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830540)]
         public bool Friday {
@@ -594,7 +594,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3645428)]
+        [XmlManagedMsg.ProtoMember(3645428)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830543)]
         public WeekOfMonth week {
             get {
@@ -607,7 +607,7 @@ namespace EvveTix {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4619760)]
+        [XmlManagedMsg.ProtoMember(4619760)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId=1744830535)]
         public bool Sunday {

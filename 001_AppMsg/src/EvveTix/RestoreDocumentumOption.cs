@@ -5,8 +5,8 @@ namespace EvveTix
     /// per-client option list and path lists.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute]
-    [XmlManagedMsg.ProtoClassAttribute(212126166L)]
+    [XmlManagedMsg.ProtoContract]
+    [XmlManagedMsg.ProtoClass(212126166L)]
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_RestoreDocumentumOption", Namespace = "", IsNullable = false)]
     public class RestoreDocumentumOption : ProcessingInfoBase
     {
@@ -72,7 +72,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744832747L)]
-        [XmlManagedMsg.ProtoMemberAttribute(10870613L)]
+        [XmlManagedMsg.ProtoMember(10870613L)]
         public int databaseType
         {
             get
@@ -90,7 +90,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833183L)]
-        [XmlManagedMsg.ProtoMemberAttribute(12809169L)]
+        [XmlManagedMsg.ProtoMember(12809169L)]
         public DorreTo.ClientEntity destinationDctmClient
         {
             get
@@ -105,7 +105,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744832745L)]
-        [XmlManagedMsg.ProtoMemberAttribute(6818769L)]
+        [XmlManagedMsg.ProtoMember(6818769L)]
         public bool docViewRestore
         {
             get
@@ -121,7 +121,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833072L)]
-        [XmlManagedMsg.ProtoMemberAttribute(1632156L)]
+        [XmlManagedMsg.ProtoMember(1632156L)]
         public bool createDctmEntries
         {
             get
@@ -137,7 +137,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833073L)]
-        [XmlManagedMsg.ProtoMemberAttribute(8346368L)]
+        [XmlManagedMsg.ProtoMember(8346368L)]
         public string stagingPath
         {
             get
@@ -157,7 +157,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlElementAttribute("documentum", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("EvveTix.DocumentumOption")]
         [XmlManagedMsg.LocaleMsg(messageId = 1744831150L)]
-        [XmlManagedMsg.ProtoMemberAttribute(7144691L)]
+        [XmlManagedMsg.ProtoMember(7144691L)]
         public System.Collections.Generic.List<DocumentumOption> documentum
         {
             get
@@ -173,7 +173,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlElementAttribute("filterPaths", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("EvveTix.DocumentumSourcePath")]
         [XmlManagedMsg.LocaleMsg(messageId = 1744832744L)]
-        [XmlManagedMsg.ProtoMemberAttribute(1626198L)]
+        [XmlManagedMsg.ProtoMember(1626198L)]
         public System.Collections.Generic.List<DocumentumSourcePath> filterPaths
         {
             get
@@ -192,7 +192,7 @@ namespace EvveTix
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833104L)]
-        [XmlManagedMsg.ProtoMemberAttribute(3180460L)]
+        [XmlManagedMsg.ProtoMember(3180460L)]
         [XmlManagedMsg.Text(text = "Create Entities in Repository")]
         public bool createEntitiesinRepository
         {
@@ -209,7 +209,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833106L)]
-        [XmlManagedMsg.ProtoMemberAttribute(2429247L)]
+        [XmlManagedMsg.ProtoMember(2429247L)]
         [XmlManagedMsg.DefaultValue(defaultValue = DocumentumVersionType.MAJOR_VERSION)]
         public DocumentumVersionType documentumVersionType
         {
@@ -229,7 +229,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlElementAttribute("sourcePaths", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("EvveTix.DocumentumSourcePath")]
         [XmlManagedMsg.LocaleMsg(messageId = 1744831149L)]
-        [XmlManagedMsg.ProtoMemberAttribute(1614227L)]
+        [XmlManagedMsg.ProtoMember(1614227L)]
         public System.Collections.Generic.List<DocumentumSourcePath> sourcePaths
         {
             get
@@ -244,7 +244,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744833105L)]
-        [XmlManagedMsg.ProtoMemberAttribute(16515494L)]
+        [XmlManagedMsg.ProtoMember(16515494L)]
         [XmlManagedMsg.Text(text = "Specify Destination Path for Storage Area Files")]
         public string specifyDestinationPathforStorageAreaFiles
         {
@@ -261,7 +261,7 @@ namespace EvveTix
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1744832746L)]
-        [XmlManagedMsg.ProtoMemberAttribute(1584466L)]
+        [XmlManagedMsg.ProtoMember(1584466L)]
         public bool fromAllVersions
         {
             get

@@ -3,9 +3,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using BasicTypeMsg;
 using DorreTo;
-using CvWebEntitiesMsg;
 
 namespace EvveTix
 {

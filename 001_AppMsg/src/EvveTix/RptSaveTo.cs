@@ -2,9 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using BasicTypeMsg;
 using DorreTo;
-using CvWebEntitiesMsg;
 
 namespace EvveTix
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using BasicTypeMsg;
 using DorreTo;
-using CvWebEntitiesMsg;
 
 namespace EvveTix
 {

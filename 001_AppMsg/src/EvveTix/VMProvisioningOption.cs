@@ -8,11 +8,7 @@ namespace EvveTix {
     /// Provisioning request listing users, VM and snapshot operations and the kind of operation to
     /// perform.
     /// </summary>
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("RenreNex_VMProvisioningOption", Namespace="", IsNullable=false)]
-    [ProtoContract]
-    [ProtoClass(206031065L)]
-    public class VMProvisioningOption : ProcessingInfoBase {
+    public partial class VMProvisioningOption : ProcessingInfoBase {
         
         private List<string> usersField;
         

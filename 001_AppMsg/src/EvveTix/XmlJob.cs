@@ -12,7 +12,7 @@ namespace EvveTix
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_UpdateOption", Namespace = "", IsNullable = false)]
     [ProtoClass(213223102)]
     [ProtoContract()]
-    public class UpdateOption : EvveTix.ProcessingInfoBase
+    public class UpdateOption : ProcessingInfoBase
     {
         /// <summary>
         /// Each option keeps a value field and a matching Specified flag. Every setter raises the
@@ -737,7 +737,7 @@ namespace EvveTix
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_InstallUpdatesJobType", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(205090504)]
-    public class InstallUpdatesJobType : EvveTix.ProcessingInfoBase
+    public class InstallUpdatesJobType : ProcessingInfoBase
     {
         /// <summary>
         /// Defaults to true, matching DefaultValue(true) on installUpdates.
@@ -832,7 +832,7 @@ namespace EvveTix
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_DRBackupOption", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(204081285)]
-    public class DRBackupOption : EvveTix.ProcessingInfoBase
+    public class DRBackupOption : ProcessingInfoBase
     {
         private bool backupWFEngineDataBaseField = true;
         private bool backupWFEngineDataBaseFieldSpecified;
@@ -1094,11 +1094,7 @@ namespace EvveTix
     /// Concurrency options for snapshot-to-tape copies. When allowMaximum is false, noofJobsToRun
     /// gives the limit.
     /// </summary>
-    [Serializable]
-    [ProtoClass(217202204)]
-    [System.Xml.Serialization.XmlRoot("RenreNex_SnapToTapeOption", Namespace = "", IsNullable = false)]
-    [ProtoContract()]
-    public class SnapToTapeOption : EvveTix.ProcessingInfoBase
+    public partial class SnapToTapeOption : ProcessingInfoBase
     {
         private bool allowMaximumField;
 
@@ -1156,7 +1152,7 @@ namespace EvveTix
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_ZENRIVEXOption", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(217529370)]
-    public class ZENRIVEXOption : EvveTix.ProcessingInfoBase
+    public class ZENRIVEXOption : ProcessingInfoBase
     {
         private bool allowMaximumField;
 

@@ -474,11 +474,7 @@ namespace EvveTix {
     /// Carries only a time range; the range is serialized as given, with no ordering check on its
     /// ends.
     /// </summary>
-    [System.Serializable]
-    [ProtoContract]
-    [ProtoClass(203705804)]
-    [System.Xml.Serialization.XmlRoot("RenreNex_PreparationOption", Namespace = "", IsNullable = false)]
-    public class PreparationOption : ProcessingInfoBase {
+    public partial class PreparationOption : ProcessingInfoBase {
         private DorreTo.CVTimeRange timeRangeField;
         
         public PreparationOption() {
@@ -552,11 +548,7 @@ namespace EvveTix {
     /// Rebuild request for a deduplication database: stream settings, a source MediaAgent and a set
     /// of job ids.
     /// </summary>
-    [System.Serializable]
-    [ProtoClass(217087014)]
-    [ProtoContract]
-    [System.Xml.Serialization.XmlRoot("RenreNex_ReconstructDedupDBOptions", Namespace = "", IsNullable = false)]
-    public class ReconstructDedupDBOptions : ProcessingInfoBase {
+    public partial class ReconstructDedupDBOptions : ProcessingInfoBase {
         /// <summary>
         /// Nothing here ties noOfStreams to allowMaximum; both are sent as given, so any precedence
         /// between them belongs to the receiver.
@@ -649,11 +641,7 @@ namespace EvveTix {
         }        
     }
     
-    [System.Serializable]
-    [ProtoClass(205285921)]
-    [ProtoContract]
-    [System.Xml.Serialization.XmlRoot("RenreNex_LogMonitoringOption", Namespace = "", IsNullable = false)]
-    public class LogMonitoringOption : ProcessingInfoBase {
+    public partial class LogMonitoringOption : ProcessingInfoBase {
         private DorreTo.MonitoringPolicyEntity monitoringPolicyEntityField;
         
         public LogMonitoringOption() {

@@ -12,7 +12,7 @@ namespace FenraRix
 	/// XmlRootAttribute name in this file.
 	/// </summary>
 	[XmlRootAttribute("NorviRo_SIMApplicationInstance", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(142439374L)]
+	[ProtoClass(142439374L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -22,7 +22,7 @@ namespace FenraRix
 		[TextAttribute(text = "Instance Name")]
 		[LocaleMsgAttribute(messageId = 1828716634L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(340160L)]
+		[ProtoMember(340160L)]
 		public string instanceName
 		{
 			get
@@ -41,7 +41,7 @@ namespace FenraRix
 
 		[LocaleMsgAttribute(messageId = 1828716635L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(3433509L)]
+		[ProtoMember(3433509L)]
 		[TextAttribute(text = "Path")]
 		public string path
 		{
@@ -58,7 +58,7 @@ namespace FenraRix
 
 		[LocaleMsgAttribute(messageId = 1828716969L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(8649670L)]
+		[ProtoMember(8649670L)]
 		[TextAttribute(text = "Binary Path ")]
 		public string binaryPath
 		{
@@ -96,7 +96,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_ApplicationInstanceList", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(139665443L)]
+	[ProtoClass(139665443L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -111,7 +111,7 @@ namespace FenraRix
 		/// </summary>
 		[XmlElementAttribute("instanceList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 
-		[ProtoMemberAttribute(288467L)]
+		[ProtoMember(288467L)]
 
 		[ListAttribute("FenraRix.SIMApplicationInstance")]
 		[LocaleMsgAttribute(messageId = 1828716637L)]
@@ -140,7 +140,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_CommcellConsole", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(138177257L)]
+	[ProtoClass(138177257L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -154,7 +154,7 @@ namespace FenraRix
 		/// </summary>
 		[XmlAttributeAttribute()]
 
-		[ProtoMemberAttribute(8514675L)]
+		[ProtoMember(8514675L)]
 		[LocaleMsgAttribute(messageId = 1828717032L)]
 		[SuppressAttribute]
 		public string webAliasURL
@@ -176,7 +176,7 @@ namespace FenraRix
 		/// </summary>
 		[LocaleMsgAttribute(messageId = 1828716734L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(6574178L)]
+		[ProtoMember(6574178L)]
 		[TextAttribute(text = "Configure Web Alias")]
 		public bool configureWebAlias
 		{
@@ -193,7 +193,7 @@ namespace FenraRix
 
 		[LocaleMsgAttribute(messageId = 1828717105L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(13305140L)]
+		[ProtoMember(13305140L)]
 		[SuppressAttribute]
 		public string reportsWebAliasURL
 		{
@@ -226,7 +226,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_DB2", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(134285172L)]
+	[ProtoClass(134285172L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -234,7 +234,7 @@ namespace FenraRix
 	{
 
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(11779059L)]
+		[ProtoMember(11779059L)]
 		[LocaleMsgAttribute(messageId = 1828716736L)]
 		[TextAttribute(text = "DB2 Archive Path")]
 		public string db2ArchivePath
@@ -251,7 +251,7 @@ namespace FenraRix
 		}
 
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(13387078L)]
+		[ProtoMember(13387078L)]
 		[LocaleMsgAttribute(messageId = 1828716738L)]
 		[TextAttribute(text = "DB2 Audit Error Path")]
 		public string db2AuditErrorPath
@@ -268,7 +268,7 @@ namespace FenraRix
 		}
 
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(5760021L)]
+		[ProtoMember(5760021L)]
 		[LocaleMsgAttribute(messageId = 1828716737L)]
 		[TextAttribute(text = "DB2 Retrieve Path")]
 		public string db2RetrievePath
@@ -302,7 +302,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_SAPMaxDB", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(140852800L)]
+	[ProtoClass(140852800L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -310,7 +310,7 @@ namespace FenraRix
 	{
 
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(11531463L)]
+		[ProtoMember(11531463L)]
 		[LocaleMsgAttribute(messageId = 1828716740L)]
 		[TextAttribute(text = "SAP MaxDB Configuration Path")]
 		public string sapMaxDBConfigPath
@@ -336,7 +336,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_Sybase", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(142171735L)]
+	[ProtoClass(142171735L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -345,7 +345,7 @@ namespace FenraRix
 
 		[XmlAttributeAttribute()]
 
-		[ProtoMemberAttribute(4617508L)]
+		[ProtoMember(4617508L)]
 		[LocaleMsgAttribute(messageId = 1828716742L)]
 		[TextAttribute(text = "Sybase ASE Library Path")]
 		public string sybaseASELibraryPath
@@ -371,7 +371,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_DM2WebService", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(143403626L)]
+	[ProtoClass(143403626L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -385,7 +385,7 @@ namespace FenraRix
 		[XmlAttributeAttribute()]
 		[TextAttribute(text = "DM2 DataFile Install Path")]
 		[LocaleMsgAttribute(messageId = 1828716744L)]
-		[ProtoMemberAttribute(4110513L)]
+		[ProtoMember(4110513L)]
 		[UIAttribute(compType = ComponentType.BROWSE, dirBrowse = true)]
 		public string dm2DataFileInstallPath
 		{
@@ -407,7 +407,7 @@ namespace FenraRix
 		[LocaleMsgAttribute(messageId = 1828716971L)]
 		[XmlAttributeAttribute()]
 		[TextAttribute(text = "Apache Port Number")]
-		[ProtoMemberAttribute(5522200L)]
+		[ProtoMember(5522200L)]
 		public int apachePortNumber
 		{
 			get
@@ -424,7 +424,7 @@ namespace FenraRix
 		[LocaleMsgAttribute(messageId = 1828716745L)]
 		[TextAttribute(text = "DM2 Web Site Port")]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(1771347L)]
+		[ProtoMember(1771347L)]
 		[DefaultValueAttribute(defaultValue = 81)]
 		public int dm2WebSitePort
 		{
@@ -442,7 +442,7 @@ namespace FenraRix
 		[SuppressAttribute]
 		[LocaleMsgAttribute(messageId = 1828716746L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(7158548L)]
+		[ProtoMember(7158548L)]
 		public string searchSvcWebAlias
 		{
 			get
@@ -459,7 +459,7 @@ namespace FenraRix
 		[SuppressAttribute]
 		[LocaleMsgAttribute(messageId = 1828716873L)]
 		[XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[ProtoMemberAttribute(12115711L)]
+		[ProtoMember(12115711L)]
 		public SQLServerInfo sqlServerInfo
 		{
 			get
@@ -475,7 +475,7 @@ namespace FenraRix
 		[LocaleMsgAttribute(messageId = 1828716747L)]
 		[SuppressAttribute]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(3191512L)]
+		[ProtoMember(3191512L)]
 		public string xmlViewWebAlias
 		{
 			get
@@ -527,7 +527,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_SQLServerInfo", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(143461087L)]
+	[ProtoClass(143461087L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -541,7 +541,7 @@ namespace FenraRix
 		[XmlAttributeAttribute()]
 		[LocaleMsgAttribute(messageId = 1828716875L)]
 
-		[ProtoMemberAttribute(4623860L)]
+		[ProtoMember(4623860L)]
 		public string pAccess
 		{
 			get
@@ -557,7 +557,7 @@ namespace FenraRix
 
 		[XmlAttributeAttribute()]
 		[LocaleMsgAttribute(messageId = 1828716874L)]
-		[ProtoMemberAttribute(12252380L)]
+		[ProtoMember(12252380L)]
 		public string sqlServerName
 		{
 			get
@@ -585,7 +585,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_OfflineMiningExDBEndUser", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(148736930L)]
+	[ProtoClass(148736930L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -594,7 +594,7 @@ namespace FenraRix
 
 		[XmlAttributeAttribute()]
 		[LocaleMsgAttribute(messageId = 1828716749L)]
-		[ProtoMemberAttribute(12194884L)]
+		[ProtoMember(12194884L)]
 		[TextAttribute(text = "Exchange Offline Mining Tool Path")]
 		public string offlineMiningEnablerToolsPath
 		{
@@ -619,7 +619,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_LotusNotesDMClient", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(147511846L)]
+	[ProtoClass(147511846L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -628,7 +628,7 @@ namespace FenraRix
 
 		[XmlAttributeAttribute()]
 		[TextAttribute(text = "Domino Server HostName")]
-		[ProtoMemberAttribute(10114144L)]
+		[ProtoMember(10114144L)]
 		[LocaleMsgAttribute(messageId = 1828716769L)]
 		public string lotusNotesServerName
 		{
@@ -653,7 +653,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_ExchangeDMClient", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(148020471L)]
+	[ProtoClass(148020471L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -665,7 +665,7 @@ namespace FenraRix
 		/// as int still fit.
 		/// </summary>
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(2374442L)]
+		[ProtoMember(2374442L)]
 		[LocaleMsgAttribute(messageId = 1828716762L)]
 		public long portNumber
 		{
@@ -681,7 +681,7 @@ namespace FenraRix
 		}
 
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(2086122L)]
+		[ProtoMember(2086122L)]
 		[LocaleMsgAttribute(messageId = 1828716760L)]
 		public bool recoverToRecoveredItemsFolder
 		{
@@ -698,7 +698,7 @@ namespace FenraRix
 
 		[LocaleMsgAttribute(messageId = 1828716758L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(14235273L)]
+		[ProtoMember(14235273L)]
 		public bool allowEraseMigratedCopies
 		{
 			get
@@ -714,7 +714,7 @@ namespace FenraRix
 
 		[LocaleMsgAttribute(messageId = 1828716757L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(9017937L)]
+		[ProtoMember(9017937L)]
 		public bool allowSearch
 		{
 			get
@@ -730,7 +730,7 @@ namespace FenraRix
 
 		[LocaleMsgAttribute(messageId = 1828716763L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(10279829L)]
+		[ProtoMember(10279829L)]
 		public string webProxyURL
 		{
 			get
@@ -745,7 +745,7 @@ namespace FenraRix
 		}
 
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(4325721L)]
+		[ProtoMember(4325721L)]
 		[LocaleMsgAttribute(messageId = 1828716756L)]
 		public bool recoveryPrompt
 		{
@@ -762,7 +762,7 @@ namespace FenraRix
 
 		[LocaleMsgAttribute(messageId = 1828716753L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(8962674L)]
+		[ProtoMember(8962674L)]
 		public bool disablePSTOutlookFeature
 		{
 			get
@@ -781,7 +781,7 @@ namespace FenraRix
 		/// Their meaning lives with whatever reads them.
 		/// </summary>
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(11920184L)]
+		[ProtoMember(11920184L)]
 		[LocaleMsgAttribute(messageId = 1828716761L)]
 		public long connectionType
 		{
@@ -798,7 +798,7 @@ namespace FenraRix
 
 		[LocaleMsgAttribute(messageId = 1828716759L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(15916361L)]
+		[ProtoMember(15916361L)]
 		public long recoveryOptions
 		{
 			get
@@ -814,7 +814,7 @@ namespace FenraRix
 
 		[XmlAttributeAttribute()]
 		[LocaleMsgAttribute(messageId = 1828716754L)]
-		[ProtoMemberAttribute(9827241L)]
+		[ProtoMember(9827241L)]
 		public bool allowSelectMigration
 		{
 			get
@@ -830,7 +830,7 @@ namespace FenraRix
 
 		[LocaleMsgAttribute(messageId = 1828716755L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(11016268L)]
+		[ProtoMember(11016268L)]
 		public bool allowLocalMigration
 		{
 			get
@@ -894,7 +894,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_DataClassification", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(141163088L)]
+	[ProtoClass(141163088L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -902,7 +902,7 @@ namespace FenraRix
 	{
 
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(9196677L)]
+		[ProtoMember(9196677L)]
 		[LocaleMsgAttribute(messageId = 1828716902L)]
 		public bool scheduleToStartService
 		{
@@ -920,7 +920,7 @@ namespace FenraRix
 		[XmlAttributeAttribute()]
 		[XDateAttribute]
 		[TextAttribute(text = "Start Date")]
-		[ProtoMemberAttribute(12082402L)]
+		[ProtoMember(12082402L)]
 		[LocaleMsgAttribute(messageId = 1828716767L)]
 		[UIAttribute(enabler = "scheduleToStartService")]
 		public long startDCServiceDate
@@ -942,7 +942,7 @@ namespace FenraRix
 		[TextAttribute(text = "Data Classification Cache location ")]
 		[LocaleMsgAttribute(messageId = 1828716982L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(8764184L)]
+		[ProtoMember(8764184L)]
 		public string dcCacheLocation
 		{
 			get
@@ -974,7 +974,7 @@ namespace FenraRix
 	}
 
 	[XmlRootAttribute("NorviRo_ObjectServer", Namespace = "", IsNullable = false)]
-	[ProtoClassAttribute(144009090L)]
+	[ProtoClass(144009090L)]
 
 	[Serializable]
 	[ProtoContract]
@@ -987,7 +987,7 @@ namespace FenraRix
 		/// </summary>
 		[XmlAttributeAttribute()]
 		[LocaleMsgAttribute(messageId = 1828716929L)]
-		[ProtoMemberAttribute(8470146L)]
+		[ProtoMember(8470146L)]
 		[TextAttribute(comment = "Object Server WebService Port")]
 		public string objSrvWebServicePort
 		{
@@ -1008,7 +1008,7 @@ namespace FenraRix
 		/// </summary>
 		[LocaleMsgAttribute(messageId = 1828716928L)]
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(7853902L)]
+		[ProtoMember(7853902L)]
 		[TextAttribute(comment = "Object Server WebService Url")]
 		public string objSrvWebServiceURL
 		{

@@ -6,8 +6,8 @@ namespace FenraRix {
     /// </summary>
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("NorviRo_InstallerFlags", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(135661567L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(135661567L)]
     public class InstallerFlags : ProcessingInfoBase {
         
         /// <summary>
@@ -261,7 +261,7 @@ namespace FenraRix {
         [XmlManagedMsg.Suppress]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828716993)]
-        [XmlManagedMsg.ProtoMemberAttribute(5658458L)]
+        [XmlManagedMsg.ProtoMember(5658458L)]
         public string currentOwnerOfTheCluster {
             get {
                 return this.currentOwnerOfTheClusterField;
@@ -279,7 +279,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId=1828716818)]
-        [XmlManagedMsg.ProtoMemberAttribute(5553310L)]
+        [XmlManagedMsg.ProtoMember(5553310L)]
         public bool stopOracleServices {
             get {
                 return this.stopOracleServicesField;
@@ -297,7 +297,7 @@ namespace FenraRix {
         [XmlManagedMsg.UI(packageGroup="PACKAGEGRP_ALL_UNIX", hide=XmlManagedMsg.HideType.HIDE_ALL)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828716826)]
-        [XmlManagedMsg.ProtoMemberAttribute(5890519L)]
+        [XmlManagedMsg.ProtoMember(5890519L)]
         public string unixGroup {
             get {
                 return this.unixGroupField;
@@ -310,7 +310,7 @@ namespace FenraRix {
         
         /// <remarks/>
         [XmlManagedMsg.Suppress]
-        [XmlManagedMsg.ProtoMemberAttribute(14720863L)]
+        [XmlManagedMsg.ProtoMember(14720863L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828716804)]
         public bool allowNewerCommserve {
@@ -324,7 +324,7 @@ namespace FenraRix {
         }
         /// <remarks/>
         [XmlManagedMsg.Suppress]
-        [XmlManagedMsg.ProtoMemberAttribute(4295671L)]
+        [XmlManagedMsg.ProtoMember(4295671L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId=1828716822)]
@@ -342,7 +342,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Suppress]
         [XmlManagedMsg.LocaleMsg(messageId=1828717067)]
-        [XmlManagedMsg.ProtoMemberAttribute(5199790L)]
+        [XmlManagedMsg.ProtoMember(5199790L)]
         public bool launchRegisterMe {
             get {
                 return this.launchRegisterMeField;
@@ -356,7 +356,7 @@ namespace FenraRix {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Suppress]
-        [XmlManagedMsg.ProtoMemberAttribute(16689036L)]
+        [XmlManagedMsg.ProtoMember(16689036L)]
         [XmlManagedMsg.LocaleMsg(messageId=1828716815)]
         public string sapHomeDirectory {
             get {
@@ -369,7 +369,7 @@ namespace FenraRix {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(1425925L)]
+        [XmlManagedMsg.ProtoMember(1425925L)]
         [XmlManagedMsg.UI(group = "DO_NOT_ADD", do_Not_Add = true)]
         [XmlManagedMsg.Text(text="Install new Instance (if required)")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -385,7 +385,7 @@ namespace FenraRix {
         }
         /// <remarks/>
         [XmlManagedMsg.Text(text="Access permissions for other users")]
-        [XmlManagedMsg.ProtoMemberAttribute(2661868L)]
+        [XmlManagedMsg.ProtoMember(2661868L)]
         [XmlManagedMsg.UI(packageGroup="PACKAGEGRP_ALL_UNIX", hide=XmlManagedMsg.HideType.HIDE_ALL)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=7)]
@@ -403,7 +403,7 @@ namespace FenraRix {
         }
         /// <remarks/>
         [XmlManagedMsg.Text(text="Ignore Running Jobs")]
-        [XmlManagedMsg.ProtoMemberAttribute(3315543L)]
+        [XmlManagedMsg.ProtoMember(3315543L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828716817)]
         public bool ignoreJobsRunning {
@@ -418,7 +418,7 @@ namespace FenraRix {
         
         /// <remarks/>
         [XmlManagedMsg.UI(group="DO_NOT_ADD", do_Not_Add = true)]
-        [XmlManagedMsg.ProtoMemberAttribute(13787056L)]
+        [XmlManagedMsg.ProtoMember(13787056L)]
         [XmlManagedMsg.Text(text="Skip clients that are already part of the CommCell component")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828716819)]
@@ -434,7 +434,7 @@ namespace FenraRix {
         
         /// <remarks/>
         [XmlManagedMsg.Suppress]
-        [XmlManagedMsg.ProtoMemberAttribute(8343922L)]
+        [XmlManagedMsg.ProtoMember(8343922L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828717068)]
         public bool autoRegister {
@@ -448,7 +448,7 @@ namespace FenraRix {
         }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(6907381L)]
+        [XmlManagedMsg.ProtoMember(6907381L)]
         [XmlManagedMsg.Suppress]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1828717111)]
@@ -464,7 +464,7 @@ namespace FenraRix {
 
         /// <remarks/>
         [XmlManagedMsg.Suppress]
-        [XmlManagedMsg.ProtoMemberAttribute(1321907L)]
+        [XmlManagedMsg.ProtoMember(1321907L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828716813)]
         public string servicePackPath {
@@ -478,7 +478,7 @@ namespace FenraRix {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(753451L)]
+        [XmlManagedMsg.ProtoMember(753451L)]
         [XmlManagedMsg.UI(packageGroup="PACKAGEGRP_ALL_UNIX", hide=XmlManagedMsg.HideType.HIDE_ALL)]
         [XmlManagedMsg.Text(text="Install 32-bit instead of default 64-bit packages(Linux_x86_64 only)")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -496,7 +496,7 @@ namespace FenraRix {
         
         /// <remarks/>
         [XmlManagedMsg.Suppress1]
-        [XmlManagedMsg.ProtoMemberAttribute(3088073L)]
+        [XmlManagedMsg.ProtoMember(3088073L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828717073)]
         public int createVMClientFlags {
@@ -512,7 +512,7 @@ namespace FenraRix {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.Suppress]
-        [XmlManagedMsg.ProtoMemberAttribute(1604589L)]
+        [XmlManagedMsg.ProtoMember(1604589L)]
         [XmlManagedMsg.LocaleMsg(messageId=1828716827)]
         public MSSQLInstall sqlInstall {
             get {
@@ -526,7 +526,7 @@ namespace FenraRix {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(13803752L)]
+        [XmlManagedMsg.ProtoMember(13803752L)]
         [XmlManagedMsg.Text(text="Do not load WA driver into kernel this time. (Solaris only)")]
         [XmlManagedMsg.UI(packageGroup="PACKAGEGRP_UNIX_MA", hide=XmlManagedMsg.HideType.HIDE_ALL)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -542,7 +542,7 @@ namespace FenraRix {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(7296432L)]
+        [XmlManagedMsg.ProtoMember(7296432L)]
         [XmlManagedMsg.Suppress]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828716807)]
@@ -560,7 +560,7 @@ namespace FenraRix {
         [XmlManagedMsg.Suppress]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828716802)]
-        [XmlManagedMsg.ProtoMemberAttribute(3601176L)]
+        [XmlManagedMsg.ProtoMember(3601176L)]
         public bool decoupledInstall {
             get {
                 return this.decoupledInstallField;
@@ -575,7 +575,7 @@ namespace FenraRix {
         [XmlManagedMsg.LocaleMsg(messageId=1828716820)]
         [XmlManagedMsg.UI(compType=XmlManagedMsg.ComponentType.PANEL)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14330908L)]
+        [XmlManagedMsg.ProtoMember(14330908L)]
         public string advancedOptions {
             get {
                 return this.advancedOptionsField;
@@ -590,7 +590,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Text(text="Temporary directory for installer")]
         [XmlManagedMsg.UI(packageGroup="PACKAGEGRP_ALL_UNIX", hide=XmlManagedMsg.HideType.HIDE_ALL)]
-        [XmlManagedMsg.ProtoMemberAttribute(15539281L)]
+        [XmlManagedMsg.ProtoMember(15539281L)]
         [XmlManagedMsg.LocaleMsg(messageId=1828717071)]
         public string unixTempDirectory {
             get {
@@ -603,7 +603,7 @@ namespace FenraRix {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(7400831L)]
+        [XmlManagedMsg.ProtoMember(7400831L)]
         [XmlManagedMsg.Suppress]
         [System.Xml.Serialization.XmlElementAttribute("preferredOwnersInACluster", Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("String")]
@@ -624,7 +624,7 @@ namespace FenraRix {
         [XmlManagedMsg.UI(packageGroup="PACKAGEGRP_ALL_UNIX", hide=XmlManagedMsg.HideType.HIDE_ALL)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=7)]
-        [XmlManagedMsg.ProtoMemberAttribute(9799195L)]
+        [XmlManagedMsg.ProtoMember(9799195L)]
         public int unixGroupAccess {
             get {
                 return this.unixGroupAccessField;
@@ -639,7 +639,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Text(text="Ignore Client/Host Name Conflict")]
         [XmlManagedMsg.LocaleMsg(messageId=1828716811)]
-        [XmlManagedMsg.ProtoMemberAttribute(7510021L)]
+        [XmlManagedMsg.ProtoMember(7510021L)]
         public bool overrideClientInfo {
             get {
                 return this.overrideClientInfoField;
@@ -655,7 +655,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId = 1828717072)]
-        [XmlManagedMsg.ProtoMemberAttribute(2781757L)]
+        [XmlManagedMsg.ProtoMember(2781757L)]
         public bool useNewOS {
             get {
                 return this.useNewOSField;
@@ -670,7 +670,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Suppress]
         [XmlManagedMsg.LocaleMsg(messageId=1828716806)]
-        [XmlManagedMsg.ProtoMemberAttribute(12846101L)]
+        [XmlManagedMsg.ProtoMember(12846101L)]
         public bool matadorInstall {
             get {
                 return this.matadorInstallField;
@@ -685,7 +685,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Suppress]
         [XmlManagedMsg.LocaleMsg(messageId=1828716803)]
-        [XmlManagedMsg.ProtoMemberAttribute(951152L)]
+        [XmlManagedMsg.ProtoMember(951152L)]
         public bool forceIPV4 {
             get {
                 return this.forceIPV4Field;
@@ -702,7 +702,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId=1828716801)]
-        [XmlManagedMsg.ProtoMemberAttribute(4601866L)]
+        [XmlManagedMsg.ProtoMember(4601866L)]
         public bool install64Base {
             get {
                 return this.install64BaseField;
@@ -717,7 +717,7 @@ namespace FenraRix {
         [XmlManagedMsg.Text(text="Firewall Install")]
         [System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId=1828716828)]
-        [XmlManagedMsg.ProtoMemberAttribute(12230779L)]
+        [XmlManagedMsg.ProtoMember(12230779L)]
         public FirewallInstall firewallInstall {
             get {
                 return this.firewallInstallField;
@@ -734,7 +734,7 @@ namespace FenraRix {
         [XmlManagedMsg.Text(text="Add programs to the Windows Firewall Exclusion List (if Windows Firewall is ON on the remote client)")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=true)]
-        [XmlManagedMsg.ProtoMemberAttribute(15841554L)]
+        [XmlManagedMsg.ProtoMember(15841554L)]
         public bool addToFirewallExclusion {
             get {
                 return this.addToFirewallExclusionField;
@@ -751,7 +751,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=false)]
         [XmlManagedMsg.UI(packageGroup="PACKAGEGRP_ALL_WINDOWS")]
-        [XmlManagedMsg.ProtoMemberAttribute(4679660L)]
+        [XmlManagedMsg.ProtoMember(4679660L)]
         public bool disableOSFirewall {
             get {
                 return this.disableOSFirewallField;
@@ -766,7 +766,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Suppress]
         [XmlManagedMsg.LocaleMsg(messageId=1828716821)]
-        [XmlManagedMsg.ProtoMemberAttribute(2974305L)]
+        [XmlManagedMsg.ProtoMember(2974305L)]
         public string installResultLogLocation {
             get {
                 return this.installResultLogLocationField;
@@ -781,7 +781,7 @@ namespace FenraRix {
         [XmlManagedMsg.Text(text="Install Agents For Restore Only")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828716997)]
-        [XmlManagedMsg.ProtoMemberAttribute(1052168L)]
+        [XmlManagedMsg.ProtoMember(1052168L)]
         public bool restoreOnlyAgents {
             get {
                 return this.restoreOnlyAgentsField;
@@ -796,7 +796,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Suppress]
         [XmlManagedMsg.LocaleMsg(messageId=1828716805)]
-        [XmlManagedMsg.ProtoMemberAttribute(11141851L)]
+        [XmlManagedMsg.ProtoMember(11141851L)]
         public bool startCVDOnly {
             get {
                 return this.startCVDOnlyField;
@@ -814,7 +814,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=true)]
         [XmlManagedMsg.LocaleMsg(messageId=1828716809)]
-        [XmlManagedMsg.ProtoMemberAttribute(8768524L)]
+        [XmlManagedMsg.ProtoMember(8768524L)]
         public bool installLatestServicePack {
             get {
                 return this.installLatestServicePackField;
@@ -827,7 +827,7 @@ namespace FenraRix {
 
         /// <remarks/>
         [XmlManagedMsg.Suppress]
-        [XmlManagedMsg.ProtoMemberAttribute(6351468L)]
+        [XmlManagedMsg.ProtoMember(6351468L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828716812)]
         public bool showFirewallConfigDialogs {
@@ -843,7 +843,7 @@ namespace FenraRix {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Text(text="Kill Browser Processes (if required) ")]
-        [XmlManagedMsg.ProtoMemberAttribute(807059L)]
+        [XmlManagedMsg.ProtoMember(807059L)]
         [XmlManagedMsg.DefaultValue(defaultValue=true)]
         [XmlManagedMsg.LocaleMsg(messageId=1828716816)]
         public bool killBrowserProcesses {
@@ -857,7 +857,7 @@ namespace FenraRix {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(711135L)]
+        [XmlManagedMsg.ProtoMember(711135L)]
         [XmlManagedMsg.Suppress]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828716808)]
@@ -873,7 +873,7 @@ namespace FenraRix {
         
         /// <remarks/>
         [XmlManagedMsg.Suppress]
-        [XmlManagedMsg.ProtoMemberAttribute(11834092L)]
+        [XmlManagedMsg.ProtoMember(11834092L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1828717110)]
         public int preferredIPFamily {
@@ -890,7 +890,7 @@ namespace FenraRix {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Text(text="Number Of Streams")]
         [XmlManagedMsg.UI(packageGroup="PACKAGEGRP_ALL_UNIX", hide=XmlManagedMsg.HideType.HIDE_ALL)]
-        [XmlManagedMsg.ProtoMemberAttribute(4334035L)]
+        [XmlManagedMsg.ProtoMember(4334035L)]
         [XmlManagedMsg.LocaleMsg(messageId=1828716825)]
         public int numberOfStreams {
             get {
@@ -903,7 +903,7 @@ namespace FenraRix {
         }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(11104116L)]
+        [XmlManagedMsg.ProtoMember(11104116L)]
         [XmlManagedMsg.Text(text="Listen only on the network interface used as hostname")]
         [XmlManagedMsg.UI(packageGroup="PACKAGEGRP_ALL_UNIX", hide=XmlManagedMsg.HideType.HIDE_ALL)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -919,7 +919,7 @@ namespace FenraRix {
         }
         /// <remarks/>
         [XmlManagedMsg.Text(text="Reboot (if required)")]
-        [XmlManagedMsg.ProtoMemberAttribute(348784L)]
+        [XmlManagedMsg.ProtoMember(348784L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=false)]
         [XmlManagedMsg.LocaleMsg(messageId=1828716810)]
@@ -936,7 +936,7 @@ namespace FenraRix {
         [XmlManagedMsg.LocaleMsg(messageId=1828716814)]
         [XmlManagedMsg.Suppress]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2422243L)]
+        [XmlManagedMsg.ProtoMember(2422243L)]
         public string eventLogDir {
             get {
                 return this.eventLogDirField;
@@ -950,7 +950,7 @@ namespace FenraRix {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Suppress]
-        [XmlManagedMsg.ProtoMemberAttribute(8252924L)]
+        [XmlManagedMsg.ProtoMember(8252924L)]
         [XmlManagedMsg.LocaleMsg(messageId=1828716994)]
         public string vmFullyQualifiedHostName {
             get {

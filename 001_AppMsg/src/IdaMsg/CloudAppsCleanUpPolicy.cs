@@ -199,16 +199,16 @@ public class CloudAppsCleanUpPolicy: ProcessingInfoBase
 			case 8:
 						if (fieldId == 9972268)
 						{
-							return new Fdef("addRecallLink", PrimitiveType.Boolean, 9972268, false, false);
+							return new Fdef("addRecallLink", PrimitiveType.BOOLEAN, 9972268, false, false);
 						}
 						if (fieldId == 3104678)
 						{
 							// The fourth argument is true only for this list field.
-							return new Fdef("ruleDetails", PrimitiveType.Object, 3104678, true, false);
+							return new Fdef("ruleDetails", PrimitiveType.MESSAGE, 3104678, true, false);
 						}
 						if (fieldId == 2043188)
 						{
-							return new Fdef("enableRules", PrimitiveType.Boolean, 2043188, false, false);
+							return new Fdef("enableRules", PrimitiveType.BOOLEAN, 2043188, false, false);
 						}
 						break;
 		}
@@ -218,11 +218,11 @@ public class CloudAppsCleanUpPolicy: ProcessingInfoBase
 	{
 		List<Fdef> _fdefs = base.getAllFields();
 
-		_fdefs.Add(new Fdef("addRecallLink", PrimitiveType.Boolean, 9972268, false, false));
-		_fdefs.Add(new Fdef("enableRules", PrimitiveType.Boolean, 2043188, false, false));
+		_fdefs.Add(new Fdef("addRecallLink", PrimitiveType.BOOLEAN, 9972268, false, false));
+		_fdefs.Add(new Fdef("enableRules", PrimitiveType.BOOLEAN, 2043188, false, false));
 		// The list is added last, after the bool attributes, which does not follow the declaration
 		// order.
-		_fdefs.Add(new Fdef("ruleDetails", PrimitiveType.Object, 3104678, true, false));
+		_fdefs.Add(new Fdef("ruleDetails", PrimitiveType.MESSAGE, 3104678, true, false));
 		return _fdefs;
 	}
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -281,7 +281,7 @@ public class CloudAppsCleanUpPolicy: ProcessingInfoBase
 								return new ProtoClass(371445295L);
 			case AttributeEnum.Serializable:
 								return new SerializableAttribute();
-			case AttributeEnum.XmlRoot:
+			case AttributeEnum.XmlRootAttribute:
 								return new XmlRootAttribute("Ida_CloudAppsCleanUpPolicy") { Namespace = "", IsNullable = false };
 		}
 		return null;

@@ -307,29 +307,29 @@ public class CloudAppsPolicyDetail: ProcessingInfoBase
 			case 0:
 						if (fieldId == 2108820)
 						{
-							return new Fdef("backupPolicy", PrimitiveType.Object, 2108820, false, false);
+							return new Fdef("backupPolicy", PrimitiveType.MESSAGE, 2108820, false, false);
 						}
 						if (fieldId == 9002230)
 						{
-							return new Fdef("cleanupPolicy", PrimitiveType.Object, 9002230, false, false);
+							return new Fdef("cleanupPolicy", PrimitiveType.MESSAGE, 9002230, false, false);
 						}
 						break;
 			case 2:
 						if (fieldId == 1470552)
 						{
-							return new Fdef("cloudAppPolicyType", PrimitiveType.Int32, 1470552, false, true);
+							return new Fdef("cloudAppPolicyType", PrimitiveType.ENUM, 1470552, false, true);
 						}
 						break;
 			case 4:
 						if (fieldId == 11215344)
 						{
-							return new Fdef("retentionPolicy", PrimitiveType.Object, 11215344, false, false);
+							return new Fdef("retentionPolicy", PrimitiveType.MESSAGE, 11215344, false, false);
 						}
 						break;
 			case 8:
 						if (fieldId == 9721448)
 						{
-							return new Fdef("cloudAppsPolicyInstanceType", PrimitiveType.Int32, 9721448, false, true);
+							return new Fdef("cloudAppsPolicyInstanceType", PrimitiveType.ENUM, 9721448, false, true);
 						}
 						break;
 		}
@@ -343,11 +343,11 @@ public class CloudAppsPolicyDetail: ProcessingInfoBase
 	{
 		List<Fdef> _fdefs = base.getAllFields();
 
-		_fdefs.Add(new Fdef("cloudAppsPolicyInstanceType", PrimitiveType.Int32, 9721448, false, true));
-		_fdefs.Add(new Fdef("cloudAppPolicyType", PrimitiveType.Int32, 1470552, false, true));
-		_fdefs.Add(new Fdef("backupPolicy", PrimitiveType.Object, 2108820, false, false));
-		_fdefs.Add(new Fdef("retentionPolicy", PrimitiveType.Object, 11215344, false, false));
-		_fdefs.Add(new Fdef("cleanupPolicy", PrimitiveType.Object, 9002230, false, false));
+		_fdefs.Add(new Fdef("cloudAppsPolicyInstanceType", PrimitiveType.ENUM, 9721448, false, true));
+		_fdefs.Add(new Fdef("cloudAppPolicyType", PrimitiveType.ENUM, 1470552, false, true));
+		_fdefs.Add(new Fdef("backupPolicy", PrimitiveType.MESSAGE, 2108820, false, false));
+		_fdefs.Add(new Fdef("retentionPolicy", PrimitiveType.MESSAGE, 11215344, false, false));
+		_fdefs.Add(new Fdef("cleanupPolicy", PrimitiveType.MESSAGE, 9002230, false, false));
 		return _fdefs;
 	}
 	/// <summary>
@@ -442,7 +442,7 @@ public class CloudAppsPolicyDetail: ProcessingInfoBase
 								return new ProtoClass(378660842L);
 			case AttributeEnum.Serializable:
 								return new SerializableAttribute();
-			case AttributeEnum.XmlRoot:
+			case AttributeEnum.XmlRootAttribute:
 								return new XmlRootAttribute("Ida_CloudAppsPolicyDetail") { Namespace = "", IsNullable = false };
 		}
 		return null;

@@ -303,8 +303,8 @@ namespace IdaMsg
         }
 
         /// <summary>
-        /// Describes a field for the tagged form. The declared types are UINT32 for the int fields
-        /// and UINT64 for the ulong fields. The type, id and name must match the ProtoMember
+        /// Describes a field for the tagged form. The declared types are INT32 for the int fields
+        /// and uint64 for the ulong fields. The type, id and name must match the ProtoMember
         /// attributes and the getNameToFieldId mapping.
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
@@ -315,7 +315,7 @@ namespace IdaMsg
                     {
                         if (fieldId == 8606881) // lastAttemptJobId
                         {
-                            Fdef fdef = new Fdef("lastAttemptJobId", PrimitiveType.TYPE_UINT64, 8606881u, false, false);
+                            Fdef fdef = new Fdef("lastAttemptJobId", PrimitiveType.uint64, 8606881u, false, false);
                             return fdef;
                         }
                         break;
@@ -324,12 +324,12 @@ namespace IdaMsg
                     {
                         if (fieldId == 9011753) // lastAttemptStatus
                         {
-                            Fdef fdef = new Fdef("lastAttemptStatus", PrimitiveType.TYPE_UINT32, 9011753u, false, false);
+                            Fdef fdef = new Fdef("lastAttemptStatus", PrimitiveType.INT32, 9011753u, false, false);
                             return fdef;
                         }
                         if (fieldId == 13800023) // lastAttemptFailureReason
                         {
-                            Fdef fdef = new Fdef("lastAttemptFailureReason", PrimitiveType.TYPE_STRING, 13800023u, false, false);
+                            Fdef fdef = new Fdef("lastAttemptFailureReason", PrimitiveType.STRING, 13800023u, false, false);
                             return fdef;
                         }
                         break;
@@ -338,7 +338,7 @@ namespace IdaMsg
                     {
                         if (fieldId == 14100164) // lastAttemptTime
                         {
-                            Fdef fdef = new Fdef("lastAttemptTime", PrimitiveType.TYPE_UINT64, 14100164u, false, false);
+                            Fdef fdef = new Fdef("lastAttemptTime", PrimitiveType.uint64, 14100164u, false, false);
                             return fdef;
                         }
                         break;
@@ -347,7 +347,7 @@ namespace IdaMsg
                     {
                         if (fieldId == 12091779) // failedItems
                         {
-                            Fdef fdef = new Fdef("failedItems", PrimitiveType.TYPE_UINT32, 12091779u, false, false);
+                            Fdef fdef = new Fdef("failedItems", PrimitiveType.INT32, 12091779u, false, false);
                             return fdef;
                         }
                         break;
@@ -361,11 +361,11 @@ namespace IdaMsg
             // Starts from the base class list, so inherited fields come first and this class's own
             // fields follow in the fixed order shown.
             List<Fdef> rlist = base.getAllFields();
-            rlist.Add(new Fdef("lastAttemptStatus", PrimitiveType.TYPE_UINT32, 9011753u, false, false));
-            rlist.Add(new Fdef("lastAttemptJobId", PrimitiveType.TYPE_UINT64, 8606881u, false, false));
-            rlist.Add(new Fdef("lastAttemptTime", PrimitiveType.TYPE_UINT64, 14100164u, false, false));
-            rlist.Add(new Fdef("lastAttemptFailureReason", PrimitiveType.TYPE_STRING, 13800023u, false, false));
-            rlist.Add(new Fdef("failedItems", PrimitiveType.TYPE_UINT32, 12091779u, false, false));
+            rlist.Add(new Fdef("lastAttemptStatus", PrimitiveType.INT32, 9011753u, false, false));
+            rlist.Add(new Fdef("lastAttemptJobId", PrimitiveType.uint64, 8606881u, false, false));
+            rlist.Add(new Fdef("lastAttemptTime", PrimitiveType.uint64, 14100164u, false, false));
+            rlist.Add(new Fdef("lastAttemptFailureReason", PrimitiveType.STRING, 13800023u, false, false));
+            rlist.Add(new Fdef("failedItems", PrimitiveType.INT32, 12091779u, false, false));
             return rlist;
         }
 
@@ -384,9 +384,9 @@ namespace IdaMsg
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.XMLATTRIBUTE:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.PROTOMEMBER:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(8606881);
                                default:
                                     return null;
@@ -400,9 +400,9 @@ namespace IdaMsg
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.XMLATTRIBUTE:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.PROTOMEMBER:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(9011753);
                                default:
                                     return null;
@@ -412,9 +412,9 @@ namespace IdaMsg
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.XMLATTRIBUTE:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.PROTOMEMBER:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(13800023);
                                default:
                                     return null;
@@ -428,9 +428,9 @@ namespace IdaMsg
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.XMLATTRIBUTE:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.PROTOMEMBER:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(14100164);
                                default:
                                     return null;
@@ -444,9 +444,9 @@ namespace IdaMsg
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.XMLATTRIBUTE:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.PROTOMEMBER:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(12091779);
                                default:
                                     return null;
@@ -466,13 +466,13 @@ namespace IdaMsg
         {
             switch (attributeName)
             {
-                case AttributeEnum.PROTOCONTRACT:
+                case AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
-                case AttributeEnum.PROTOCLASS:
+                case AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(377983915);
-                case AttributeEnum.SYSTEMSERIALIZABLE:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XMLROOT:
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("Ida_Office365EntityLatestJobInfo")
                         { Namespace = "", IsNullable = false };
                 default:

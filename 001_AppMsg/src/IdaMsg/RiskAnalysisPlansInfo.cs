@@ -342,7 +342,7 @@ namespace IdaMsg
                     {
                         if (fieldId == 4337720) // oPlan
                         {
-                            Fdef fdef = new Fdef("oPlan", PrimitiveType.TYPE_MESSAGE, 4337720u, false, false);
+                            Fdef fdef = new Fdef("oPlan", PrimitiveType.MESSAGE, 4337720u, false, false);
                             return fdef;
                         }
                         break;
@@ -351,7 +351,7 @@ namespace IdaMsg
                     {
                         if (fieldId == 1762692) // reprocessRefTime
                         {
-                            Fdef fdef = new Fdef("reprocessRefTime", PrimitiveType.TYPE_UINT32, 1762692u, false, false);
+                            Fdef fdef = new Fdef("reprocessRefTime", PrimitiveType.INT32, 1762692u, false, false);
                             return fdef;
                         }
                         break;
@@ -362,7 +362,7 @@ namespace IdaMsg
                         {
                             // The fourth argument is true only for the two list fields here,
                             // marking them as repeated; single message fields pass false.
-                            Fdef fdef = new Fdef("dataSourceIdsList", PrimitiveType.TYPE_MESSAGE, 14880593u, true, false);
+                            Fdef fdef = new Fdef("dataSourceIdsList", PrimitiveType.MESSAGE, 14880593u, true, false);
                             return fdef;
                         }
                         break;
@@ -371,7 +371,7 @@ namespace IdaMsg
                     {
                         if (fieldId == 1090555) // filters
                         {
-                            Fdef fdef = new Fdef("filters", PrimitiveType.TYPE_MESSAGE, 1090555u, false, false);
+                            Fdef fdef = new Fdef("filters", PrimitiveType.MESSAGE, 1090555u, false, false);
                             return fdef;
                         }
                         break;
@@ -380,7 +380,7 @@ namespace IdaMsg
                     {
                         if (fieldId == 2698259) // dataSourceIds
                         {
-                            Fdef fdef = new Fdef("dataSourceIds", PrimitiveType.TYPE_MESSAGE, 2698259u, true, false);
+                            Fdef fdef = new Fdef("dataSourceIds", PrimitiveType.MESSAGE, 2698259u, true, false);
                             return fdef;
                         }
                         break;
@@ -394,11 +394,11 @@ namespace IdaMsg
             List<Fdef> rlist = base.getAllFields();
             // The list order differs from the property order. Code that relies on position in this
             // list, rather than id, would see reprocessRefTime first.
-            rlist.Add(new Fdef("reprocessRefTime", PrimitiveType.TYPE_UINT32, 1762692u, false, false));
-            rlist.Add(new Fdef("dataSourceIdsList", PrimitiveType.TYPE_MESSAGE, 14880593u, true, false));
-            rlist.Add(new Fdef("dataSourceIds", PrimitiveType.TYPE_MESSAGE, 2698259u, true, false));
-            rlist.Add(new Fdef("oPlan", PrimitiveType.TYPE_MESSAGE, 4337720u, false, false));
-            rlist.Add(new Fdef("filters", PrimitiveType.TYPE_MESSAGE, 1090555u, false, false));
+            rlist.Add(new Fdef("reprocessRefTime", PrimitiveType.INT32, 1762692u, false, false));
+            rlist.Add(new Fdef("dataSourceIdsList", PrimitiveType.MESSAGE, 14880593u, true, false));
+            rlist.Add(new Fdef("dataSourceIds", PrimitiveType.MESSAGE, 2698259u, true, false));
+            rlist.Add(new Fdef("oPlan", PrimitiveType.MESSAGE, 4337720u, false, false));
+            rlist.Add(new Fdef("filters", PrimitiveType.MESSAGE, 1090555u, false, false));
             return rlist;
         }
 
@@ -416,10 +416,10 @@ namespace IdaMsg
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.XMLELEMENT:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute()
                                         { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case AttributeEnum.PROTOMEMBER:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(4337720);
                                default:
                                     return null;
@@ -433,9 +433,9 @@ namespace IdaMsg
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.XMLATTRIBUTE:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.PROTOMEMBER:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(1762692);
                                default:
                                     return null;
@@ -449,15 +449,15 @@ namespace IdaMsg
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.XMLELEMENT:
+                                case AttributeEnum.XmlElement:
                                     // The explicit element name is kept for the list fields, as on
                                     // their properties. The single message fields use the member
                                     // name.
                                     return new System.Xml.Serialization.XmlElementAttribute("dataSourceIdsList")
                                         { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case AttributeEnum.LISTATTR:
+                                case AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("DorreTo.GenericEntity");
-                                case AttributeEnum.PROTOMEMBER:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(14880593);
                                default:
                                     return null;
@@ -471,10 +471,10 @@ namespace IdaMsg
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.XMLELEMENT:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute()
                                         { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case AttributeEnum.PROTOMEMBER:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(1090555);
                                default:
                                     return null;
@@ -488,12 +488,12 @@ namespace IdaMsg
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.XMLELEMENT:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("dataSourceIds")
                                         { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case AttributeEnum.LISTATTR:
+                                case AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("DorreTo.SEADataSourceEntity");
-                                case AttributeEnum.PROTOMEMBER:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(2698259);
                                default:
                                     return null;
@@ -509,13 +509,13 @@ namespace IdaMsg
         {
             switch (attributeName)
             {
-                case AttributeEnum.PROTOCONTRACT:
+                case AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
-                case AttributeEnum.PROTOCLASS:
+                case AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(381095821);
-                case AttributeEnum.SYSTEMSERIALIZABLE:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XMLROOT:
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("Ida_RiskAnalysisPlansInfo")
                         { Namespace = "", IsNullable = false };
                 default:

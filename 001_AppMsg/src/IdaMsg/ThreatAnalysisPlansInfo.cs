@@ -151,7 +151,7 @@ namespace IdaMsg
                     {
                         if (fieldId == 4337720) // oPlan
                         {
-                            Fdef fdef = new Fdef("oPlan", PrimitiveType.TYPE_MESSAGE, 4337720u, false, false);
+                            Fdef fdef = new Fdef("oPlan", PrimitiveType.MESSAGE, 4337720u, false, false);
                             return fdef;
                         }
                         break;
@@ -166,7 +166,7 @@ namespace IdaMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> rlist = base.getAllFields();
-            rlist.Add(new Fdef("oPlan", PrimitiveType.TYPE_MESSAGE, 4337720u, false, false));
+            rlist.Add(new Fdef("oPlan", PrimitiveType.MESSAGE, 4337720u, false, false));
             return rlist;
         }
 
@@ -180,10 +180,10 @@ namespace IdaMsg
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.XMLELEMENT:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute()
                                         { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case AttributeEnum.PROTOMEMBER:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(4337720);
                                default:
                                     return null;
@@ -199,13 +199,13 @@ namespace IdaMsg
         {
             switch (attributeName)
             {
-                case AttributeEnum.PROTOCONTRACT:
+                case AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
-                case AttributeEnum.PROTOCLASS:
+                case AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(370054050);
-                case AttributeEnum.SYSTEMSERIALIZABLE:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XMLROOT:
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("Ida_ThreatAnalysisPlansInfo")
                         { Namespace = "", IsNullable = false };
                 default:

@@ -4,7 +4,7 @@ namespace IdaMsg
     using System.Xml.Serialization;
     using XmlManagedMsg;
 
-    public partial class VMAllocationPolicy: IdaMsg.ProcessingInfoBase
+    public partial class VMAllocationPolicy: ProcessingInfoBase
     {
         /// <summary>
         /// Returns one piece of metadata (XML form, list item type, default, label, message id or

@@ -1,0 +1,7 @@
+namespace EvveTix
+{
+    /// <summary>Enum of the EvveTix options named SubTaskType; no member of it is named by its callers.</summary>
+    public enum SubTaskType
+    {
+    }
+}

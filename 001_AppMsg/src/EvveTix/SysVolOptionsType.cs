@@ -1,0 +1,7 @@
+namespace EvveTix
+{
+    /// <summary>Enum of the EvveTix options named SysVolOptionsType; no member of it is named by its callers.</summary>
+    public enum SysVolOptionsType
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvveTix
+{
+    /// <summary>Message held by VMProvisioningOption.vmRestOption; its callers use no member of it.</summary>
+    public class VMRestOption : ProcessingInfoBase
+    {
+    }
+}

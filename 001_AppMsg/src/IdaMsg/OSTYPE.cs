@@ -1,0 +1,7 @@
+namespace IdaMsg
+{
+    /// <summary>Enum of the operating system kind of a VM allocation policy.</summary>
+    public enum OSTYPE
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace IdaMsg
+{
+    /// <summary>Enum of the virtual hard disk kind of a VM allocation policy.</summary>
+    public enum VHardDiskType
+    {
+    }
+}

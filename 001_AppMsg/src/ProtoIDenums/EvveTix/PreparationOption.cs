@@ -1,0 +1,8 @@
+namespace ProtoIDenums.EvveTix
+{
+    /// <summary>ProtoMember ids of PreparationOption's members: the low 24 bits of the member name's string hash, as the literal ids elsewhere are.</summary>
+    public enum PreparationOption
+    {
+        options = 8816286
+    }
+}
