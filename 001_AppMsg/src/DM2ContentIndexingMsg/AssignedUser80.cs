@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using TypeAlias;
 using XmlManagedMsg;
 namespace DM2ContentIndexingMsg
 {
@@ -13,7 +12,7 @@ namespace DM2ContentIndexingMsg
     [XmlRootAttribute("DM2ContentIndexing_AssignedUser80", Namespace="", IsNullable=false)]
 	[Serializable]
 	[ProtoContract]
-	[ProtoClassAttribute(235986833)]
+	[ProtoClass(235986833)]
 	
 	public class AssignedUser80 : ProcessingInfoBase {
 		private int AssignIDField;
@@ -358,35 +357,35 @@ namespace DM2ContentIndexingMsg
 			switch (fieldId % 10) {
 				case 0:
 					if (fieldId == 2393420) {
-						return new Fdef("StateID", PrimitiveType.BOXSTRING, 2393420, false, false);
+						return new Fdef("StateID", PrimitiveType.STRING, 2393420, false, false);
 					}
 					break;
 				case 2:
 					if (fieldId == 13528682) {
-						return new Fdef("AssignID", PrimitiveType.INT, 13528682, false, false);
+						return new Fdef("AssignID", PrimitiveType.INT32, 13528682, false, false);
 					}
 					if (fieldId == 6423812) {
-						return new Fdef("AssignedUserName", PrimitiveType.BOXSTRING, 6423812, false, false);
+						return new Fdef("AssignedUserName", PrimitiveType.STRING, 6423812, false, false);
 					}
 					break;
 				case 4:
 					if (fieldId == 6202594) {
-						return new Fdef("AssignedUserGUID", PrimitiveType.BOXSTRING, 6202594, false, false);
+						return new Fdef("AssignedUserGUID", PrimitiveType.STRING, 6202594, false, false);
 					}
 					break;
 				case 6:
 					if (fieldId == 12401046) {
-						return new Fdef("UserNotes", PrimitiveType.BOXSTRING, 12401046, false, false);
+						return new Fdef("UserNotes", PrimitiveType.STRING, 12401046, false, false);
 					}
 					break;
 				case 8:
 					if (fieldId == 12184448) {
-						return new Fdef("StateValue", PrimitiveType.BOXSTRING, 12184448, false, false);
+						return new Fdef("StateValue", PrimitiveType.STRING, 12184448, false, false);
 					}
 					break;
 				case 9:
 					if (fieldId == 2598969) {
-						return new Fdef("Tags", PrimitiveType.COMPLEXTYPE, 2598969, true, false);
+						return new Fdef("Tags", PrimitiveType.MESSAGE, 2598969, true, false);
 					}
 					break;
 			}
@@ -398,13 +397,13 @@ namespace DM2ContentIndexingMsg
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> ret = base.getAllFields();
-			ret.Add(new Fdef("AssignID", PrimitiveType.INT, 13528682, false, false));
-			ret.Add(new Fdef("AssignedUserName", PrimitiveType.BOXSTRING, 6423812, false, false));
-			ret.Add(new Fdef("StateID", PrimitiveType.BOXSTRING, 2393420, false, false));
-			ret.Add(new Fdef("StateValue", PrimitiveType.BOXSTRING, 12184448, false, false));
-			ret.Add(new Fdef("UserNotes", PrimitiveType.BOXSTRING, 12401046, false, false));
-			ret.Add(new Fdef("AssignedUserGUID", PrimitiveType.BOXSTRING, 6202594, false, false));
-			ret.Add(new Fdef("Tags", PrimitiveType.COMPLEXTYPE, 2598969, true, false));
+			ret.Add(new Fdef("AssignID", PrimitiveType.INT32, 13528682, false, false));
+			ret.Add(new Fdef("AssignedUserName", PrimitiveType.STRING, 6423812, false, false));
+			ret.Add(new Fdef("StateID", PrimitiveType.STRING, 2393420, false, false));
+			ret.Add(new Fdef("StateValue", PrimitiveType.STRING, 12184448, false, false));
+			ret.Add(new Fdef("UserNotes", PrimitiveType.STRING, 12401046, false, false));
+			ret.Add(new Fdef("AssignedUserGUID", PrimitiveType.STRING, 6202594, false, false));
+			ret.Add(new Fdef("Tags", PrimitiveType.MESSAGE, 2598969, true, false));
 			return ret;
 		}
 		
@@ -417,9 +416,9 @@ namespace DM2ContentIndexingMsg
 				case 0:
 					if (fieldId == 2393420) {
 						switch (attributeName) {
-							case AttributeEnum.XMLATTRIBUTE:
+							case AttributeEnum.XmlAttribute:
 								return new XmlAttributeAttribute();
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(2393420);
 							default:
 								return null;
@@ -429,9 +428,9 @@ namespace DM2ContentIndexingMsg
 				case 2:
 					if (fieldId == 13528682) {
 						switch (attributeName) {
-							case AttributeEnum.XMLATTRIBUTE:
+							case AttributeEnum.XmlAttribute:
 								return new XmlAttributeAttribute();
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(13528682);
 							default:
 								return null;
@@ -439,9 +438,9 @@ namespace DM2ContentIndexingMsg
 					}
 					if (fieldId == 6423812) {
 						switch (attributeName) {
-							case AttributeEnum.XMLATTRIBUTE:
+							case AttributeEnum.XmlAttribute:
 								return new XmlAttributeAttribute();
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(6423812);
 							default:
 								return null;
@@ -451,9 +450,9 @@ namespace DM2ContentIndexingMsg
 				case 4:
 					if (fieldId == 6202594) {
 						switch (attributeName) {
-							case AttributeEnum.XMLATTRIBUTE:
+							case AttributeEnum.XmlAttribute:
 								return new XmlAttributeAttribute();
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(6202594);
 							default:
 								return null;
@@ -463,9 +462,9 @@ namespace DM2ContentIndexingMsg
 				case 6:
 					if (fieldId == 12401046) {
 						switch (attributeName) {
-							case AttributeEnum.XMLATTRIBUTE:
+							case AttributeEnum.XmlAttribute:
 								return new XmlAttributeAttribute();
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(12401046);
 							default:
 								return null;
@@ -475,9 +474,9 @@ namespace DM2ContentIndexingMsg
 				case 8:
 					if (fieldId == 12184448) {
 						switch (attributeName) {
-							case AttributeEnum.XMLATTRIBUTE:
+							case AttributeEnum.XmlAttribute:
 								return new XmlAttributeAttribute();
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(12184448);
 							default:
 								return null;
@@ -487,11 +486,11 @@ namespace DM2ContentIndexingMsg
 				case 9:
 					if (fieldId == 2598969) {
 						switch (attributeName) {
-							case AttributeEnum.XMLELEMENT:
+							case AttributeEnum.XmlElement:
 								return new XmlElementAttribute("Tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case AttributeEnum.LIST:
+							case AttributeEnum.List:
 								return new ListAttribute("DM2ContentIndexingMsg.GTag80");
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(2598969);
 							default:
 								return null;
@@ -508,13 +507,13 @@ namespace DM2ContentIndexingMsg
 		/// </summary>
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-				case AttributeEnum.PROTOCONTRACT:
+				case AttributeEnum.ProtoContract:
 					return new ProtoContract();
-				case AttributeEnum.PROTOCLASS:
+				case AttributeEnum.ProtoClass:
 					return new ProtoClass(235986833);
-				case AttributeEnum.SERIALIZABLE:
+				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
-				case AttributeEnum.XMLROOT:
+				case AttributeEnum.XmlRootAttribute:
 					return new XmlRootAttribute("DM2ContentIndexing_AssignedUser80") { Namespace = "", IsNullable = false };
 				default:
 					return null;

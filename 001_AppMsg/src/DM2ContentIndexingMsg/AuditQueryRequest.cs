@@ -270,23 +270,23 @@ namespace DM2ContentIndexingMsg
           case 0:
               // The trailing true appears only on the enumeration-typed fields, type and
               // paramList.
-              if ((fieldId== 3575610))  {return new Fdef("type", PrimitiveType.Enumeration, 3575610, false, true);}
+              if ((fieldId== 3575610))  {return new Fdef("type", PrimitiveType.ENUM, 3575610, false, true);}
             break;
           case 2:
-              if ((fieldId== 1579252))  {return new Fdef("userGuid", PrimitiveType.String, 1579252, false);}
+              if ((fieldId== 1579252))  {return new Fdef("userGuid", PrimitiveType.STRING, 1579252, false, false);}
             break;
           case 5:
               // The fourth argument marks list fields. Only resultSetIds and paramList pass true.
-              if ((fieldId== 5495155))  {return new Fdef("resultSetIds", PrimitiveType.String, 5495155, true);}
-          else if ((fieldId== 16006485))  {return new Fdef("eventId", PrimitiveType.Long, 16006485, false);}
+              if ((fieldId== 5495155))  {return new Fdef("resultSetIds", PrimitiveType.STRING, 5495155, true, false);}
+          else if ((fieldId== 16006485))  {return new Fdef("eventId", PrimitiveType.PtInt64, 16006485, false, false);}
             break;
           case 6:
-              if ((fieldId== 3616426))  {return new Fdef("containerGuid", PrimitiveType.String, 3616426, false);}
+              if ((fieldId== 3616426))  {return new Fdef("containerGuid", PrimitiveType.STRING, 3616426, false, false);}
             break;
           case 9:
               // paramList is described as an enumeration list because its elements are ParamName
               // values.
-              if ((fieldId== 7548619))  {return new Fdef("paramList", PrimitiveType.Enumeration, 7548619, true, true);}
+              if ((fieldId== 7548619))  {return new Fdef("paramList", PrimitiveType.ENUM, 7548619, true, true);}
             break;
           default:
             return base.getFieldDef(fieldId);
@@ -299,12 +299,12 @@ namespace DM2ContentIndexingMsg
       /// </summary>
       public override List<Fdef> getAllFields() {
         List<Fdef> fields = base.getAllFields();
-        fields.Add(new Fdef("eventId", PrimitiveType.Long, 16006485, false));
-        fields.Add(new Fdef("userGuid", PrimitiveType.String, 1579252, false));
-        fields.Add(new Fdef("type", PrimitiveType.Enumeration, 3575610, false, true));
-        fields.Add(new Fdef("containerGuid", PrimitiveType.String, 3616426, false));
-        fields.Add(new Fdef("resultSetIds", PrimitiveType.String, 5495155, true));
-        fields.Add(new Fdef("paramList", PrimitiveType.Enumeration, 7548619, true, true));
+        fields.Add(new Fdef("eventId", PrimitiveType.PtInt64, 16006485, false, false));
+        fields.Add(new Fdef("userGuid", PrimitiveType.STRING, 1579252, false, false));
+        fields.Add(new Fdef("type", PrimitiveType.ENUM, 3575610, false, true));
+        fields.Add(new Fdef("containerGuid", PrimitiveType.STRING, 3616426, false, false));
+        fields.Add(new Fdef("resultSetIds", PrimitiveType.STRING, 5495155, true, false));
+        fields.Add(new Fdef("paramList", PrimitiveType.ENUM, 7548619, true, true));
         return fields;
       }
       public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -314,7 +314,7 @@ namespace DM2ContentIndexingMsg
             // to the base class.
             if ((fieldId == 3575610)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.DefaultValue : 
                   // This default must stay in step with the DefaultValue attribute on the type
@@ -330,7 +330,7 @@ namespace DM2ContentIndexingMsg
           case 2:
             if ((fieldId == 1579252)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(1579252);
@@ -342,9 +342,9 @@ namespace DM2ContentIndexingMsg
           case 5:
             if ((fieldId == 5495155)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlElementAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlElement : 
                   return new System.Xml.Serialization.XmlElementAttribute("resultSetIds") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case XmlManagedMsg.AttributeEnum.ListAttribute : 
+                case XmlManagedMsg.AttributeEnum.List : 
                   return new ListAttribute("String");
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(5495155);
@@ -354,7 +354,7 @@ namespace DM2ContentIndexingMsg
             }
             else if ((fieldId == 16006485)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(16006485);
@@ -366,7 +366,7 @@ namespace DM2ContentIndexingMsg
           case 6:
             if ((fieldId == 3616426)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(3616426);
@@ -378,9 +378,9 @@ namespace DM2ContentIndexingMsg
           case 9:
             if ((fieldId == 7548619)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlElementAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlElement : 
                   return new System.Xml.Serialization.XmlElementAttribute("paramList") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case XmlManagedMsg.AttributeEnum.ListAttribute : 
+                case XmlManagedMsg.AttributeEnum.List : 
                   return new ListAttribute("DM2ContentIndexingMsg.ParamName");
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(7548619);
@@ -396,9 +396,9 @@ namespace DM2ContentIndexingMsg
         switch (attributeName) {
           case XmlManagedMsg.AttributeEnum.ProtoContract :
               return new ProtoContract();
-          case XmlManagedMsg.AttributeEnum.ProtoClassId :
+          case XmlManagedMsg.AttributeEnum.ProtoClass :
               return new ProtoClass(251379714);
-          case XmlManagedMsg.AttributeEnum.SerializableAttribute :
+          case XmlManagedMsg.AttributeEnum.Serializable :
               return new System.SerializableAttribute();
           case XmlManagedMsg.AttributeEnum.XmlRootAttribute : 
               // The root element name and empty namespace repeat the XmlRoot attribute on the

@@ -372,19 +372,19 @@ namespace DM2ContentIndexingMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.text:
+                            case XmlManagedMsg.AttributeEnum.Text:
                                 return new XmlManagedMsg.TextAttribute()
                                 {
                                     text = "Delete User"
                                 };
-                            case XmlManagedMsg.AttributeEnum.localeMsg:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute()
                                 {
                                     messageId = 2013270331L
                                 };
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.protoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(7805270L);
                             default:
                                 return null;
@@ -400,7 +400,7 @@ namespace DM2ContentIndexingMsg
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.protoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(7012652L);
                             default:
                                 return null;
@@ -412,19 +412,19 @@ namespace DM2ContentIndexingMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.text:
+                            case XmlManagedMsg.AttributeEnum.Text:
                                 return new XmlManagedMsg.TextAttribute()
                                 {
                                     text = "Prune From Source"
                                 };
-                            case XmlManagedMsg.AttributeEnum.localeMsg:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute()
                                 {
                                     messageId = 2013270328L
                                 };
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.protoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(6370223L);
                             default:
                                 return null;
@@ -436,19 +436,19 @@ namespace DM2ContentIndexingMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.text:
+                            case XmlManagedMsg.AttributeEnum.Text:
                                 return new XmlManagedMsg.TextAttribute()
                                 {
                                     text = "Delete Folder"
                                 };
-                            case XmlManagedMsg.AttributeEnum.localeMsg:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute()
                                 {
                                     messageId = 2013270329L
                                 };
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.protoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(13697977L);
                             default:
                                 return null;
@@ -460,19 +460,19 @@ namespace DM2ContentIndexingMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.text:
+                            case XmlManagedMsg.AttributeEnum.Text:
                                 return new XmlManagedMsg.TextAttribute()
                                 {
                                     text = "Backup soft delete"
                                 };
-                            case XmlManagedMsg.AttributeEnum.localeMsg:
+                            case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute()
                                 {
                                     messageId = 2013270330L
                                 };
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.protoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(1287639L);
                             default:
                                 return null;
@@ -488,7 +488,7 @@ namespace DM2ContentIndexingMsg
             {
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     // Must match the XmlRoot attribute declared on the class: same element name,
                     // empty namespace, not nullable.
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CVDeleteOption")
@@ -496,9 +496,9 @@ namespace DM2ContentIndexingMsg
                         Namespace = "",
                         IsNullable = false
                     };
-                case XmlManagedMsg.AttributeEnum.protoContract:
+                case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.protoClass:
+                case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(243471891L);
                 default:
                     // Attribute kinds not declared on this class return null, with no fallback to

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using TypeAlias;
 using XmlManagedMsg;
 namespace DM2ContentIndexingMsg
 {
@@ -13,7 +12,7 @@ namespace DM2ContentIndexingMsg
     [XmlRootAttribute("DM2ContentIndexing_ContainerItem80", Namespace="", IsNullable=false)]
 	[Serializable]
 	[ProtoContract]
-	[ProtoClassAttribute(236115212)]
+	[ProtoClass(236115212)]
 	
 	public class ContainerItem80 : ProcessingInfoBase {
 		private UserComments80 UserCommentsField;
@@ -277,12 +276,12 @@ namespace DM2ContentIndexingMsg
 					break;
 				case 1:
 					if (fieldId == 7351001) {
-						return new Fdef("AssignedUser", PrimitiveType.COMPLEXTYPE, 7351001, false, false);
+						return new Fdef("AssignedUser", PrimitiveType.MESSAGE, 7351001, false, false);
 					}
 					break;
 				case 3:
 					if (fieldId == 1935103) {
-						return new Fdef("UserComments", PrimitiveType.COMPLEXTYPE, 1935103, false, false);
+						return new Fdef("UserComments", PrimitiveType.MESSAGE, 1935103, false, false);
 					}
 					break;
 				case 8:
@@ -290,7 +289,7 @@ namespace DM2ContentIndexingMsg
 						return new Fdef("ContainerId", PrimitiveType.STRING, 13230428, false, false);
 					}
 					if (fieldId == 15032528) {
-						return new Fdef("resultItem", PrimitiveType.COMPLEXTYPE, 15032528, false, false);
+						return new Fdef("resultItem", PrimitiveType.MESSAGE, 15032528, false, false);
 					}
 					break;
 			}
@@ -305,9 +304,9 @@ namespace DM2ContentIndexingMsg
 			List<Fdef> ret = base.getAllFields();
 			ret.Add(new Fdef("ContainerId", PrimitiveType.STRING, 13230428, false, false));
 			ret.Add(new Fdef("ResultSetId", PrimitiveType.STRING, 11972320, false, false));
-			ret.Add(new Fdef("UserComments", PrimitiveType.COMPLEXTYPE, 1935103, false, false));
-			ret.Add(new Fdef("resultItem", PrimitiveType.COMPLEXTYPE, 15032528, false, false));
-			ret.Add(new Fdef("AssignedUser", PrimitiveType.COMPLEXTYPE, 7351001, false, false));
+			ret.Add(new Fdef("UserComments", PrimitiveType.MESSAGE, 1935103, false, false));
+			ret.Add(new Fdef("resultItem", PrimitiveType.MESSAGE, 15032528, false, false));
+			ret.Add(new Fdef("AssignedUser", PrimitiveType.MESSAGE, 7351001, false, false));
 			return ret;
 		}
 		
@@ -320,9 +319,9 @@ namespace DM2ContentIndexingMsg
 				case 0:
 					if (fieldId == 11972320) {
 						switch (attributeName) {
-							case AttributeEnum.XMLATTRIBUTE:
+							case AttributeEnum.XmlAttribute:
 								return new XmlAttributeAttribute();
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(11972320);
 							default:
 								return null;
@@ -332,9 +331,9 @@ namespace DM2ContentIndexingMsg
 				case 1:
 					if (fieldId == 7351001) {
 						switch (attributeName) {
-							case AttributeEnum.XMLELEMENT:
+							case AttributeEnum.XmlElement:
 								return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(7351001);
 							default:
 								return null;
@@ -344,9 +343,9 @@ namespace DM2ContentIndexingMsg
 				case 3:
 					if (fieldId == 1935103) {
 						switch (attributeName) {
-							case AttributeEnum.XMLELEMENT:
+							case AttributeEnum.XmlElement:
 								return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(1935103);
 							default:
 								return null;
@@ -356,9 +355,9 @@ namespace DM2ContentIndexingMsg
 				case 8:
 					if (fieldId == 13230428) {
 						switch (attributeName) {
-							case AttributeEnum.XMLATTRIBUTE:
+							case AttributeEnum.XmlAttribute:
 								return new XmlAttributeAttribute();
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(13230428);
 							default:
 								return null;
@@ -366,9 +365,9 @@ namespace DM2ContentIndexingMsg
 					}
 					if (fieldId == 15032528) {
 						switch (attributeName) {
-							case AttributeEnum.XMLELEMENT:
+							case AttributeEnum.XmlElement:
 								return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(15032528);
 							default:
 								return null;
@@ -381,13 +380,13 @@ namespace DM2ContentIndexingMsg
 		
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-				case AttributeEnum.PROTOCONTRACT:
+				case AttributeEnum.ProtoContract:
 					return new ProtoContract();
-				case AttributeEnum.PROTOCLASS:
+				case AttributeEnum.ProtoClass:
 					return new ProtoClass(236115212);
-				case AttributeEnum.SERIALIZABLE:
+				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
-				case AttributeEnum.XMLROOT:
+				case AttributeEnum.XmlRootAttribute:
 					return new XmlRootAttribute("DM2ContentIndexing_ContainerItem80") { Namespace = "", IsNullable = false };
 				default:
 					return null;

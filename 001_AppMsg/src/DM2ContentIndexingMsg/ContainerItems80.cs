@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using TypeAlias;
 using XmlManagedMsg;
 namespace DM2ContentIndexingMsg
 {
@@ -12,7 +11,7 @@ namespace DM2ContentIndexingMsg
     [XmlRootAttribute("DM2ContentIndexing_ContainerItems80", Namespace="", IsNullable=false)]
 	[Serializable]
 	[ProtoContract]
-	[ProtoClassAttribute(239643415)]
+	[ProtoClass(239643415)]
 	
 	public class ContainerItems80 : ProcessingInfoBase {
 		private ContainerItem80 ContainerItemField;
@@ -125,7 +124,7 @@ namespace DM2ContentIndexingMsg
 			switch (fieldId % 10) {
 				case 2:
 					if (fieldId == 14107412) {
-						return new Fdef("ContainerItem", PrimitiveType.COMPLEXTYPE, 14107412, false, false);
+						return new Fdef("ContainerItem", PrimitiveType.MESSAGE, 14107412, false, false);
 					}
 					break;
 			}
@@ -134,7 +133,7 @@ namespace DM2ContentIndexingMsg
 		
 		public override List<Fdef> getAllFields() {
 			List<Fdef> ret = base.getAllFields();
-			ret.Add(new Fdef("ContainerItem", PrimitiveType.COMPLEXTYPE, 14107412, false, false));
+			ret.Add(new Fdef("ContainerItem", PrimitiveType.MESSAGE, 14107412, false, false));
 			return ret;
 		}
 		
@@ -143,9 +142,9 @@ namespace DM2ContentIndexingMsg
 				case 2:
 					if (fieldId == 14107412) {
 						switch (attributeName) {
-							case AttributeEnum.XMLELEMENT:
+							case AttributeEnum.XmlElement:
 								return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case AttributeEnum.PROTOMEMBER:
+							case AttributeEnum.ProtoMember:
 								return new ProtoMember(14107412);
 							default:
 								return null;
@@ -158,13 +157,13 @@ namespace DM2ContentIndexingMsg
 		
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-				case AttributeEnum.PROTOCONTRACT:
+				case AttributeEnum.ProtoContract:
 					return new ProtoContract();
-				case AttributeEnum.PROTOCLASS:
+				case AttributeEnum.ProtoClass:
 					return new ProtoClass(239643415);
-				case AttributeEnum.SERIALIZABLE:
+				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
-				case AttributeEnum.XMLROOT:
+				case AttributeEnum.XmlRootAttribute:
 					return new XmlRootAttribute("DM2ContentIndexing_ContainerItems80") { Namespace = "", IsNullable = false };
 				default:
 					return null;

@@ -271,7 +271,7 @@ namespace DM2ContentIndexingMsg
 				{
 					if (fieldId == 10268693)
 					{
-						return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.kInt, 10268693U, false, false);
+						return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693U, false, false);
 					}
 					break;
 				}
@@ -279,7 +279,7 @@ namespace DM2ContentIndexingMsg
 				{
 					if (fieldId == 12053727)
 					{
-						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.kString, 12053727U, false, false);
+						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727U, false, false);
 					}
 					break;
 				}
@@ -287,7 +287,7 @@ namespace DM2ContentIndexingMsg
 				{
 					if (fieldId == 6306678)
 					{
-						return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.kInt, 6306678U, false, false);
+						return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.INT32, 6306678U, false, false);
 					}
 					break;
 				}
@@ -300,9 +300,9 @@ namespace DM2ContentIndexingMsg
 		{
 			// Inherited fields come first, and this class's fields are appended after them.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDef = base.getAllFields();
-			myFieldDef.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.kInt, 6306678U, false, false));
-			 myFieldDef.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.kString, 12053727U, false, false));
-			 myFieldDef.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.kInt, 10268693U, false, false));
+			myFieldDef.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.INT32, 6306678U, false, false));
+			 myFieldDef.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727U, false, false));
+			 myFieldDef.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693U, false, false));
 			return myFieldDef;
 		}
 
@@ -319,8 +319,8 @@ namespace DM2ContentIndexingMsg
 						// the base class. Only unknown ids reach the base.
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.kXmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.kCliProtoField: return new XmlManagedMsg.ProtoMember(10268693);
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(10268693);
 
 							default: return null;
 						}
@@ -334,8 +334,8 @@ namespace DM2ContentIndexingMsg
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.kXmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.kCliProtoField: return new XmlManagedMsg.ProtoMember(12053727);
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(12053727);
 
 							default: return null;
 						}
@@ -349,8 +349,8 @@ namespace DM2ContentIndexingMsg
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.kXmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.kCliProtoField: return new XmlManagedMsg.ProtoMember(6306678);
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(6306678);
 
 							default: return null;
 						}
@@ -369,10 +369,10 @@ namespace DM2ContentIndexingMsg
 			// attributes.
 			switch (attributeName)
 			{
-				case XmlManagedMsg.AttributeEnum.kCliProtoContract: return new XmlManagedMsg.ProtoContract();
-				case XmlManagedMsg.AttributeEnum.kCliProtoClass: return new XmlManagedMsg.ProtoClass(234938348);
-				case XmlManagedMsg.AttributeEnum.kSerializable: return new SerializableAttribute();
-				case XmlManagedMsg.AttributeEnum.kXmlRoot: return new XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetAppTypeForSubclientResp") {Namespace = "", IsNullable = false };
+				case XmlManagedMsg.AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
+				case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(234938348);
+				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetAppTypeForSubclientResp") {Namespace = "", IsNullable = false };
 			}
 			return null;
 		}
@@ -534,7 +534,7 @@ namespace DM2ContentIndexingMsg
 				{
 					if (fieldId == 3616426)
 					{
-						return new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.kString, 3616426U, false, false);
+						return new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.STRING, 3616426U, false, false);
 					}
 					break;
 				}
@@ -546,7 +546,7 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDef = base.getAllFields();
-			myFieldDef.Add(new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.kString, 3616426U, false, false));
+			myFieldDef.Add(new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.STRING, 3616426U, false, false));
 			return myFieldDef;
 		}
 
@@ -561,8 +561,8 @@ namespace DM2ContentIndexingMsg
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.kXmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.kCliProtoField: return new XmlManagedMsg.ProtoMember(3616426);
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(3616426);
 
 							default: return null;
 						}
@@ -579,10 +579,10 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (attributeName)
 			{
-				case XmlManagedMsg.AttributeEnum.kCliProtoContract: return new XmlManagedMsg.ProtoContract();
-				case XmlManagedMsg.AttributeEnum.kCliProtoClass: return new XmlManagedMsg.ProtoClass(251279093);
-				case XmlManagedMsg.AttributeEnum.kSerializable: return new SerializableAttribute();
-				case XmlManagedMsg.AttributeEnum.kXmlRoot: return new XmlRootAttribute("DM2ContentIndexing_GetDM2DocTag") {Namespace = "", IsNullable = false };
+				case XmlManagedMsg.AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
+				case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(251279093);
+				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("DM2ContentIndexing_GetDM2DocTag") {Namespace = "", IsNullable = false };
 			}
 			return null;
 		}
@@ -859,7 +859,7 @@ namespace DM2ContentIndexingMsg
 				{
 					if (fieldId == 10268693)
 					{
-						return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.kInt, 10268693U, false, false);
+						return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693U, false, false);
 					}
 					break;
 				}
@@ -867,7 +867,7 @@ namespace DM2ContentIndexingMsg
 				{
 					if (fieldId == 8171405)
 					{
-						return new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.kCompositeType, 8171405U, true, false);
+						return new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.MESSAGE, 8171405U, true, false);
 					}
 					break;
 				}
@@ -875,7 +875,7 @@ namespace DM2ContentIndexingMsg
 				{
 					if (fieldId == 12053727)
 					{
-						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.kString, 12053727U, false, false);
+						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727U, false, false);
 					}
 					break;
 				}
@@ -889,9 +889,9 @@ namespace DM2ContentIndexingMsg
 			// The appended order is errorMessage, errorCode, nameValues, which differs from
 			// declaration order. Callers that read by position see this order.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDef = base.getAllFields();
-			myFieldDef.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.kString, 12053727U, false, false));
-			 myFieldDef.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.kInt, 10268693U, false, false));
-			 myFieldDef.Add(new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.kCompositeType, 8171405U, true, false));
+			myFieldDef.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727U, false, false));
+			 myFieldDef.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693U, false, false));
+			 myFieldDef.Add(new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.MESSAGE, 8171405U, true, false));
 			return myFieldDef;
 		}
 
@@ -906,8 +906,8 @@ namespace DM2ContentIndexingMsg
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.kXmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.kCliProtoField: return new XmlManagedMsg.ProtoMember(10268693);
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(10268693);
 
 							default: return null;
 						}
@@ -924,9 +924,9 @@ namespace DM2ContentIndexingMsg
 							// This field is an XML element, not an attribute. kXmlAttribute
 							// therefore gets null here, while kXmlElement and kListEnd are
 							// answered.
-							case XmlManagedMsg.AttributeEnum.kXmlElement: return new System.Xml.Serialization.XmlElementAttribute("nameValues") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case XmlManagedMsg.AttributeEnum.kListEnd: return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.NameValueMap");
-							case XmlManagedMsg.AttributeEnum.kCliProtoField: return new XmlManagedMsg.ProtoMember(8171405);
+							case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("nameValues") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+							case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.NameValueMap");
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(8171405);
 
 							default: return null;
 						}
@@ -940,8 +940,8 @@ namespace DM2ContentIndexingMsg
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.kXmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.kCliProtoField: return new XmlManagedMsg.ProtoMember(12053727);
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(12053727);
 
 							default: return null;
 						}
@@ -958,10 +958,10 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (attributeName)
 			{
-				case XmlManagedMsg.AttributeEnum.kCliProtoContract: return new XmlManagedMsg.ProtoContract();
-				case XmlManagedMsg.AttributeEnum.kCliProtoClass: return new XmlManagedMsg.ProtoClass(244483173);
-				case XmlManagedMsg.AttributeEnum.kSerializable: return new SerializableAttribute();
-				case XmlManagedMsg.AttributeEnum.kXmlRoot: return new XmlRootAttribute("DM2ContentIndexing_GetDM2DocTagResp") {Namespace = "", IsNullable = false };
+				case XmlManagedMsg.AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
+				case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(244483173);
+				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("DM2ContentIndexing_GetDM2DocTagResp") {Namespace = "", IsNullable = false };
 			}
 			return null;
 		}
@@ -1118,7 +1118,7 @@ namespace DM2ContentIndexingMsg
 				{
 					if (fieldId == 8585620)
 					{
-						return new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.kString, 8585620U, false, false);
+						return new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.STRING, 8585620U, false, false);
 					}
 					break;
 				}
@@ -1130,7 +1130,7 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDef = base.getAllFields();
-			myFieldDef.Add(new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.kString, 8585620U, false, false));
+			myFieldDef.Add(new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.STRING, 8585620U, false, false));
 			return myFieldDef;
 		}
 
@@ -1145,8 +1145,8 @@ namespace DM2ContentIndexingMsg
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.kXmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.kCliProtoField: return new XmlManagedMsg.ProtoMember(8585620);
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(8585620);
 
 							default: return null;
 						}
@@ -1163,10 +1163,10 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (attributeName)
 			{
-				case XmlManagedMsg.AttributeEnum.kCliProtoContract: return new XmlManagedMsg.ProtoContract();
-				case XmlManagedMsg.AttributeEnum.kCliProtoClass: return new XmlManagedMsg.ProtoClass(239907960);
-				case XmlManagedMsg.AttributeEnum.kSerializable: return new SerializableAttribute();
-				case XmlManagedMsg.AttributeEnum.kXmlRoot: return new XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetPublicSharingUserId") {Namespace = "", IsNullable = false };
+				case XmlManagedMsg.AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
+				case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(239907960);
+				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetPublicSharingUserId") {Namespace = "", IsNullable = false };
 			}
 			return null;
 		}

@@ -11,7 +11,7 @@ namespace DM2ContentIndexingMsg
 [ProtoContract]
 [ProtoClass(248894748)]
 [XmlRootAttribute("DM2ContentIndexing_ViewFilterCriteria", Namespace="", IsNullable=false)]
-public class ViewFilterCriteria : XmlManagedMsg.ProcessingInfoBase {
+public class ViewFilterCriteria : ProcessingInfoBase {
 
     /// <summary>
     /// Starts as FTOr, the same value the DefaultValueAttribute declares. It still counts as unset
@@ -419,12 +419,12 @@ public class ViewFilterCriteria : XmlManagedMsg.ProcessingInfoBase {
                 // GroupId and Id are int properties but are described as LONG here. Code that
                 // builds values from this definition must still hand setFieldValue a boxed int.
                 if (fieldId == 11924442) {
-                    return new XmlManagedMsg.Fdef("GroupId", XmlManagedMsg.PrimitiveType.LONG, 11924442, false, false);
+                    return new XmlManagedMsg.Fdef("GroupId", XmlManagedMsg.PrimitiveType.INT32, 11924442, false, false);
                 }
                 break;
             case 3:
                 if (fieldId == 2363) {
-                    return new XmlManagedMsg.Fdef("Id", XmlManagedMsg.PrimitiveType.LONG, 2363, false, false);
+                    return new XmlManagedMsg.Fdef("Id", XmlManagedMsg.PrimitiveType.INT32, 2363, false, false);
                 }
                 if (fieldId == 9332033) {
                     return new XmlManagedMsg.Fdef("Seperator", XmlManagedMsg.PrimitiveType.STRING, 9332033, false, false);
@@ -443,7 +443,7 @@ public class ViewFilterCriteria : XmlManagedMsg.ProcessingInfoBase {
                 break;
             case 9:
                 if (fieldId == 9797139) {
-                    return new XmlManagedMsg.Fdef("IsRange", XmlManagedMsg.PrimitiveType.BOOL, 9797139, false, false);
+                    return new XmlManagedMsg.Fdef("IsRange", XmlManagedMsg.PrimitiveType.BOOLEAN, 9797139, false, false);
                 }
                 break;
         }
@@ -458,11 +458,11 @@ public class ViewFilterCriteria : XmlManagedMsg.ProcessingInfoBase {
         fields.Add (new XmlManagedMsg.Fdef("intraFieldOperator", XmlManagedMsg.PrimitiveType.ENUM, 5318144, false, true));
         fields.Add (new XmlManagedMsg.Fdef("RequestId", XmlManagedMsg.PrimitiveType.STRING, 13546474, false, false));
         fields.Add (new XmlManagedMsg.Fdef("CriteriaFieldId", XmlManagedMsg.PrimitiveType.STRING, 10652470, false, false));
-        fields.Add (new XmlManagedMsg.Fdef("IsRange", XmlManagedMsg.PrimitiveType.BOOL, 9797139, false, false));
-        fields.Add (new XmlManagedMsg.Fdef("Id", XmlManagedMsg.PrimitiveType.LONG, 2363, false, false));
+        fields.Add (new XmlManagedMsg.Fdef("IsRange", XmlManagedMsg.PrimitiveType.BOOLEAN, 9797139, false, false));
+        fields.Add (new XmlManagedMsg.Fdef("Id", XmlManagedMsg.PrimitiveType.INT32, 2363, false, false));
         fields.Add (new XmlManagedMsg.Fdef("FilterValues", XmlManagedMsg.PrimitiveType.STRING, 405210, false, false));
         fields.Add (new XmlManagedMsg.Fdef("Seperator", XmlManagedMsg.PrimitiveType.STRING, 9332033, false, false));
-        fields.Add (new XmlManagedMsg.Fdef("GroupId", XmlManagedMsg.PrimitiveType.LONG, 11924442, false, false));
+        fields.Add (new XmlManagedMsg.Fdef("GroupId", XmlManagedMsg.PrimitiveType.INT32, 11924442, false, false));
         return fields;
     }
     /// <summary>
@@ -474,16 +474,16 @@ public class ViewFilterCriteria : XmlManagedMsg.ProcessingInfoBase {
             case 0:
                 if (fieldId == 10652470) {
                     switch (attributeName) {
-                        case AttributeEnum.XMLATTRIBUTE: return new XmlAttributeAttribute();
-                        case AttributeEnum.PROTOMEMBER: return new ProtoMember(10652470);
+                        case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+                        case AttributeEnum.ProtoMember: return new ProtoMember(10652470);
                         default: break;
                     }
                     return null;
                 }
                 if (fieldId == 405210) {
                     switch (attributeName) {
-                        case AttributeEnum.XMLATTRIBUTE: return new XmlAttributeAttribute();
-                        case AttributeEnum.PROTOMEMBER: return new ProtoMember(405210);
+                        case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+                        case AttributeEnum.ProtoMember: return new ProtoMember(405210);
                         default: break;
                     }
                     return null;
@@ -492,8 +492,8 @@ public class ViewFilterCriteria : XmlManagedMsg.ProcessingInfoBase {
             case 2:
                 if (fieldId == 11924442) {
                     switch (attributeName) {
-                        case AttributeEnum.XMLATTRIBUTE: return new XmlAttributeAttribute();
-                        case AttributeEnum.PROTOMEMBER: return new ProtoMember(11924442);
+                        case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+                        case AttributeEnum.ProtoMember: return new ProtoMember(11924442);
                         default: break;
                     }
                     return null;
@@ -502,16 +502,16 @@ public class ViewFilterCriteria : XmlManagedMsg.ProcessingInfoBase {
             case 3:
                 if (fieldId == 2363) {
                     switch (attributeName) {
-                        case AttributeEnum.XMLATTRIBUTE: return new XmlAttributeAttribute();
-                        case AttributeEnum.PROTOMEMBER: return new ProtoMember(2363);
+                        case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+                        case AttributeEnum.ProtoMember: return new ProtoMember(2363);
                         default: break;
                     }
                     return null;
                 }
                 if (fieldId == 9332033) {
                     switch (attributeName) {
-                        case AttributeEnum.XMLATTRIBUTE: return new XmlAttributeAttribute();
-                        case AttributeEnum.PROTOMEMBER: return new ProtoMember(9332033);
+                        case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+                        case AttributeEnum.ProtoMember: return new ProtoMember(9332033);
                         default: break;
                     }
                     return null;
@@ -520,17 +520,17 @@ public class ViewFilterCriteria : XmlManagedMsg.ProcessingInfoBase {
             case 4:
                 if (fieldId == 5318144) {
                     switch (attributeName) {
-                        case AttributeEnum.XMLATTRIBUTE: return new XmlAttributeAttribute();
-                        case AttributeEnum.DEFAULTVALUE: return new DefaultValueAttribute() { defaultValue = IRBooleanOperator.FTOr };
-                        case AttributeEnum.PROTOMEMBER: return new ProtoMember(5318144);
+                        case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+                        case AttributeEnum.DefaultValue: return new DefaultValueAttribute() { defaultValue = IRBooleanOperator.FTOr };
+                        case AttributeEnum.ProtoMember: return new ProtoMember(5318144);
                         default: break;
                     }
                     return null;
                 }
                 if (fieldId == 13546474) {
                     switch (attributeName) {
-                        case AttributeEnum.XMLATTRIBUTE: return new XmlAttributeAttribute();
-                        case AttributeEnum.PROTOMEMBER: return new ProtoMember(13546474);
+                        case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+                        case AttributeEnum.ProtoMember: return new ProtoMember(13546474);
                         default: break;
                     }
                     return null;
@@ -539,8 +539,8 @@ public class ViewFilterCriteria : XmlManagedMsg.ProcessingInfoBase {
             case 9:
                 if (fieldId == 9797139) {
                     switch (attributeName) {
-                        case AttributeEnum.XMLATTRIBUTE: return new XmlAttributeAttribute();
-                        case AttributeEnum.PROTOMEMBER: return new ProtoMember(9797139);
+                        case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+                        case AttributeEnum.ProtoMember: return new ProtoMember(9797139);
                         default: break;
                     }
                     return null;
@@ -555,10 +555,10 @@ public class ViewFilterCriteria : XmlManagedMsg.ProcessingInfoBase {
     /// </summary>
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
-            case AttributeEnum.PROTOCONTRACT: return new ProtoContract();
-            case AttributeEnum.PROTOCLASSID: return new ProtoClass(248894748);
-            case AttributeEnum.SERIALIZABLE: return new SerializableAttribute();
-            case AttributeEnum.XMLROOTELEMENT: return new XmlRootAttribute("DM2ContentIndexing_ViewFilterCriteria") { Namespace = "", IsNullable=false};
+            case AttributeEnum.ProtoContract: return new ProtoContract();
+            case AttributeEnum.ProtoClass: return new ProtoClass(248894748);
+            case AttributeEnum.Serializable: return new SerializableAttribute();
+            case AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("DM2ContentIndexing_ViewFilterCriteria") { Namespace = "", IsNullable=false};
             default: break;
         }
         return null;
@@ -569,7 +569,7 @@ public class ViewFilterCriteria : XmlManagedMsg.ProcessingInfoBase {
 [ProtoContract]
 [ProtoClass(246479982)]
 [XmlRootAttribute("DM2ContentIndexing_ItemViewFilterReq", Namespace="", IsNullable=false)]
-public class ItemViewFilterReq : XmlManagedMsg.ProcessingInfoBase {
+public class ItemViewFilterReq : ProcessingInfoBase {
 
     private List<ViewFilterCriteria> filtersField;
 
@@ -684,7 +684,7 @@ public class ItemViewFilterReq : XmlManagedMsg.ProcessingInfoBase {
                 if (fieldId == 1090555) {
                     // The fourth argument, true, marks filters as a repeated field; the scalar
                     // fields in ViewFilterCriteria pass false.
-                    return new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.MSG, 1090555, true, false);
+                    return new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.MESSAGE, 1090555, true, false);
                 }
                 break;
         }
@@ -692,7 +692,7 @@ public class ItemViewFilterReq : XmlManagedMsg.ProcessingInfoBase {
     }
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fields = base.getAllFields ();
-        fields.Add (new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.MSG, 1090555, true, false));
+        fields.Add (new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.MESSAGE, 1090555, true, false));
         return fields;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -703,9 +703,9 @@ public class ItemViewFilterReq : XmlManagedMsg.ProcessingInfoBase {
                         // Unqualified form and the name "filters" must stay consistent with the
                         // XmlElementAttribute on the property. Otherwise the XML produced from
                         // this runtime description differs from what XmlSerializer produces.
-                        case AttributeEnum.XMLELEMENT: return new XmlElementAttribute("filters") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case AttributeEnum.LIST: return new ListAttribute("DM2ContentIndexingMsg.ViewFilterCriteria");
-                        case AttributeEnum.PROTOMEMBER: return new ProtoMember(1090555);
+                        case AttributeEnum.XmlElement: return new XmlElementAttribute("filters") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case AttributeEnum.List: return new ListAttribute("DM2ContentIndexingMsg.ViewFilterCriteria");
+                        case AttributeEnum.ProtoMember: return new ProtoMember(1090555);
                         default: break;
                     }
                     return null;
@@ -716,10 +716,10 @@ public class ItemViewFilterReq : XmlManagedMsg.ProcessingInfoBase {
     }
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
-            case AttributeEnum.PROTOCONTRACT: return new ProtoContract();
-            case AttributeEnum.PROTOCLASSID: return new ProtoClass(246479982);
-            case AttributeEnum.SERIALIZABLE: return new SerializableAttribute();
-            case AttributeEnum.XMLROOTELEMENT: return new XmlRootAttribute("DM2ContentIndexing_ItemViewFilterReq") { Namespace = "", IsNullable=false};
+            case AttributeEnum.ProtoContract: return new ProtoContract();
+            case AttributeEnum.ProtoClass: return new ProtoClass(246479982);
+            case AttributeEnum.Serializable: return new SerializableAttribute();
+            case AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("DM2ContentIndexing_ItemViewFilterReq") { Namespace = "", IsNullable=false};
             default: break;
         }
         return null;

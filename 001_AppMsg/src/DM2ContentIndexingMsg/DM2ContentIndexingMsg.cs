@@ -446,15 +446,15 @@ public class Value : ProcessingInfoBase {
             case 0:
                 if( fieldId == 15047970 ) {
                     switch(attributeName) {
-                        case AttributeEnum.TextAttribute: 
+                        case AttributeEnum.Text: 
                             return new TextAttribute{text = "Values"};
-                        case AttributeEnum.XmlElementAttribute: 
+                        case AttributeEnum.XmlElement: 
                             return new XmlElementAttribute("values"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                        case AttributeEnum.ListAttribute: 
+                        case AttributeEnum.List: 
                             return new ListAttribute("String");
                         // The LocaleMsg attribute is returned for values only; the other fields
                         // declare LocaleMsg on their properties but do not report it here.
-                        case AttributeEnum.LocaleMsgAttribute: 
+                        case AttributeEnum.LocaleMsg: 
                             return new LocaleMsgAttribute{messageId = 2013266811};
                         case AttributeEnum.ProtoMember: 
                             return new ProtoMember(15047970);
@@ -466,9 +466,9 @@ public class Value : ProcessingInfoBase {
             case 3:
                 if( fieldId == 6088243 ) {
                     switch(attributeName) {
-                        case AttributeEnum.XmlAttributeAttribute: 
+                        case AttributeEnum.XmlAttribute: 
                             return new XmlAttributeAttribute();
-                        case AttributeEnum.DefaultValueAttribute: 
+                        case AttributeEnum.DefaultValue: 
                             return new DefaultValueAttribute{defaultValue = false};
                         case AttributeEnum.ProtoMember: 
                             return new ProtoMember(6088243);
@@ -480,7 +480,7 @@ public class Value : ProcessingInfoBase {
             case 5:
                 if( fieldId == 13491675 ) {
                     switch(attributeName) {
-                        case AttributeEnum.XmlElementAttribute: 
+                        case AttributeEnum.XmlElement: 
                             return new XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case AttributeEnum.ProtoMember: 
                             return new ProtoMember(13491675);
@@ -492,9 +492,9 @@ public class Value : ProcessingInfoBase {
             case 7:
                 if( fieldId == 2220497 ) {
                     switch(attributeName) {
-                        case AttributeEnum.XmlAttributeAttribute: 
+                        case AttributeEnum.XmlAttribute: 
                             return new XmlAttributeAttribute();
-                        case AttributeEnum.DefaultValueAttribute: 
+                        case AttributeEnum.DefaultValue: 
                             return new DefaultValueAttribute{defaultValue = false};
                         case AttributeEnum.ProtoMember: 
                             return new ProtoMember(2220497);
@@ -505,9 +505,9 @@ public class Value : ProcessingInfoBase {
 
                 if( fieldId == 10182867 ) {
                     switch(attributeName) {
-                        case AttributeEnum.XmlElementAttribute: 
+                        case AttributeEnum.XmlElement: 
                             return new XmlElementAttribute("detailValues"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                        case AttributeEnum.ListAttribute: 
+                        case AttributeEnum.List: 
                             return new ListAttribute("DM2ContentIndexingMsg.ValueDetail");
                         case AttributeEnum.ProtoMember: 
                             return new ProtoMember(10182867);
@@ -537,7 +537,7 @@ public class Value : ProcessingInfoBase {
                 return new ProtoContract();
             case AttributeEnum.ProtoClass:
                 return new ProtoClass(250192209);
-            case AttributeEnum.SerializableAttribute:
+            case AttributeEnum.Serializable:
                 return new SerializableAttribute();
             case AttributeEnum.XmlRootAttribute:
                 return new XmlRootAttribute("DM2ContentIndexing_Value"){Namespace="", IsNullable=false};
@@ -752,7 +752,7 @@ public class ValueDetail : ProcessingInfoBase {
             case 3:
                 if( fieldId == 2509683 ) {
                     switch(attributeName) {
-                        case AttributeEnum.XmlAttributeAttribute: 
+                        case AttributeEnum.XmlAttribute: 
                             return new XmlAttributeAttribute();
                         case AttributeEnum.ProtoMember: 
                             return new ProtoMember(2509683);
@@ -764,9 +764,9 @@ public class ValueDetail : ProcessingInfoBase {
             case 6:
                 if( fieldId == 12433746 ) {
                     switch(attributeName) {
-                        case AttributeEnum.XmlAttributeAttribute: 
+                        case AttributeEnum.XmlAttribute: 
                             return new XmlAttributeAttribute();
-                        case AttributeEnum.DefaultValueAttribute: 
+                        case AttributeEnum.DefaultValue: 
                             return new DefaultValueAttribute{defaultValue = 0};
                         case AttributeEnum.ProtoMember: 
                             return new ProtoMember(12433746);
@@ -788,7 +788,7 @@ public class ValueDetail : ProcessingInfoBase {
                 return new ProtoContract();
             case AttributeEnum.ProtoClass:
                 return new ProtoClass(236233986);
-            case AttributeEnum.SerializableAttribute:
+            case AttributeEnum.Serializable:
                 return new SerializableAttribute();
             case AttributeEnum.XmlRootAttribute:
                 return new XmlRootAttribute("DM2ContentIndexing_ValueDetail"){Namespace="", IsNullable=false};
@@ -1031,17 +1031,17 @@ public class MBDelegate : ProcessingInfoBase {
         switch(fieldId % 10) {
             case 2:
                 if( fieldId == 6552672 ) {
-                    return new Fdef("delegatedMailboxName", PrimitiveType.DM_GUID, 6552672, false, false );
+                    return new Fdef("delegatedMailboxName", PrimitiveType.STRING, 6552672, false, false );
                 }
                 break;
             case 4:
                 if( fieldId == 10641274 ) {
-                    return new Fdef("folderNames", PrimitiveType.DM_GUID, 10641274, true, false );
+                    return new Fdef("folderNames", PrimitiveType.STRING, 10641274, true, false );
                 }
                 break;
             case 6:
                 if( fieldId == 1547476 ) {
-                    return new Fdef("userGUID", PrimitiveType.DM_GUID, 1547476, false, false );
+                    return new Fdef("userGUID", PrimitiveType.STRING, 1547476, false, false );
                 }
                 break;
         }
@@ -1051,10 +1051,10 @@ public class MBDelegate : ProcessingInfoBase {
 
     public override List<Fdef> getAllFields() {
         List<Fdef> result = base.getAllFields(); 
-        result.Add(new Fdef("userGUID", PrimitiveType.DM_GUID, 1547476, false, false));
-        result.Add(new Fdef("delegatedMailboxName", PrimitiveType.DM_GUID, 6552672, false, false));
+        result.Add(new Fdef("userGUID", PrimitiveType.STRING, 1547476, false, false));
+        result.Add(new Fdef("delegatedMailboxName", PrimitiveType.STRING, 6552672, false, false));
         // The true flag marks folderNames as a repeated field, as for the list fields in Value.
-        result.Add(new Fdef("folderNames", PrimitiveType.DM_GUID, 10641274, true, false));
+        result.Add(new Fdef("folderNames", PrimitiveType.STRING, 10641274, true, false));
         return result;
     }
 
@@ -1067,7 +1067,7 @@ public class MBDelegate : ProcessingInfoBase {
             case 2:
                 if( fieldId == 6552672 ) {
                     switch(attributeName) {
-                        case AttributeEnum.XmlAttributeAttribute: 
+                        case AttributeEnum.XmlAttribute: 
                             return new XmlAttributeAttribute();
                         case AttributeEnum.ProtoMember: 
                             return new ProtoMember(6552672);
@@ -1079,9 +1079,9 @@ public class MBDelegate : ProcessingInfoBase {
             case 4:
                 if( fieldId == 10641274 ) {
                     switch(attributeName) {
-                        case AttributeEnum.XmlElementAttribute: 
+                        case AttributeEnum.XmlElement: 
                             return new XmlElementAttribute("folderNames"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                        case AttributeEnum.ListAttribute: 
+                        case AttributeEnum.List: 
                             return new ListAttribute("String");
                         case AttributeEnum.ProtoMember: 
                             return new ProtoMember(10641274);
@@ -1093,7 +1093,7 @@ public class MBDelegate : ProcessingInfoBase {
             case 6:
                 if( fieldId == 1547476 ) {
                     switch(attributeName) {
-                        case AttributeEnum.XmlAttributeAttribute: 
+                        case AttributeEnum.XmlAttribute: 
                             return new XmlAttributeAttribute();
                         case AttributeEnum.ProtoMember: 
                             return new ProtoMember(1547476);
@@ -1118,7 +1118,7 @@ public class MBDelegate : ProcessingInfoBase {
                 return new ProtoContract();
             case AttributeEnum.ProtoClass:
                 return new ProtoClass(241952314);
-            case AttributeEnum.SerializableAttribute:
+            case AttributeEnum.Serializable:
                 return new SerializableAttribute();
             case AttributeEnum.XmlRootAttribute:
                 return new XmlRootAttribute("DM2ContentIndexing_MBDelegate"){Namespace="", IsNullable=false};

@@ -620,7 +620,7 @@ namespace DM2ContentIndexingMsg
                     return new ProtoClass(240884749);
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EventOperation") { Namespace = "", IsNullable = false };
                 default:
                     return null;

@@ -405,7 +405,7 @@ namespace DM2ContentIndexingMsg
                     switch (fieldId)
                     {
                         case 3790640:
-                            return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.INT, 3790640, false, false);
+                            return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.INT32, 3790640, false, false);
                         case 550420:
                             return new XmlManagedMsg.Fdef("orderByClause", XmlManagedMsg.PrimitiveType.STRING, 550420, false, false);
                     }
@@ -414,16 +414,16 @@ namespace DM2ContentIndexingMsg
                     switch (fieldId)
                     {
                         case 188816:
-                            return new XmlManagedMsg.Fdef("startIndex", XmlManagedMsg.PrimitiveType.INT, 188816, false, false);
+                            return new XmlManagedMsg.Fdef("startIndex", XmlManagedMsg.PrimitiveType.INT32, 188816, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId)
                     {
                         case 10725297:
-                            return new XmlManagedMsg.Fdef("fetchEmails", XmlManagedMsg.PrimitiveType.BOOL, 10725297, false, false);
+                            return new XmlManagedMsg.Fdef("fetchEmails", XmlManagedMsg.PrimitiveType.BOOLEAN, 10725297, false, false);
                         case 14149597:
-                            return new XmlManagedMsg.Fdef("fetchFiles", XmlManagedMsg.PrimitiveType.BOOL, 14149597, false, false);
+                            return new XmlManagedMsg.Fdef("fetchFiles", XmlManagedMsg.PrimitiveType.BOOLEAN, 14149597, false, false);
                     }
                     break;
                 case 9:
@@ -444,11 +444,11 @@ namespace DM2ContentIndexingMsg
         public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields_0 = base.getAllFields();
-            fields_0.Add(new XmlManagedMsg.Fdef("startIndex", XmlManagedMsg.PrimitiveType.INT, 188816, false, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("fetchEmails", XmlManagedMsg.PrimitiveType.BOOL, 10725297, false, false));
+            fields_0.Add(new XmlManagedMsg.Fdef("startIndex", XmlManagedMsg.PrimitiveType.INT32, 188816, false, false));
+            fields_0.Add(new XmlManagedMsg.Fdef("fetchEmails", XmlManagedMsg.PrimitiveType.BOOLEAN, 10725297, false, false));
             fields_0.Add(new XmlManagedMsg.Fdef("requestFired", XmlManagedMsg.PrimitiveType.STRING, 4796319, false, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.INT, 3790640, false, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("fetchFiles", XmlManagedMsg.PrimitiveType.BOOL, 14149597, false, false));
+            fields_0.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.INT32, 3790640, false, false));
+            fields_0.Add(new XmlManagedMsg.Fdef("fetchFiles", XmlManagedMsg.PrimitiveType.BOOLEAN, 14149597, false, false));
             fields_0.Add(new XmlManagedMsg.Fdef("orderByClause", XmlManagedMsg.PrimitiveType.STRING, 550420, false, false));
             return fields_0;
         }
@@ -559,7 +559,7 @@ namespace DM2ContentIndexingMsg
                     return new ProtoClass(241807734);
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_PagingData") { Namespace = "", IsNullable = false };
                 default:
                     return null;

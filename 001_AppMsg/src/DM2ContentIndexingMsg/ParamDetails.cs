@@ -281,21 +281,21 @@ namespace DM2ContentIndexingMsg
       public override Fdef getFieldDef(int fieldId) {
         switch(fieldId % 10) {
           case 2:
-              if ((fieldId== 1579252))  {return new Fdef("userGuid", PrimitiveType.String, 1579252, false);}
-          else if ((fieldId== 8116452))  {return new Fdef("paramValue", PrimitiveType.String, 8116452, false);}
+              if ((fieldId== 1579252))  {return new Fdef("userGuid", PrimitiveType.STRING, 1579252, false, false);}
+          else if ((fieldId== 8116452))  {return new Fdef("paramValue", PrimitiveType.STRING, 8116452, false, false);}
             break;
           case 4:
-              if ((fieldId== 1768694))  {return new Fdef("userName", PrimitiveType.String, 1768694, false);}
-          else if ((fieldId== 5048064))  {return new Fdef("resultSetId", PrimitiveType.String, 5048064, false);}
+              if ((fieldId== 1768694))  {return new Fdef("userName", PrimitiveType.STRING, 1768694, false, false);}
+          else if ((fieldId== 5048064))  {return new Fdef("resultSetId", PrimitiveType.STRING, 5048064, false, false);}
             break;
           case 7:
               // name is the only enumeration field, so it is the only one passing the trailing
               // true.
-              if ((fieldId== 3373707))  {return new Fdef("name", PrimitiveType.Enumeration, 3373707, false, true);}
+              if ((fieldId== 3373707))  {return new Fdef("name", PrimitiveType.ENUM, 3373707, false, true);}
             break;
           case 9:
-              if ((fieldId== 106079))  {return new Fdef("key", PrimitiveType.Long, 106079, false);}
-          else if ((fieldId== 14186679))  {return new Fdef("createDateTime", PrimitiveType.String, 14186679, false);}
+              if ((fieldId== 106079))  {return new Fdef("key", PrimitiveType.PtInt64, 106079, false, false);}
+          else if ((fieldId== 14186679))  {return new Fdef("createDateTime", PrimitiveType.STRING, 14186679, false, false);}
             break;
           default:
             return base.getFieldDef(fieldId);
@@ -307,13 +307,13 @@ namespace DM2ContentIndexingMsg
       /// </summary>
       public override List<Fdef> getAllFields() {
         List<Fdef> fields = base.getAllFields();
-        fields.Add(new Fdef("name", PrimitiveType.Enumeration, 3373707, false, true));
-        fields.Add(new Fdef("userName", PrimitiveType.String, 1768694, false));
-        fields.Add(new Fdef("userGuid", PrimitiveType.String, 1579252, false));
-        fields.Add(new Fdef("resultSetId", PrimitiveType.String, 5048064, false));
-        fields.Add(new Fdef("key", PrimitiveType.Long, 106079, false));
-        fields.Add(new Fdef("paramValue", PrimitiveType.String, 8116452, false));
-        fields.Add(new Fdef("createDateTime", PrimitiveType.String, 14186679, false));
+        fields.Add(new Fdef("name", PrimitiveType.ENUM, 3373707, false, true));
+        fields.Add(new Fdef("userName", PrimitiveType.STRING, 1768694, false, false));
+        fields.Add(new Fdef("userGuid", PrimitiveType.STRING, 1579252, false, false));
+        fields.Add(new Fdef("resultSetId", PrimitiveType.STRING, 5048064, false, false));
+        fields.Add(new Fdef("key", PrimitiveType.PtInt64, 106079, false, false));
+        fields.Add(new Fdef("paramValue", PrimitiveType.STRING, 8116452, false, false));
+        fields.Add(new Fdef("createDateTime", PrimitiveType.STRING, 14186679, false, false));
         return fields;
       }
       public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -323,7 +323,7 @@ namespace DM2ContentIndexingMsg
             // deferring to the base class.
             if ((fieldId == 1579252)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(1579252);
@@ -333,7 +333,7 @@ namespace DM2ContentIndexingMsg
             }
             else if ((fieldId == 8116452)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(8116452);
@@ -345,7 +345,7 @@ namespace DM2ContentIndexingMsg
           case 4:
             if ((fieldId == 1768694)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(1768694);
@@ -355,7 +355,7 @@ namespace DM2ContentIndexingMsg
             }
             else if ((fieldId == 5048064)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(5048064);
@@ -367,7 +367,7 @@ namespace DM2ContentIndexingMsg
           case 7:
             if ((fieldId == 3373707)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(3373707);
@@ -379,7 +379,7 @@ namespace DM2ContentIndexingMsg
           case 9:
             if ((fieldId == 106079)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(106079);
@@ -389,7 +389,7 @@ namespace DM2ContentIndexingMsg
             }
             else if ((fieldId == 14186679)) {
               switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute : 
+                case XmlManagedMsg.AttributeEnum.XmlAttribute : 
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoMember : 
                   return new ProtoMember(14186679);
@@ -405,9 +405,9 @@ namespace DM2ContentIndexingMsg
         switch (attributeName) {
           case XmlManagedMsg.AttributeEnum.ProtoContract :
               return new ProtoContract();
-          case XmlManagedMsg.AttributeEnum.ProtoClassId :
+          case XmlManagedMsg.AttributeEnum.ProtoClass :
               return new ProtoClass(247430421);
-          case XmlManagedMsg.AttributeEnum.SerializableAttribute :
+          case XmlManagedMsg.AttributeEnum.Serializable :
               return new System.SerializableAttribute();
           case XmlManagedMsg.AttributeEnum.XmlRootAttribute : 
               // The root element name and empty namespace duplicate the class's XmlRoot attribute.

@@ -428,12 +428,12 @@ namespace DM2ContentIndexingMsg
                 case 2:
                     if (fieldId == 1579252)
                     { 
-                        return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1579252, false, false);
+                        return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.STRING, 1579252, false, false);
                     }
 
                     if (fieldId == 6306172)
                     { 
-                        return new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.TYPE_INT32, 6306172, false, false);
+                        return new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.INT32, 6306172, false, false);
                     }
                     break;
                 case 6:
@@ -441,29 +441,29 @@ namespace DM2ContentIndexingMsg
                     { 
                         // filter is the only field serialized as an XML element, so it is typed
                         // TYPE_XML. The other fields are XML attributes.
-                        return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.TYPE_XML, 576376, false, false);
+                        return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.MESSAGE, 576376, false, false);
                     }
 
                     if (fieldId == 3616426)
                     { 
-                        return new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3616426, false, false);
+                        return new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.STRING, 3616426, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 3805868)
                     { 
-                        return new XmlManagedMsg.Fdef("containerName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3805868, false, false);
+                        return new XmlManagedMsg.Fdef("containerName", XmlManagedMsg.PrimitiveType.STRING, 3805868, false, false);
                     }
 
                     if (fieldId == 4581548)
                     { 
-                        return new XmlManagedMsg.Fdef("isStatusCheck", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 4581548, false, false);
+                        return new XmlManagedMsg.Fdef("isStatusCheck", XmlManagedMsg.PrimitiveType.BOOLEAN, 4581548, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 3342319)
                     { 
-                        return new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3342319, false, false);
+                        return new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.STRING, 3342319, false, false);
                     }
                     break;
             }
@@ -474,13 +474,13 @@ namespace DM2ContentIndexingMsg
             // The list starts with the base class fields, and this class's fields are appended
             // after them. Here filter comes last, not in declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("containerName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3805868, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isStatusCheck", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 4581548, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1579252, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.TYPE_INT32, 6306172, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3616426, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3342319, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.TYPE_XML, 576376, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("containerName", XmlManagedMsg.PrimitiveType.STRING, 3805868, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isStatusCheck", XmlManagedMsg.PrimitiveType.BOOLEAN, 4581548, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.STRING, 1579252, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.INT32, 6306172, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.STRING, 3616426, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.STRING, 3342319, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.MESSAGE, 576376, false, false));
             return fieldDefs;
         } 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -494,9 +494,9 @@ namespace DM2ContentIndexingMsg
                         // returns null here, not the base class answer.
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.FIELD_XML_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.FIELD_PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(1579252);
                             default: return null;
                         }
@@ -506,9 +506,9 @@ namespace DM2ContentIndexingMsg
                     { 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.FIELD_XML_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.FIELD_PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(6306172);
                             default: return null;
                         }
@@ -521,13 +521,13 @@ namespace DM2ContentIndexingMsg
                         // for FIELD_XML_ATTRIBUTE gets null.
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.FIELD_XML_ELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // Unqualified Form matches the XmlElementAttribute on the filter
                                 // property, so both paths describe the element the same way.
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form=System.Xml.Schema.XmlSchemaForm.Unqualified
                                 };
-                            case XmlManagedMsg.AttributeEnum.FIELD_PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(576376);
                             default: return null;
                         }
@@ -537,9 +537,9 @@ namespace DM2ContentIndexingMsg
                     { 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.FIELD_XML_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.FIELD_PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3616426);
                             default: return null;
                         }
@@ -550,9 +550,9 @@ namespace DM2ContentIndexingMsg
                     { 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.FIELD_XML_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.FIELD_PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3805868);
                             default: return null;
                         }
@@ -562,9 +562,9 @@ namespace DM2ContentIndexingMsg
                     { 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.FIELD_XML_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.FIELD_PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(4581548);
                             default: return null;
                         }
@@ -575,9 +575,9 @@ namespace DM2ContentIndexingMsg
                     { 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.FIELD_XML_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.FIELD_PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3342319);
                             default: return null;
                         }
@@ -592,13 +592,13 @@ namespace DM2ContentIndexingMsg
             // repeated here.
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.CLASS_PROTO_CONTRACT:
+                case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.CLASS_PROTO_INFO:
+                case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(238601318);
-                case XmlManagedMsg.AttributeEnum.CLASS_SERIALIZABLE_ATTRIBUTE:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.CLASS_XML_ROOT:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ReviewSetDetailsReq") {
                         Namespace="",
                         IsNullable=false

@@ -309,21 +309,21 @@ public class SETableInfo : ProcessingInfoBase {
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 7771001)
-                        return    new XmlManagedMsg.Fdef("tableName", PrimitiveType.T_STRING, 7771001, false, false);
+                        return    new XmlManagedMsg.Fdef("tableName", PrimitiveType.STRING, 7771001, false, false);
                     break;
                 case 6:
                     if (fieldId == 4635026)
-                        return    new XmlManagedMsg.Fdef("columnNames", PrimitiveType.T_OBJECT, 4635026, true, false);
+                        return    new XmlManagedMsg.Fdef("columnNames", PrimitiveType.MESSAGE, 4635026, true, false);
                     if (fieldId == 10884176)
-                        return    new XmlManagedMsg.Fdef("isIncremental", PrimitiveType.T_BOOLEAN, 10884176, false, false);
+                        return    new XmlManagedMsg.Fdef("isIncremental", PrimitiveType.BOOLEAN, 10884176, false, false);
                     break;
                 case 8:
                     if (fieldId == 10723588)
-                        return    new XmlManagedMsg.Fdef("outputInfos", PrimitiveType.T_OBJECT, 10723588, false, false);
+                        return    new XmlManagedMsg.Fdef("outputInfos", PrimitiveType.MESSAGE, 10723588, false, false);
                     break;
                 case 9:
                     if (fieldId == 147709)
-                        return    new XmlManagedMsg.Fdef("primaryKey", PrimitiveType.T_STRING, 147709, true, false);
+                        return    new XmlManagedMsg.Fdef("primaryKey", PrimitiveType.STRING, 147709, true, false);
                     break;
             }
             return base.getFieldDef(fieldId); 
@@ -334,11 +334,11 @@ public class SETableInfo : ProcessingInfoBase {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> list = base.getAllFields();
-            list.Add(new XmlManagedMsg.Fdef("isIncremental", PrimitiveType.T_BOOLEAN, 10884176, false, false));
-            list.Add(new XmlManagedMsg.Fdef("tableName", PrimitiveType.T_STRING, 7771001, false, false));
-            list.Add(new XmlManagedMsg.Fdef("columnNames", PrimitiveType.T_OBJECT, 4635026, true, false));
-            list.Add(new XmlManagedMsg.Fdef("outputInfos", PrimitiveType.T_OBJECT, 10723588, false, false));
-            list.Add(new XmlManagedMsg.Fdef("primaryKey", PrimitiveType.T_STRING, 147709, true, false));
+            list.Add(new XmlManagedMsg.Fdef("isIncremental", PrimitiveType.BOOLEAN, 10884176, false, false));
+            list.Add(new XmlManagedMsg.Fdef("tableName", PrimitiveType.STRING, 7771001, false, false));
+            list.Add(new XmlManagedMsg.Fdef("columnNames", PrimitiveType.MESSAGE, 4635026, true, false));
+            list.Add(new XmlManagedMsg.Fdef("outputInfos", PrimitiveType.MESSAGE, 10723588, false, false));
+            list.Add(new XmlManagedMsg.Fdef("primaryKey", PrimitiveType.STRING, 147709, true, false));
             return list;
         }
         /// <summary>
@@ -351,7 +351,7 @@ public class SETableInfo : ProcessingInfoBase {
                 case 1:
                     if (fieldId == 7771001) {
                         switch (attributeName) {
-                            case AttributeEnum.XcsXmlAttribute: {
+                            case AttributeEnum.XmlAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute(); 
                             }
                             case AttributeEnum.ProtoMember: {
@@ -367,7 +367,7 @@ public class SETableInfo : ProcessingInfoBase {
                 case 6:
                     if (fieldId == 4635026) {
                         switch (attributeName) {
-                            case AttributeEnum.XcsElement: {
+                            case AttributeEnum.XmlElement: {
                                 return new System.Xml.Serialization.XmlElementAttribute("columnNames") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; 
                             }
                             case AttributeEnum.List: {
@@ -382,7 +382,7 @@ public class SETableInfo : ProcessingInfoBase {
                     }
                     if (fieldId == 10884176) {
                         switch (attributeName) {
-                            case AttributeEnum.XcsXmlAttribute: {
+                            case AttributeEnum.XmlAttribute: {
                                 return new System.Xml.Serialization.XmlAttributeAttribute(); 
                             }
                             case AttributeEnum.ProtoMember: {
@@ -396,7 +396,7 @@ public class SETableInfo : ProcessingInfoBase {
                 case 8:
                     if (fieldId == 10723588) {
                         switch (attributeName) {
-                            case AttributeEnum.XcsElement: {
+                            case AttributeEnum.XmlElement: {
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; 
                             }
                             case AttributeEnum.ProtoMember: {
@@ -410,7 +410,7 @@ public class SETableInfo : ProcessingInfoBase {
                 case 9:
                     if (fieldId == 147709) {
                         switch (attributeName) {
-                            case AttributeEnum.XcsElement: {
+                            case AttributeEnum.XmlElement: {
                                 return new System.Xml.Serialization.XmlElementAttribute("primaryKey") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; 
                             }
                             case AttributeEnum.List: {
@@ -442,7 +442,7 @@ public class SETableInfo : ProcessingInfoBase {
                 case AttributeEnum.Serializable: {
                     return new System.SerializableAttribute(); 
                 }
-                case AttributeEnum.XmlRoot: {
+                case AttributeEnum.XmlRootAttribute: {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SETableInfo") { Namespace = "", IsNullable = false }; 
                 }
                 default: { 
@@ -579,14 +579,14 @@ public class SESchemaInfo : ProcessingInfoBase {
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 5921971)
-                        return    new XmlManagedMsg.Fdef("tablesInfo", PrimitiveType.T_OBJECT, 5921971, true, false);
+                        return    new XmlManagedMsg.Fdef("tablesInfo", PrimitiveType.MESSAGE, 5921971, true, false);
                     break;
             }
             return base.getFieldDef(fieldId); 
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> list = base.getAllFields();
-            list.Add(new XmlManagedMsg.Fdef("tablesInfo", PrimitiveType.T_OBJECT, 5921971, true, false));
+            list.Add(new XmlManagedMsg.Fdef("tablesInfo", PrimitiveType.MESSAGE, 5921971, true, false));
             return list;
         }
         /// <summary>
@@ -598,7 +598,7 @@ public class SESchemaInfo : ProcessingInfoBase {
                 case 1:
                     if (fieldId == 5921971) {
                         switch (attributeName) {
-                            case AttributeEnum.XcsElement: {
+                            case AttributeEnum.XmlElement: {
                                 return new System.Xml.Serialization.XmlElementAttribute("tablesInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; 
                             }
                             case AttributeEnum.List: {
@@ -630,7 +630,7 @@ public class SESchemaInfo : ProcessingInfoBase {
                 case AttributeEnum.Serializable: {
                     return new System.SerializableAttribute(); 
                 }
-                case AttributeEnum.XmlRoot: {
+                case AttributeEnum.XmlRootAttribute: {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SESchemaInfo") { Namespace = "", IsNullable = false }; 
                 }
                 default: { 

@@ -1,0 +1,8 @@
+namespace DM2ContentIndexingMsg
+{
+    /// <summary>Kind of an event on stored results.</summary>
+    public enum EventType
+    {
+        None
+    }
+}
