@@ -281,25 +281,25 @@ namespace IdxMetadataMsg
 					if (fieldId == 7007470)
 					{
 						// The fourth argument is true exactly for the two list fields.
-						return new Fdef("contactInfo", PrimitiveType.PROTOBUF_CLASS, 7007470, false, false);
+						return new Fdef("contactInfo", PrimitiveType.MESSAGE, 7007470, false, false);
 					}
 					break;
 				case 2:
 					if (fieldId == 11968692)
 					{
-						return new Fdef("labelNames", PrimitiveType.PROTOBUF_STRING, 11968692, true, false);
+						return new Fdef("labelNames", PrimitiveType.STRING, 11968692, true, false);
 					}
 					break;
 				case 3:
 					if (fieldId == 13656063)
 					{
-						return new Fdef("labels", PrimitiveType.PROTOBUF_STRING, 13656063, true, false);
+						return new Fdef("labels", PrimitiveType.STRING, 13656063, true, false);
 					}
 					break;
 				case 7:
 					if (fieldId == 8299867)
 					{
-						return new Fdef("contactId", PrimitiveType.PROTOBUF_STRING, 8299867, false, false);
+						return new Fdef("contactId", PrimitiveType.STRING, 8299867, false, false);
 					}
 					break;
 			}
@@ -311,10 +311,10 @@ namespace IdxMetadataMsg
 			// Base fields come first. These four follow in an order that differs from their
 			// declaration order.
 			System.Collections.Generic.List<Fdef> ret = base.getAllFields();
-			ret.Add(new Fdef("contactId", PrimitiveType.PROTOBUF_STRING, 8299867, false, false));
-			ret.Add(new Fdef("labelNames", PrimitiveType.PROTOBUF_STRING, 11968692, true, false));
-			ret.Add(new Fdef("contactInfo", PrimitiveType.PROTOBUF_CLASS, 7007470, false, false));
-			ret.Add(new Fdef("labels", PrimitiveType.PROTOBUF_STRING, 13656063, true, false));
+			ret.Add(new Fdef("contactId", PrimitiveType.STRING, 8299867, false, false));
+			ret.Add(new Fdef("labelNames", PrimitiveType.STRING, 11968692, true, false));
+			ret.Add(new Fdef("contactInfo", PrimitiveType.MESSAGE, 7007470, false, false));
+			ret.Add(new Fdef("labels", PrimitiveType.STRING, 13656063, true, false));
 			return ret;
 		}
 
@@ -329,8 +329,8 @@ namespace IdxMetadataMsg
 						{
 							// No MSGPACK attribute is given here, which matches the property,
 							// since it carries no ListAttribute.
-							case AttributeEnum.XML_ELEMENT: return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case AttributeEnum.PROTOBUF: return new ProtoMember(7007470);
+							case AttributeEnum.XmlElement: return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+							case AttributeEnum.ProtoMember: return new ProtoMember(7007470);
 							default: return null;
 						}
 					}
@@ -340,9 +340,9 @@ namespace IdxMetadataMsg
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.XML_ELEMENT: return new XmlElementAttribute("labelNames") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case AttributeEnum.MSGPACK: return new ListAttribute("String");
-							case AttributeEnum.PROTOBUF: return new ProtoMember(11968692);
+							case AttributeEnum.XmlElement: return new XmlElementAttribute("labelNames") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+							case AttributeEnum.List: return new ListAttribute("String");
+							case AttributeEnum.ProtoMember: return new ProtoMember(11968692);
 							default: return null;
 						}
 					}
@@ -352,9 +352,9 @@ namespace IdxMetadataMsg
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.XML_ELEMENT: return new XmlElementAttribute("labels") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case AttributeEnum.MSGPACK: return new ListAttribute("String");
-							case AttributeEnum.PROTOBUF: return new ProtoMember(13656063);
+							case AttributeEnum.XmlElement: return new XmlElementAttribute("labels") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+							case AttributeEnum.List: return new ListAttribute("String");
+							case AttributeEnum.ProtoMember: return new ProtoMember(13656063);
 							default: return null;
 						}
 					}
@@ -366,8 +366,8 @@ namespace IdxMetadataMsg
 						{
 							// contactId is the only field serialized as an XML attribute rather
 							// than an element.
-							case AttributeEnum.XML_ATTRIBUTE: return new XmlAttributeAttribute();
-							case AttributeEnum.PROTOBUF: return new ProtoMember(8299867);
+							case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+							case AttributeEnum.ProtoMember: return new ProtoMember(8299867);
 							default: return null;
 						}
 					}
@@ -381,10 +381,10 @@ namespace IdxMetadataMsg
 			switch (attributeName)
 			{
 				// Any other attribute kind returns null without consulting the base class.
-				case AttributeEnum.PROTOBUF_CONTRACT: return new ProtoContract();
-				case AttributeEnum.PROTOBUF_CLASS: return new ProtoClass(1694533237);
-				case AttributeEnum.BINARY_FORMATTER: return new SerializableAttribute();
-				case AttributeEnum.XML_ROOT: return new XmlRootAttribute("IdxMetadata_GmailV2ContactMetadata") { Namespace = "", IsNullable = false };
+				case AttributeEnum.ProtoContract: return new ProtoContract();
+				case AttributeEnum.ProtoClass: return new ProtoClass(1694533237);
+				case AttributeEnum.Serializable: return new SerializableAttribute();
+				case AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("IdxMetadata_GmailV2ContactMetadata") { Namespace = "", IsNullable = false };
 			}
 			return null;
 		}

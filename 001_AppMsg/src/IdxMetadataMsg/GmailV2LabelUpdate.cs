@@ -258,19 +258,19 @@ namespace IdxMetadataMsg
                     {
                         // The fourth argument is true for these list fields and false for the
                         // single-value fields of the air-gap messages.
-                        return new Fdef("labelModified", PrimitiveType.MESSAGE_T, 2470365, true, false);
+                        return new Fdef("labelModified", PrimitiveType.MESSAGE, 2470365, true, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 43628)
                     {
-                        return new Fdef("labelAdded", PrimitiveType.MESSAGE_T, 43628, true, false);
+                        return new Fdef("labelAdded", PrimitiveType.MESSAGE, 43628, true, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 5787269)
                     {
-                        return new Fdef("labelDeleted", PrimitiveType.MESSAGE_T, 5787269, true, false);
+                        return new Fdef("labelDeleted", PrimitiveType.MESSAGE, 5787269, true, false);
                     }
                     break;
             }
@@ -282,9 +282,9 @@ namespace IdxMetadataMsg
         public override List<Fdef> getAllFields()
         {
                 List<Fdef> allFields = base.getAllFields();
-                allFields.Add(new Fdef("labelModified", PrimitiveType.MESSAGE_T, 2470365, true, false));
-                allFields.Add(new Fdef("labelAdded", PrimitiveType.MESSAGE_T, 43628, true, false));
-                allFields.Add(new Fdef("labelDeleted", PrimitiveType.MESSAGE_T, 5787269, true, false));
+                allFields.Add(new Fdef("labelModified", PrimitiveType.MESSAGE, 2470365, true, false));
+                allFields.Add(new Fdef("labelAdded", PrimitiveType.MESSAGE, 43628, true, false));
+                allFields.Add(new Fdef("labelDeleted", PrimitiveType.MESSAGE, 5787269, true, false));
              return allFields;
         }
     
@@ -301,11 +301,11 @@ namespace IdxMetadataMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlElementAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("labelModified") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case AttributeEnum.listAttribute:
+                            case AttributeEnum.List:
                                 return new ListAttribute("IdxMetadataMsg.GmailV2LabelMetadata");
-                            case AttributeEnum.protoMember:
+                            case AttributeEnum.ProtoMember:
                                 return new ProtoMember(2470365);
                             default:
                                 return null;
@@ -317,11 +317,11 @@ namespace IdxMetadataMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlElementAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("labelAdded") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case AttributeEnum.listAttribute:
+                            case AttributeEnum.List:
                                 return new ListAttribute("IdxMetadataMsg.GmailV2LabelMetadata");
-                            case AttributeEnum.protoMember:
+                            case AttributeEnum.ProtoMember:
                                 return new ProtoMember(43628);
                             default:
                                 return null;
@@ -333,11 +333,11 @@ namespace IdxMetadataMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlElementAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("labelDeleted") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case AttributeEnum.listAttribute:
+                            case AttributeEnum.List:
                                 return new ListAttribute("IdxMetadataMsg.GmailV2LabelMetadata");
-                            case AttributeEnum.protoMember:
+                            case AttributeEnum.ProtoMember:
                                 return new ProtoMember(5787269);
                             default:
                                 return null;
@@ -355,13 +355,13 @@ namespace IdxMetadataMsg
         {
             switch (attributeName)
             {
-            		case AttributeEnum.protoContract:
+            		case AttributeEnum.ProtoContract:
                     return new ProtoContract();
-            		case AttributeEnum.protoClass:
+            		case AttributeEnum.ProtoClass:
                     return new ProtoClass(1704768227);
-                    case AttributeEnum.serializableAttribute:
+                    case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                    case AttributeEnum.xmlRootAttribute:
+                    case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_GmailV2LabelUpdate"){IsNullable = false, Namespace=""};
             }
             return null;

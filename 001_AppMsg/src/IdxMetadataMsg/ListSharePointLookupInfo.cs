@@ -128,7 +128,7 @@ namespace IdxMetadataMsg {
                 if( fieldId == 11367467 ) {
                     // The fourth argument is true here, unlike the string fields. Keep it
                     // identical to the entry in getAllFields.
-                    return new XmlManagedMsg.Fdef("lookupInfos", XmlManagedMsg.PrimitiveType.TObject, 11367467, true, false);
+                    return new XmlManagedMsg.Fdef("lookupInfos", XmlManagedMsg.PrimitiveType.MESSAGE, 11367467, true, false);
                 }
                 break;
             }
@@ -137,7 +137,7 @@ namespace IdxMetadataMsg {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = base.getAllFields();
-            fields.Add(new Fdef("lookupInfos", PrimitiveType.TObject, 11367467, true, false));
+            fields.Add(new Fdef("lookupInfos", PrimitiveType.MESSAGE, 11367467, true, false));
             return fields;
         }
 
@@ -150,7 +150,7 @@ namespace IdxMetadataMsg {
                     switch(attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("lookupInfos") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.ListOf:
+                    case XmlManagedMsg.AttributeEnum.List:
                         return new ListAttribute("IdxMetadataMsg.SharePointLookupInfo");
                     case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new ProtoMember(11367467);
@@ -171,9 +171,9 @@ namespace IdxMetadataMsg {
                 return new ProtoContract();
             case XmlManagedMsg.AttributeEnum.ProtoClass:
                 return new ProtoClass(1695747831);
-            case XmlManagedMsg.AttributeEnum.XmlSerializable:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case XmlManagedMsg.AttributeEnum.XmlRoot:
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                 return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_ListSharePointLookupInfo") { Namespace="", IsNullable=false };
             }
             return null;

@@ -158,12 +158,12 @@ namespace IdxMetadataMsg {
             switch(fieldId % 10) {
             case 5:
                 if( fieldId == 3184265 ) {
-                    return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.TString, 3184265, false, false);
+                    return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.STRING, 3184265, false, false);
                 }
                 break;
             case 9:
                 if( fieldId == 116079 ) {
-                    return new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.TString, 116079, false, false);
+                    return new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.STRING, 116079, false, false);
                 }
                 break;
             }
@@ -174,8 +174,8 @@ namespace IdxMetadataMsg {
             // This class's fields are appended after those from base, so base fields always come
             // first in the list.
             List<Fdef> fields = base.getAllFields();
-            fields.Add(new Fdef("guid", PrimitiveType.TString, 3184265, false, false));
-            fields.Add(new Fdef("url", PrimitiveType.TString, 116079, false, false));
+            fields.Add(new Fdef("guid", PrimitiveType.STRING, 3184265, false, false));
+            fields.Add(new Fdef("url", PrimitiveType.STRING, 116079, false, false));
             return fields;
         }
 
@@ -219,9 +219,9 @@ namespace IdxMetadataMsg {
                 return new ProtoContract();
             case XmlManagedMsg.AttributeEnum.ProtoClass:
                 return new ProtoClass(1709356345);
-            case XmlManagedMsg.AttributeEnum.XmlSerializable:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case XmlManagedMsg.AttributeEnum.XmlRoot:
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                 return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_SharePointLookupInfo") { Namespace="", IsNullable=false };
             }
             return null;

@@ -173,7 +173,7 @@ namespace IdxMetadataMsg
                     switch (fieldId)
                     {
                         case 6260243:
-                            return new Fdef("isDefaultDrive", PrimitiveType.BOOL, 6260243, false, false);
+                            return new Fdef("isDefaultDrive", PrimitiveType.BOOLEAN, 6260243, false, false);
                     }
                     break;
             }
@@ -186,7 +186,7 @@ namespace IdxMetadataMsg
         public override List<Fdef> getAllFields()
         {
             var ret = base.getAllFields();
-            ret.Add(new Fdef("isDefaultDrive", PrimitiveType.BOOL, 6260243, false, false));
+            ret.Add(new Fdef("isDefaultDrive", PrimitiveType.BOOLEAN, 6260243, false, false));
             return ret;
         }
 
@@ -203,9 +203,9 @@ namespace IdxMetadataMsg
                         case 6260243:
                             switch (attributeName)
                             {
-                                case AttributeEnum.FdefXmlAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.FdefProtoMember:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(6260243);
                             }
                             // Any attribute kind other than these two yields null for this field,
@@ -225,13 +225,13 @@ namespace IdxMetadataMsg
             // Must mirror the class attributes; 1695717214 is also the Cdef id in getClassDef.
             switch (attributeName)
             {
-                case AttributeEnum.ClassProtoContract:
+                case AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case AttributeEnum.ClassProtoClass:
+                case AttributeEnum.ProtoClass:
                     return new ProtoClass(1695717214);
-                case AttributeEnum.ClassSerializable:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.ClassXmlRoot:
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_TeamsDriveData") { Namespace = "", IsNullable = false };
             }
             return null;

@@ -414,9 +414,9 @@ namespace IdxMetadataMsg
                         case 583621:
                             switch (attributeName)
                             {
-                                case AttributeEnum.FdefXmlAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.FdefProtoMember:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(583621);
                             }
                             // For a known field, any attribute kind other than these two yields
@@ -430,18 +430,18 @@ namespace IdxMetadataMsg
                         case 9563672:
                             switch (attributeName)
                             {
-                                case AttributeEnum.FdefXmlAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.FdefProtoMember:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(9563672);
                             }
                             return null;
                         case 3665932:
                             switch (attributeName)
                             {
-                                case AttributeEnum.FdefXmlAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.FdefProtoMember:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3665932);
                             }
                             return null;
@@ -453,9 +453,9 @@ namespace IdxMetadataMsg
                         case 14909653:
                             switch (attributeName)
                             {
-                                case AttributeEnum.FdefXmlAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.FdefProtoMember:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(14909653);
                             }
                             return null;
@@ -467,9 +467,9 @@ namespace IdxMetadataMsg
                         case 785524:
                             switch (attributeName)
                             {
-                                case AttributeEnum.FdefXmlAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.FdefProtoMember:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(785524);
                             }
                             return null;
@@ -488,13 +488,13 @@ namespace IdxMetadataMsg
             // passed to Cdef in getClassDef.
             switch (attributeName)
             {
-                case AttributeEnum.ClassProtoContract:
+                case AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case AttributeEnum.ClassProtoClass:
+                case AttributeEnum.ProtoClass:
                     return new ProtoClass(1710406185);
-                case AttributeEnum.ClassSerializable:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.ClassXmlRoot:
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_TeamsPlanData") { Namespace = "", IsNullable = false };
             }
             return null;

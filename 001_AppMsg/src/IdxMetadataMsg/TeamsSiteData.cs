@@ -204,9 +204,9 @@ namespace IdxMetadataMsg
                         case 9641126:
                             switch (attributeName)
                             {
-                                case AttributeEnum.FdefXmlAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.FdefProtoMember:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(9641126);
                             }
                             // Any attribute kind other than these two yields null for this field,
@@ -226,13 +226,13 @@ namespace IdxMetadataMsg
             // Must mirror the class attributes; 1708183367 is also the Cdef id in getClassDef.
             switch (attributeName)
             {
-                case AttributeEnum.ClassProtoContract:
+                case AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case AttributeEnum.ClassProtoClass:
+                case AttributeEnum.ProtoClass:
                     return new ProtoClass(1708183367);
-                case AttributeEnum.ClassSerializable:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.ClassXmlRoot:
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_TeamsSiteData") { Namespace = "", IsNullable = false };
             }
             return null;

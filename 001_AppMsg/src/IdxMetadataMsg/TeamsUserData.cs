@@ -205,9 +205,9 @@ namespace IdxMetadataMsg
                         case 9850024:
                             switch (attributeName)
                             {
-                                case AttributeEnum.FdefXmlAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case AttributeEnum.FdefProtoMember:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(9850024);
                             }
                             // Any attribute kind other than these two yields null for this field,
@@ -227,13 +227,13 @@ namespace IdxMetadataMsg
             // Must mirror the class attributes; 1706031563 is also the Cdef id in getClassDef.
             switch (attributeName)
             {
-                case AttributeEnum.ClassProtoContract:
+                case AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case AttributeEnum.ClassProtoClass:
+                case AttributeEnum.ProtoClass:
                     return new ProtoClass(1706031563);
-                case AttributeEnum.ClassSerializable:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.ClassXmlRoot:
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_TeamsUserData") { Namespace = "", IsNullable = false };
             }
             return null;
