@@ -32,7 +32,7 @@ namespace ExchangeVirtualAgentMsg
         
         private long syncEndTimeField;
         
-        private OperationStatus statusField;
+        private GoogleWorkspaceMsg.OperationStatus statusField;
         
         /// <summary>
         /// Assigning any value, 0 included, marks the field as set. The same id, 14713921, appears
@@ -126,7 +126,7 @@ namespace ExchangeVirtualAgentMsg
         /// argument set to true, unlike the long fields.
         /// </summary>
         [XmlAttributeAttribute(), ProtoMember(13488114)]
-        public OperationStatus status
+        public GoogleWorkspaceMsg.OperationStatus status
         {
             get
             {
@@ -181,7 +181,7 @@ namespace ExchangeVirtualAgentMsg
                             break;
                       case 4: 
                             switch(fieldId) {
-                                case 13488114: fieldValue = (OperationStatus)status;
+                                case 13488114: fieldValue = (GoogleWorkspaceMsg.OperationStatus)status;
                                       return statusFieldSpecified;
                             }
                             break;
@@ -217,7 +217,7 @@ namespace ExchangeVirtualAgentMsg
                             break;
                       case 4: 
                             switch(fieldId) {
-                                case 13488114: status  = (OperationStatus)fieldValue;
+                                case 13488114: status  = (GoogleWorkspaceMsg.OperationStatus)fieldValue;
                                       return;
                             }
                             break;
@@ -315,7 +315,7 @@ namespace ExchangeVirtualAgentMsg
                       case 4: 
                             switch(fieldId) {
                                 case  13488114:
-                                      return new Fdef("status", PrimitiveType.PtEnum, 13488114, false, true);
+                                      return new Fdef("status", PrimitiveType.ENUM, 13488114, false, true);
                             }
                             break;
                       default:
@@ -334,7 +334,7 @@ namespace ExchangeVirtualAgentMsg
                 rList.Add( new Fdef("syncProcessTime", PrimitiveType.PtInt64, 14713921, false, false));
                 rList.Add( new Fdef("syncStartTime", PrimitiveType.PtInt64, 413172, false, false));
                 rList.Add( new Fdef("syncEndTime", PrimitiveType.PtInt64, 5952301, false, false));
-                rList.Add( new Fdef("status", PrimitiveType.PtEnum, 13488114, false, true));
+                rList.Add( new Fdef("status", PrimitiveType.ENUM, 13488114, false, true));
                 return rList; 
         }
 
@@ -350,7 +350,7 @@ namespace ExchangeVirtualAgentMsg
                             switch(fieldId) {
                                 case 14713921:
                                       switch(attributeName) {
-                                            case AttributeEnum.xmlAttribute:
+                                            case AttributeEnum.XmlAttribute:
                                                   return new XmlAttributeAttribute();
                                             case AttributeEnum.ProtoMember:
                                                   return new ProtoMember(14713921);
@@ -360,7 +360,7 @@ namespace ExchangeVirtualAgentMsg
                                       
                                 case 5952301:
                                       switch(attributeName) {
-                                            case AttributeEnum.xmlAttribute:
+                                            case AttributeEnum.XmlAttribute:
                                                   return new XmlAttributeAttribute();
                                             case AttributeEnum.ProtoMember:
                                                   return new ProtoMember(5952301);
@@ -374,7 +374,7 @@ namespace ExchangeVirtualAgentMsg
                             switch(fieldId) {
                                 case 413172:
                                       switch(attributeName) {
-                                            case AttributeEnum.xmlAttribute:
+                                            case AttributeEnum.XmlAttribute:
                                                   return new XmlAttributeAttribute();
                                             case AttributeEnum.ProtoMember:
                                                   return new ProtoMember(413172);
@@ -388,7 +388,7 @@ namespace ExchangeVirtualAgentMsg
                             switch(fieldId) {
                                 case 13488114:
                                       switch(attributeName) {
-                                            case AttributeEnum.xmlAttribute:
+                                            case AttributeEnum.XmlAttribute:
                                                   return new XmlAttributeAttribute();
                                             case AttributeEnum.ProtoMember:
                                                   return new ProtoMember(13488114);
@@ -416,7 +416,7 @@ namespace ExchangeVirtualAgentMsg
                             return new ProtoClass(1838827797);
                       case AttributeEnum.Serializable:
                             return new SerializableAttribute();
-                      case AttributeEnum.XmlRoot:
+                      case AttributeEnum.XmlRootAttribute:
                             return new XmlRootAttribute("ExchangeVirtualAgent_IdxSyncResult") {
                                     Namespace="", 
                                     IsNullable=false
@@ -813,9 +813,9 @@ namespace ExchangeVirtualAgentMsg
                       case 1: 
                             switch(fieldId) {
                                 case  5097501:
-                                    return new Fdef("result", PrimitiveType.PtClass, 5097501, false, false);
+                                    return new Fdef("result", PrimitiveType.MESSAGE, 5097501, false, false);
                                 case  5212281:
-                                    return new Fdef("indexingGuid", PrimitiveType.PtString, 5212281, false, false);
+                                    return new Fdef("indexingGuid", PrimitiveType.STRING, 5212281, false, false);
                             }
                             break;
                       case 3: 
@@ -833,7 +833,7 @@ namespace ExchangeVirtualAgentMsg
                       case 9: 
                             switch(fieldId) {
                                 case  13230499:
-                                    return new Fdef("lastSyncStatus", PrimitiveType.PtBool, 13230499, false, false);
+                                    return new Fdef("lastSyncStatus", PrimitiveType.BOOLEAN, 13230499, false, false);
                             }
                             break;
                       default:
@@ -851,10 +851,10 @@ namespace ExchangeVirtualAgentMsg
                 System.Collections.Generic.List<Fdef> rList = base.getAllFields(); 
                 rList.Add( new Fdef("totalSyncCount", PrimitiveType.PtInt64, 13721680, false, false));
                 rList.Add( new Fdef("totalItemSyncCount", PrimitiveType.PtInt64, 4840573, false, false));
-                rList.Add( new Fdef("indexingGuid", PrimitiveType.PtString, 5212281, false, false));
+                rList.Add( new Fdef("indexingGuid", PrimitiveType.STRING, 5212281, false, false));
                 rList.Add( new Fdef("totalFolderSyncCount", PrimitiveType.PtInt64, 5913218, false, false));
-                rList.Add( new Fdef("lastSyncStatus", PrimitiveType.PtBool, 13230499, false, false));
-                rList.Add( new Fdef("result", PrimitiveType.PtClass, 5097501, false, false));
+                rList.Add( new Fdef("lastSyncStatus", PrimitiveType.BOOLEAN, 13230499, false, false));
+                rList.Add( new Fdef("result", PrimitiveType.MESSAGE, 5097501, false, false));
                 return rList; 
         }
 
@@ -871,7 +871,7 @@ namespace ExchangeVirtualAgentMsg
                             switch(fieldId) {
                                     case 13721680:
                                           switch(attributeName) {
-                                                case AttributeEnum.xmlAttribute:
+                                                case AttributeEnum.XmlAttribute:
                                                       return new XmlAttributeAttribute();
                                                 case AttributeEnum.ProtoMember:
                                                       return new ProtoMember(13721680);
@@ -885,7 +885,7 @@ namespace ExchangeVirtualAgentMsg
                             switch(fieldId) {
                                     case 5097501:
                                           switch(attributeName) {
-                                                    case AttributeEnum.xmlElement:
+                                                    case AttributeEnum.XmlElement:
                                                           return new XmlElementAttribute() {
                                                                   Form=System.Xml.Schema.XmlSchemaForm.Unqualified
                                                           };
@@ -896,7 +896,7 @@ namespace ExchangeVirtualAgentMsg
                                           }
                                     case 5212281:
                                           switch(attributeName) {
-                                                case AttributeEnum.xmlAttribute:
+                                                case AttributeEnum.XmlAttribute:
                                                       return new XmlAttributeAttribute();
                                                 case AttributeEnum.ProtoMember:
                                                       return new ProtoMember(5212281);
@@ -910,7 +910,7 @@ namespace ExchangeVirtualAgentMsg
                             switch(fieldId) {
                                     case 4840573:
                                           switch(attributeName) {
-                                                case AttributeEnum.xmlAttribute:
+                                                case AttributeEnum.XmlAttribute:
                                                       return new XmlAttributeAttribute();
                                                 case AttributeEnum.ProtoMember:
                                                       return new ProtoMember(4840573);
@@ -924,7 +924,7 @@ namespace ExchangeVirtualAgentMsg
                             switch(fieldId) {
                                     case 5913218:
                                           switch(attributeName) {
-                                                case AttributeEnum.xmlAttribute:
+                                                case AttributeEnum.XmlAttribute:
                                                       return new XmlAttributeAttribute();
                                                 case AttributeEnum.ProtoMember:
                                                       return new ProtoMember(5913218);
@@ -938,7 +938,7 @@ namespace ExchangeVirtualAgentMsg
                             switch(fieldId) {
                                     case 13230499:
                                           switch(attributeName) {
-                                                case AttributeEnum.xmlAttribute:
+                                                case AttributeEnum.XmlAttribute:
                                                       return new XmlAttributeAttribute();
                                                 case AttributeEnum.ProtoMember:
                                                       return new ProtoMember(13230499);
@@ -966,7 +966,7 @@ namespace ExchangeVirtualAgentMsg
                             return new ProtoClass(1840137383);
                       case AttributeEnum.Serializable:
                             return new SerializableAttribute();
-                      case AttributeEnum.XmlRoot:
+                      case AttributeEnum.XmlRootAttribute:
                             return new XmlRootAttribute("ExchangeVirtualAgent_IdxSyncStats") {
                                     Namespace="", 
                                     IsNullable=false

@@ -215,11 +215,11 @@ namespace GoogleWorkspaceMsg
             switch (fieldId)
             {
                  case 12495150:
-                     return new Fdef("EndOffset", XmlManagedMsg.PrimitiveType.INT64, 12495150, false, false);
+                     return new Fdef("EndOffset", XmlManagedMsg.PrimitiveType.PtInt64, 12495150, false, false);
                  case 2420395:
                      return new Fdef("Name", XmlManagedMsg.PrimitiveType.STRING, 2420395, false, false);
                  case 10244275:
-                     return new Fdef("Offset", XmlManagedMsg.PrimitiveType.INT64, 10244275, false, false);
+                     return new Fdef("Offset", XmlManagedMsg.PrimitiveType.PtInt64, 10244275, false, false);
                  default: return base.getFieldDef(fieldId);
             }
         }
@@ -230,9 +230,9 @@ namespace GoogleWorkspaceMsg
         public override List<Fdef> getAllFields(){
             // Inherited fields come first, then these in declaration order.
             List<Fdef> fields=base.getAllFields(); 
-            fields.Add(new Fdef("EndOffset", XmlManagedMsg.PrimitiveType.INT64, 12495150, false, false)); 
+            fields.Add(new Fdef("EndOffset", XmlManagedMsg.PrimitiveType.PtInt64, 12495150, false, false)); 
             fields.Add(new Fdef("Name", XmlManagedMsg.PrimitiveType.STRING, 2420395, false, false)); 
-            fields.Add(new Fdef("Offset", XmlManagedMsg.PrimitiveType.INT64, 10244275, false, false)); 
+            fields.Add(new Fdef("Offset", XmlManagedMsg.PrimitiveType.PtInt64, 10244275, false, false)); 
             return fields;
         }        
 
@@ -282,7 +282,7 @@ namespace GoogleWorkspaceMsg
 
              	 // This must mirror the XmlRoot on the class, so generic processing and
              	 // XmlSerializer agree on the element name.
-             	 case AttributeEnum.XmlRoot:	return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_AttachmentOffsetInfo") {Namespace = "", IsNullable = false};
+             	 case AttributeEnum.XmlRootAttribute:	return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_AttachmentOffsetInfo") {Namespace = "", IsNullable = false};
                  
                  default: return null;
              }

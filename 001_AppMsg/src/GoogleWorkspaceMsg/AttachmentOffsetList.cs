@@ -208,7 +208,7 @@ namespace GoogleWorkspaceMsg
                  
                  case AttributeEnum.Serializable: return new System.SerializableAttribute();
 
-             	 case AttributeEnum.XmlRoot:	return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_AttachmentOffsetList") {Namespace = "", IsNullable = false};
+             	 case AttributeEnum.XmlRootAttribute:	return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_AttachmentOffsetList") {Namespace = "", IsNullable = false};
                  
                  default: return null;
              }

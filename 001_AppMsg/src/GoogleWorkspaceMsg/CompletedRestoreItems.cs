@@ -222,10 +222,10 @@ namespace GoogleWorkspaceMsg
                         case 4588629:                           
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("CompletedItems") 
                         { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case AttributeEnum.ListAttribute:
+                                case AttributeEnum.List:
                                     return new ListAttribute("String");
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(4588629);
@@ -251,7 +251,7 @@ namespace GoogleWorkspaceMsg
                     return new ProtoContract();
                 case AttributeEnum.ProtoClass:
                     return new ProtoClass(2042826653);
-                case AttributeEnum.SerializableAttribute:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_CompletedRestoreItems") 

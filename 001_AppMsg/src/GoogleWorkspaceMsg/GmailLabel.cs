@@ -122,10 +122,10 @@ namespace GoogleWorkspaceMsg
 			switch (fieldId % 10)
 			{
 				case 5:
-					if (fieldId == 3355) { return new Fdef("id", PrimitiveType.kProtoStr, 3355, false, false); }
+					if (fieldId == 3355) { return new Fdef("id", PrimitiveType.STRING, 3355, false, false); }
 					break;
 				case 7:
-					if (fieldId == 3373707) { return new Fdef("name", PrimitiveType.kProtoStr, 3373707, false, false); }
+					if (fieldId == 3373707) { return new Fdef("name", PrimitiveType.STRING, 3373707, false, false); }
 					break;
 			}
 			return base.getFieldDef(fieldId);
@@ -135,8 +135,8 @@ namespace GoogleWorkspaceMsg
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fdefs = base.getAllFields();
-			fdefs.Add(new Fdef("name", PrimitiveType.kProtoStr, 3373707,  false, false));
-			fdefs.Add(new Fdef("id", PrimitiveType.kProtoStr, 3355,  false, false));
+			fdefs.Add(new Fdef("name", PrimitiveType.STRING, 3373707,  false, false));
+			fdefs.Add(new Fdef("id", PrimitiveType.STRING, 3355,  false, false));
 			return fdefs;
 		}
 
@@ -145,10 +145,10 @@ namespace GoogleWorkspaceMsg
 			switch (fieldId % 10)
 			{
 				case 5:
-					if (fieldId == 3355) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(3355); default: return null; }; }
+					if (fieldId == 3355) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(3355); default: return null; }; }
 					break;
 				case 7:
-					if (fieldId == 3373707) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(3373707); default: return null; }; }
+					if (fieldId == 3373707) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(3373707); default: return null; }; }
 					break;
 			}
 			return base.getFieldAttribute(fieldId, attributeName);
@@ -157,10 +157,10 @@ namespace GoogleWorkspaceMsg
 		{
 			switch (attributeName)
 			{
-				case AttributeEnum.kProtoContract: return new ProtoContract();
-				case AttributeEnum.kProtoClassId: return new ProtoClass(2045371158);
-				case AttributeEnum.kXmlRoot: return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_GmailLabel") { Namespace = "", IsNullable = false };
-				case AttributeEnum.kSerializable: return new System.SerializableAttribute();
+				case AttributeEnum.ProtoContract: return new ProtoContract();
+				case AttributeEnum.ProtoClass: return new ProtoClass(2045371158);
+				case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_GmailLabel") { Namespace = "", IsNullable = false };
+				case AttributeEnum.Serializable: return new System.SerializableAttribute();
 			}
 			return null;
 		}

@@ -147,7 +147,7 @@ using System.Collections.Generic; namespace GoogleWorkspaceMsg { [System.Seriali
                 if ((fieldId == 6929478)) {
                     // fileOrFolders
                     // returns the fdef of the current field
-                    return new XmlManagedMsg.Fdef("fileOrFolders", XmlManagedMsg.PrimitiveType.PMessage, 6929478, true, false);
+                    return new XmlManagedMsg.Fdef("fileOrFolders", XmlManagedMsg.PrimitiveType.MESSAGE, 6929478, true, false);
                 }
                 break;
         }
@@ -157,7 +157,7 @@ using System.Collections.Generic; namespace GoogleWorkspaceMsg { [System.Seriali
         // Base fields come first, then this class's own. The list built by the base is extended
         // and returned.
         List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-        fieldList.Add(new XmlManagedMsg.Fdef("fileOrFolders", XmlManagedMsg.PrimitiveType.PMessage, 6929478, true, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("fileOrFolders", XmlManagedMsg.PrimitiveType.MESSAGE, 6929478, true, false));
         return (fieldList);
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -202,7 +202,7 @@ using System.Collections.Generic; namespace GoogleWorkspaceMsg { [System.Seriali
             case XmlManagedMsg.AttributeEnum.Serializable: {
                 return new System.SerializableAttribute();
             }
-            case XmlManagedMsg.AttributeEnum.XmlRoot: {
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
                 return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_GDriveCreateFileOrFolderReq"){ Namespace="", IsNullable=false };
             }
         }
@@ -333,7 +333,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
                 if ((fieldId == 11119486)) {
                     // restoreResp
                     // returns the fdef of the current field
-                    return new XmlManagedMsg.Fdef("restoreResp", XmlManagedMsg.PrimitiveType.PMessage, 11119486, true, false);
+                    return new XmlManagedMsg.Fdef("restoreResp", XmlManagedMsg.PrimitiveType.MESSAGE, 11119486, true, false);
                 }
                 break;
         }
@@ -341,7 +341,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
     }
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-        fieldList.Add(new XmlManagedMsg.Fdef("restoreResp", XmlManagedMsg.PrimitiveType.PMessage, 11119486, true, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("restoreResp", XmlManagedMsg.PrimitiveType.MESSAGE, 11119486, true, false));
         return (fieldList);
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -381,7 +381,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
             case XmlManagedMsg.AttributeEnum.Serializable: {
                 return new System.SerializableAttribute();
             }
-            case XmlManagedMsg.AttributeEnum.XmlRoot: {
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
                 return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_GDriveBatchRestoreResponse"){ Namespace="", IsNullable=false };
             }
         }
@@ -590,7 +590,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
                 if ((fieldId == 4049627)) {
                     // newId
                     // returns the fdef of the current field
-                    return new XmlManagedMsg.Fdef("newId", XmlManagedMsg.PrimitiveType.PString, 4049627, false, false);
+                    return new XmlManagedMsg.Fdef("newId", XmlManagedMsg.PrimitiveType.STRING, 4049627, false, false);
                 }
                 break;
             case 2:
@@ -598,7 +598,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
                 if ((fieldId == 5768962)) {
                     // failReason
                     // returns the fdef of the current field
-                    return new XmlManagedMsg.Fdef("failReason", XmlManagedMsg.PrimitiveType.PString, 5768962, false, false);
+                    return new XmlManagedMsg.Fdef("failReason", XmlManagedMsg.PrimitiveType.STRING, 5768962, false, false);
                 }
                 break;
             // status is the only field in these classes whose Fdef uses PEnum with a true fifth
@@ -608,7 +608,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
                 if ((fieldId == 13488114)) {
                     // status
                     // returns the fdef of the current field
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PEnum, 13488114, false, true);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true);
                 }
                 break;
         }
@@ -616,9 +616,9 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
     }
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-        fieldList.Add(new XmlManagedMsg.Fdef("newId", XmlManagedMsg.PrimitiveType.PString, 4049627, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("failReason", XmlManagedMsg.PrimitiveType.PString, 5768962, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PEnum, 13488114, false, true));
+        fieldList.Add(new XmlManagedMsg.Fdef("newId", XmlManagedMsg.PrimitiveType.STRING, 4049627, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("failReason", XmlManagedMsg.PrimitiveType.STRING, 5768962, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true));
         return (fieldList);
     }
     /// <summary>
@@ -689,7 +689,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
             case XmlManagedMsg.AttributeEnum.Serializable: {
                 return new System.SerializableAttribute();
             }
-            case XmlManagedMsg.AttributeEnum.XmlRoot: {
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
                 return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_GDriveRestoreResp"){ Namespace="", IsNullable=false };
             }
         }
@@ -896,7 +896,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
                 if ((fieldId == 15623710)) {
                     // permissionMetadata
                     // returns the fdef of the current field
-                    return new XmlManagedMsg.Fdef("permissionMetadata", XmlManagedMsg.PrimitiveType.PString, 15623710, false, false);
+                    return new XmlManagedMsg.Fdef("permissionMetadata", XmlManagedMsg.PrimitiveType.STRING, 15623710, false, false);
                 }
                 break;
             case 8:
@@ -904,7 +904,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
                 if ((fieldId == 9047608)) {
                     // isFolder
                     // returns the fdef of the current field
-                    return new XmlManagedMsg.Fdef("isFolder", XmlManagedMsg.PrimitiveType.PBool, 9047608, false, false);
+                    return new XmlManagedMsg.Fdef("isFolder", XmlManagedMsg.PrimitiveType.BOOLEAN, 9047608, false, false);
                 }
                 break;
             case 9:
@@ -912,7 +912,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
                 if ((fieldId == 561079)) {
                     // fileId
                     // returns the fdef of the current field
-                    return new XmlManagedMsg.Fdef("fileId", XmlManagedMsg.PrimitiveType.PString, 561079, false, false);
+                    return new XmlManagedMsg.Fdef("fileId", XmlManagedMsg.PrimitiveType.STRING, 561079, false, false);
                 }
                 break;
         }
@@ -920,9 +920,9 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
     }
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-        fieldList.Add(new XmlManagedMsg.Fdef("permissionMetadata", XmlManagedMsg.PrimitiveType.PString, 15623710, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("isFolder", XmlManagedMsg.PrimitiveType.PBool, 9047608, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("fileId", XmlManagedMsg.PrimitiveType.PString, 561079, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("permissionMetadata", XmlManagedMsg.PrimitiveType.STRING, 15623710, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("isFolder", XmlManagedMsg.PrimitiveType.BOOLEAN, 9047608, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("fileId", XmlManagedMsg.PrimitiveType.STRING, 561079, false, false));
         return (fieldList);
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -989,7 +989,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
             case XmlManagedMsg.AttributeEnum.Serializable: {
                 return new System.SerializableAttribute();
             }
-            case XmlManagedMsg.AttributeEnum.XmlRoot: {
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
                 return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_GDrivePermissionRestoreReq"){ Namespace="", IsNullable=false };
             }
         }
@@ -1126,7 +1126,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
                 if ((fieldId == 7949759)) {
                     // permissionRestore
                     // returns the fdef of the current field
-                    return new XmlManagedMsg.Fdef("permissionRestore", XmlManagedMsg.PrimitiveType.PMessage, 7949759, true, false);
+                    return new XmlManagedMsg.Fdef("permissionRestore", XmlManagedMsg.PrimitiveType.MESSAGE, 7949759, true, false);
                 }
                 break;
         }
@@ -1135,7 +1135,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
         // This Fdef must stay identical to the one returned by getFieldDef for 7949759.
-        fieldList.Add(new XmlManagedMsg.Fdef("permissionRestore", XmlManagedMsg.PrimitiveType.PMessage, 7949759, true, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("permissionRestore", XmlManagedMsg.PrimitiveType.MESSAGE, 7949759, true, false));
         return (fieldList);
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -1175,7 +1175,7 @@ namespace GoogleWorkspaceMsg { [System.Serializable()] [XmlManagedMsg.ProtoContr
             case XmlManagedMsg.AttributeEnum.Serializable: {
                 return new System.SerializableAttribute();
             }
-            case XmlManagedMsg.AttributeEnum.XmlRoot: {
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute: {
                 return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_GDriveBatchRestorePermissionReq"){ Namespace="", IsNullable=false };
             }
         }

@@ -208,7 +208,7 @@ namespace GoogleWorkspaceMsg
                     switch (fieldId)
                     {
                         case 3656484:
-                            return new Fdef("labelIds", PrimitiveType.OBJECT, 3656484, true, false);
+                            return new Fdef("labelIds", PrimitiveType.MESSAGE, 3656484, true, false);
                     }
                     break;
                 #endregion
@@ -225,7 +225,7 @@ namespace GoogleWorkspaceMsg
         {
              List<Fdef> fields = base.getAllFields();
             
-            fields.Add(new Fdef("labelIds", PrimitiveType.OBJECT, 3656484, true, false));
+            fields.Add(new Fdef("labelIds", PrimitiveType.MESSAGE, 3656484, true, false));
              
             return fields; 
         }
@@ -277,7 +277,7 @@ namespace GoogleWorkspaceMsg
                     return  new ProtoClass(2033527186); 
                 case AttributeEnum.Serializable:
                     return  new SerializableAttribute() ;
-                case AttributeEnum.XmlRoot:
+                case AttributeEnum.XmlRootAttribute:
                     return  new XmlRootAttribute("GoogleWorkspace_LabelList") { Namespace = "", IsNullable = false } ;
             }
             return null;
@@ -996,7 +996,7 @@ namespace GoogleWorkspaceMsg
                         case 13912633:
                             return new Fdef("labelsIds", PrimitiveType.STRING, 13912633, true, false);
                         case 10803273:
-                            return new Fdef("sizeEstimate", PrimitiveType.INT, 10803273, false, false);
+                            return new Fdef("sizeEstimate", PrimitiveType.INT32, 10803273, false, false);
                         case 14007493:
                             return new Fdef("threadId", PrimitiveType.STRING, 14007493, false, false);
                         case 14227663:
@@ -1018,7 +1018,7 @@ namespace GoogleWorkspaceMsg
                     switch (fieldId)
                     {
                         case 3441675:
-                            return new Fdef("internalDate", PrimitiveType.LONG, 3441675, false, false);
+                            return new Fdef("internalDate", PrimitiveType.PtInt64, 3441675, false, false);
                     }
                     break;
                 #endregion
@@ -1027,11 +1027,11 @@ namespace GoogleWorkspaceMsg
                     switch (fieldId)
                     {
                         case 97346:
-                            return new Fdef("bcc", PrimitiveType.OBJECT, 97346, false, false);
+                            return new Fdef("bcc", PrimitiveType.MESSAGE, 97346, false, false);
                         case 12175346:
                             return new Fdef("rawData", PrimitiveType.STRING, 12175346, false, false);
                         case 3151786:
-                            return new Fdef("from", PrimitiveType.OBJECT, 3151786, false, false);
+                            return new Fdef("from", PrimitiveType.MESSAGE, 3151786, false, false);
                     }
                     break;
                 #endregion
@@ -1040,7 +1040,7 @@ namespace GoogleWorkspaceMsg
                     switch (fieldId)
                     {
                         case 3707:
-                            return new Fdef("to", PrimitiveType.OBJECT, 3707, false, false);
+                            return new Fdef("to", PrimitiveType.MESSAGE, 3707, false, false);
                     }
                     break;
                 #endregion
@@ -1049,7 +1049,7 @@ namespace GoogleWorkspaceMsg
                     switch (fieldId)
                     {
                         case 3168:
-                            return new Fdef("cc", PrimitiveType.OBJECT, 3168, false, false);
+                            return new Fdef("cc", PrimitiveType.MESSAGE, 3168, false, false);
                         case 2827138:
                             return new Fdef("messageId", PrimitiveType.STRING, 2827138, false, false);
                     }
@@ -1081,15 +1081,15 @@ namespace GoogleWorkspaceMsg
             fields.Add(new Fdef("subject", PrimitiveType.STRING, 11162924, false, false));
             fields.Add(new Fdef("messageId", PrimitiveType.STRING, 2827138, false, false));
             fields.Add(new Fdef("rawData", PrimitiveType.STRING, 12175346, false, false));
-            fields.Add(new Fdef("sizeEstimate", PrimitiveType.INT, 10803273, false, false));
+            fields.Add(new Fdef("sizeEstimate", PrimitiveType.INT32, 10803273, false, false));
             fields.Add(new Fdef("threadId", PrimitiveType.STRING, 14007493, false, false));
             fields.Add(new Fdef("historyId", PrimitiveType.STRING, 14227663, false, false));
-            fields.Add(new Fdef("internalDate", PrimitiveType.LONG, 3441675, false, false));
-            fields.Add(new Fdef("cc", PrimitiveType.OBJECT, 3168, false, false));
-            fields.Add(new Fdef("bcc", PrimitiveType.OBJECT, 97346, false, false));
+            fields.Add(new Fdef("internalDate", PrimitiveType.PtInt64, 3441675, false, false));
+            fields.Add(new Fdef("cc", PrimitiveType.MESSAGE, 3168, false, false));
+            fields.Add(new Fdef("bcc", PrimitiveType.MESSAGE, 97346, false, false));
             fields.Add(new Fdef("labelsIds", PrimitiveType.STRING, 13912633, true, false));
-            fields.Add(new Fdef("from", PrimitiveType.OBJECT, 3151786, false, false));
-            fields.Add(new Fdef("to", PrimitiveType.OBJECT, 3707, false, false));
+            fields.Add(new Fdef("from", PrimitiveType.MESSAGE, 3151786, false, false));
+            fields.Add(new Fdef("to", PrimitiveType.MESSAGE, 3707, false, false));
              
             return fields; 
         }
@@ -1291,7 +1291,7 @@ namespace GoogleWorkspaceMsg
                     return  new ProtoClass(2041373609); 
                 case AttributeEnum.Serializable:
                     return  new SerializableAttribute() ;
-                case AttributeEnum.XmlRoot:
+                case AttributeEnum.XmlRootAttribute:
                     return  new XmlRootAttribute("GoogleWorkspace_GmailMessage") { Namespace = "", IsNullable = false } ;
             }
             return null;

@@ -429,7 +429,7 @@ namespace GoogleWorkspaceMsg
                         case 16642522:                           
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlAttributeAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(16642522);
@@ -446,10 +446,10 @@ namespace GoogleWorkspaceMsg
                         case 12298235:                           
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("AdditionalDetails") 
                         { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case AttributeEnum.ListAttribute:
+                                case AttributeEnum.List:
                                     return new ListAttribute("ExchangeVirtualAgentMsg.EVCNameValue");
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(12298235);
@@ -459,7 +459,7 @@ namespace GoogleWorkspaceMsg
                         case 16205085:                           
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlAttributeAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(16205085);
@@ -474,10 +474,10 @@ namespace GoogleWorkspaceMsg
                         case 11753778:                           
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("ProcessedItems") 
                         { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case AttributeEnum.ListAttribute:
+                                case AttributeEnum.List:
                                     return new ListAttribute("GoogleWorkspaceMsg.RestoreObject");
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(11753778);
@@ -501,7 +501,7 @@ namespace GoogleWorkspaceMsg
                     return new ProtoContract();
                 case AttributeEnum.ProtoClass:
                     return new ProtoClass(2035943059);
-                case AttributeEnum.SerializableAttribute:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("GoogleWorkspace_RestoreBatchStats") 

@@ -1,0 +1,7 @@
+namespace ExchangeVirtualAgentMsg
+{
+    /// <summary>One name/value detail (RestoreBatchStats.AdditionalDetails).</summary>
+    public class EVCNameValue : ProcessingInfoBase
+    {
+    }
+}
