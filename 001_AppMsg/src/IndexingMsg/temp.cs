@@ -318,7 +318,7 @@ namespace IndexingMsg {
                   return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.@uint64, 3334240, false, false);
                 }
                 if (fieldId == 3575610){
-                  return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.@enum, 3575610, false, true);
+                  return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true);
                 }
                 break;
               }
@@ -330,7 +330,7 @@ namespace IndexingMsg {
               }
             case 6:{
                 if (fieldId == 1432926){
-                  return new XmlManagedMsg.Fdef("bkpSetEntity", XmlManagedMsg.PrimitiveType.@msg, 1432926, false, false);
+                  return new XmlManagedMsg.Fdef("bkpSetEntity", XmlManagedMsg.PrimitiveType.MESSAGE, 1432926, false, false);
                 }
                 break;
               }
@@ -352,9 +352,9 @@ namespace IndexingMsg {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFieldsOut = base.getAllFields();
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.@uint64, 3334240, false, false));
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("metaDataSourceId", XmlManagedMsg.PrimitiveType.@uint64, 13593349, false, false));
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.@enum, 3575610, false, true));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true));
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.@uint64, 9146742, false, false));
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("bkpSetEntity", XmlManagedMsg.PrimitiveType.@msg, 1432926, false, false));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("bkpSetEntity", XmlManagedMsg.PrimitiveType.MESSAGE, 1432926, false, false));
           return getAllFieldsOut;
         }
 
@@ -367,10 +367,10 @@ namespace IndexingMsg {
             case 0:{
                 if (fieldId == 3334240){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:{
                       return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(3334240);
                     }
                   }
@@ -378,15 +378,15 @@ namespace IndexingMsg {
                 }
                 if (fieldId == 3575610){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:{
                       return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:{
+                    case XmlManagedMsg.AttributeEnum.DefaultValue:{
                       // This mirrors the DefaultValue on the type property and the field
                       // initializer. All three must name the same enum member.
                       return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = IdxDataSourceType.ARCHIVE };
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(3575610);
                     }
                   }
@@ -397,14 +397,14 @@ namespace IndexingMsg {
             case 2:{
                 if (fieldId == 9146742){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:{
                       return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:{
+                    case XmlManagedMsg.AttributeEnum.DefaultValue:{
                       // This mirrors the DefaultValue and the zero initializer on recoveryPointId.
                       return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = 0 };
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(9146742);
                     }
                   }
@@ -415,10 +415,10 @@ namespace IndexingMsg {
             case 6:{
                 if (fieldId == 1432926){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlElement:{
                       return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(1432926);
                     }
                   }
@@ -429,10 +429,10 @@ namespace IndexingMsg {
             case 9:{
                 if (fieldId == 13593349){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:{
                       return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(13593349);
                     }
                   }
@@ -450,13 +450,13 @@ namespace IndexingMsg {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
           switch (attributeName){
-            case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:{
+            case XmlManagedMsg.AttributeEnum.ProtoContract:{
               return new XmlManagedMsg.ProtoContract();
             }
-            case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:{
+            case XmlManagedMsg.AttributeEnum.ProtoClass:{
               return new XmlManagedMsg.ProtoClass(819702985);
             }
-            case XmlManagedMsg.AttributeEnum.SerializableAttribute:{
+            case XmlManagedMsg.AttributeEnum.Serializable:{
               return new System.SerializableAttribute();
             }
             case XmlManagedMsg.AttributeEnum.XmlRootAttribute:{
@@ -756,19 +756,19 @@ namespace IndexingMsg {
                 if (fieldId == 9146742){
                   // Declared as int32 to match the int property. The id is the same as the uint64
                   // field in SetDataSourceInfoReq.
-                  return new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.@int32, 9146742, false, false);
+                  return new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.INT32, 9146742, false, false);
                 }
                 break;
               }
             case 4:{
                 if (fieldId == 13488114){
-                  return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.@enum, 13488114, false, true);
+                  return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true);
                 }
                 break;
               }
             case 7:{
                 if (fieldId == 6829817){
-                  return new XmlManagedMsg.Fdef("rpSearchKey", XmlManagedMsg.PrimitiveType.@str, 6829817, false, false);
+                  return new XmlManagedMsg.Fdef("rpSearchKey", XmlManagedMsg.PrimitiveType.STRING, 6829817, false, false);
                 }
                 break;
               }
@@ -787,11 +787,11 @@ namespace IndexingMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
           System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFieldsOut = base.getAllFields();
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("rpSearchKey", XmlManagedMsg.PrimitiveType.@str, 6829817, false, false));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("rpSearchKey", XmlManagedMsg.PrimitiveType.STRING, 6829817, false, false));
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("totalJobCount", XmlManagedMsg.PrimitiveType.@uint64, 12799670, false, false));
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("pendingJobCount", XmlManagedMsg.PrimitiveType.@uint64, 2030089, false, false));
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.@int32, 9146742, false, false));
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.@enum, 13488114, false, true));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.INT32, 9146742, false, false));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true));
           return getAllFieldsOut;
         }
 
@@ -804,10 +804,10 @@ namespace IndexingMsg {
             case 0:{
                 if (fieldId == 12799670){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:{
                       return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(12799670);
                     }
                   }
@@ -818,10 +818,10 @@ namespace IndexingMsg {
             case 2:{
                 if (fieldId == 9146742){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:{
                       return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(9146742);
                     }
                   }
@@ -832,10 +832,10 @@ namespace IndexingMsg {
             case 4:{
                 if (fieldId == 13488114){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:{
                       return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(13488114);
                     }
                   }
@@ -846,10 +846,10 @@ namespace IndexingMsg {
             case 7:{
                 if (fieldId == 6829817){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:{
                       return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(6829817);
                     }
                   }
@@ -860,10 +860,10 @@ namespace IndexingMsg {
             case 9:{
                 if (fieldId == 2030089){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:{
                       return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(2030089);
                     }
                   }
@@ -877,13 +877,13 @@ namespace IndexingMsg {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
           switch (attributeName){
-            case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:{
+            case XmlManagedMsg.AttributeEnum.ProtoContract:{
               return new XmlManagedMsg.ProtoContract();
             }
-            case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:{
+            case XmlManagedMsg.AttributeEnum.ProtoClass:{
               return new XmlManagedMsg.ProtoClass(814583433);
             }
-            case XmlManagedMsg.AttributeEnum.SerializableAttribute:{
+            case XmlManagedMsg.AttributeEnum.Serializable:{
               return new System.SerializableAttribute();
             }
             case XmlManagedMsg.AttributeEnum.XmlRootAttribute:{
@@ -1111,7 +1111,7 @@ namespace IndexingMsg {
                 if (fieldId == 9094303){
                   // The fourth flag is true only for stats, the one list field here. It matches
                   // the ListAttribute naming MailboxStats as the element type.
-                  return new XmlManagedMsg.Fdef("stats", XmlManagedMsg.PrimitiveType.@msg, 9094303, true, false);
+                  return new XmlManagedMsg.Fdef("stats", XmlManagedMsg.PrimitiveType.MESSAGE, 9094303, true, false);
                 }
                 break;
               }
@@ -1129,7 +1129,7 @@ namespace IndexingMsg {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFieldsOut = base.getAllFields();
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.@uint64, 10794118, false, false));
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("collectionTime", XmlManagedMsg.PrimitiveType.@uint64, 8976011, false, false));
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("stats", XmlManagedMsg.PrimitiveType.@msg, 9094303, true, false));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("stats", XmlManagedMsg.PrimitiveType.MESSAGE, 9094303, true, false));
           return getAllFieldsOut;
         }
 
@@ -1138,10 +1138,10 @@ namespace IndexingMsg {
             case 1:{
                 if (fieldId == 8976011){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:{
                       return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(8976011);
                     }
                   }
@@ -1152,17 +1152,17 @@ namespace IndexingMsg {
             case 3:{
                 if (fieldId == 9094303){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlElement:{
                       // The element name "stats" is given explicitly and must match the name on
                       // the property attribute.
                       return new System.Xml.Serialization.XmlElementAttribute("stats") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
-                    case XmlManagedMsg.AttributeEnum.ListAttribute:{
+                    case XmlManagedMsg.AttributeEnum.List:{
                       // The element type name must be the fully qualified
                       // "IndexingMsg.MailboxStats", the same as on the property.
                       return new XmlManagedMsg.ListAttribute("IndexingMsg.MailboxStats");
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(9094303);
                     }
                   }
@@ -1173,10 +1173,10 @@ namespace IndexingMsg {
             case 8:{
                 if (fieldId == 10794118){
                   switch (attributeName){
-                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:{
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:{
                       return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:{
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:{
                       return new XmlManagedMsg.ProtoMember(10794118);
                     }
                   }
@@ -1190,13 +1190,13 @@ namespace IndexingMsg {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
           switch (attributeName){
-            case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:{
+            case XmlManagedMsg.AttributeEnum.ProtoContract:{
               return new XmlManagedMsg.ProtoContract();
             }
-            case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:{
+            case XmlManagedMsg.AttributeEnum.ProtoClass:{
               return new XmlManagedMsg.ProtoClass(821376578);
             }
-            case XmlManagedMsg.AttributeEnum.SerializableAttribute:{
+            case XmlManagedMsg.AttributeEnum.Serializable:{
               return new System.SerializableAttribute();
             }
             case XmlManagedMsg.AttributeEnum.XmlRootAttribute:{

@@ -1,0 +1,8 @@
+namespace IndexingMsg
+{
+    /// <summary>Kind of an index data source (SetDataSourceInfoReq.type).</summary>
+    public enum IdxDataSourceType
+    {
+        ARCHIVE
+    }
+}

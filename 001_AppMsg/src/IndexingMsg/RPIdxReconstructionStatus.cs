@@ -1,0 +1,7 @@
+namespace IndexingMsg
+{
+    /// <summary>Index reconstruction status of a recovery point (RPIdxReconstructionStatusReq.status).</summary>
+    public enum RPIdxReconstructionStatus
+    {
+    }
+}
