@@ -342,13 +342,13 @@ namespace CNSessionMsg
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
 		
-			case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
+			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
-			case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
+			case XmlManagedMsg.AttributeEnum.ProtoClass:
 				return new XmlManagedMsg.ProtoClass(155767453);
-			case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
+			case XmlManagedMsg.AttributeEnum.Serializable:
 				return new System.SerializableAttribute();
-			case XmlManagedMsg.AttributeEnum.XML_ROOT:
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 				return new System.Xml.Serialization.XmlRootAttribute("CNSession_ActiveMachineReq") {Namespace="", IsNullable=false};
  
  

@@ -383,28 +383,28 @@ namespace CNSessionMsg
 
 
 				case 1: { // 7411431, 7 chars -> <ServiceStatus> 
-					if (fieldId == 7411431) { return new XmlManagedMsg.Fdef("ServiceStatus", XmlManagedMsg.PrimitiveType.PM_STRING, 7411431, false, false); }
+					if (fieldId == 7411431) { return new XmlManagedMsg.Fdef("ServiceStatus", XmlManagedMsg.PrimitiveType.STRING, 7411431, false, false); }
                     break;
                 }
 
 
 				case 6: { // 13418436, 8 chars -> <testFailOver> 
-					if (fieldId == 13418436) { return new XmlManagedMsg.Fdef("testFailOver", XmlManagedMsg.PrimitiveType.PM_STRING, 13418436, false, false); }
+					if (fieldId == 13418436) { return new XmlManagedMsg.Fdef("testFailOver", XmlManagedMsg.PrimitiveType.STRING, 13418436, false, false); }
                     break;
                 }
 
 
 				case 7: { // 16227, 5 chars -> <nodeNo>
-					if (fieldId == 16227) { return new XmlManagedMsg.Fdef("nodeNo", XmlManagedMsg.PrimitiveType.PM_INT32, 16227, false, false); }
+					if (fieldId == 16227) { return new XmlManagedMsg.Fdef("nodeNo", XmlManagedMsg.PrimitiveType.INT32, 16227, false, false); }
 
 					// 8346737, 7 chars -> <isCSLocal> 
-					if (fieldId == 8346737) { return new XmlManagedMsg.Fdef("isCSLocal", XmlManagedMsg.PrimitiveType.PM_STRING, 8346737, false, false); }
+					if (fieldId == 8346737) { return new XmlManagedMsg.Fdef("isCSLocal", XmlManagedMsg.PrimitiveType.STRING, 8346737, false, false); }
                     break;
                 }
 
 
 				case 9: { // 15344169, 8 chars -> <ActiveNodeNo> 
-					if (fieldId == 15344169) { return new XmlManagedMsg.Fdef("ActiveNodeNo", XmlManagedMsg.PrimitiveType.PM_STRING, 15344169, false, false); }
+					if (fieldId == 15344169) { return new XmlManagedMsg.Fdef("ActiveNodeNo", XmlManagedMsg.PrimitiveType.STRING, 15344169, false, false); }
                     break;
                 }
 
@@ -423,35 +423,35 @@ namespace CNSessionMsg
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> fieldsList = base.getAllFields();			
 
-			fieldsList.Add(new XmlManagedMsg.Fdef("nodeNo", XmlManagedMsg.PrimitiveType.PM_INT32, 16227, false, false));
+			fieldsList.Add(new XmlManagedMsg.Fdef("nodeNo", XmlManagedMsg.PrimitiveType.INT32, 16227, false, false));
 
 
 
 
 
 
-			fieldsList.Add(new XmlManagedMsg.Fdef("ActiveNodeNo", XmlManagedMsg.PrimitiveType.PM_STRING, 15344169, false, false));
+			fieldsList.Add(new XmlManagedMsg.Fdef("ActiveNodeNo", XmlManagedMsg.PrimitiveType.STRING, 15344169, false, false));
 
 
 
 
 
 
-			fieldsList.Add(new XmlManagedMsg.Fdef("ServiceStatus", XmlManagedMsg.PrimitiveType.PM_STRING, 7411431, false, false));
+			fieldsList.Add(new XmlManagedMsg.Fdef("ServiceStatus", XmlManagedMsg.PrimitiveType.STRING, 7411431, false, false));
 
 
 
 
 
 
-			fieldsList.Add(new XmlManagedMsg.Fdef("testFailOver", XmlManagedMsg.PrimitiveType.PM_STRING, 13418436, false, false));
+			fieldsList.Add(new XmlManagedMsg.Fdef("testFailOver", XmlManagedMsg.PrimitiveType.STRING, 13418436, false, false));
 
 
 
 
 
 
-			fieldsList.Add(new XmlManagedMsg.Fdef("isCSLocal", XmlManagedMsg.PrimitiveType.PM_STRING, 8346737, false, false));
+			fieldsList.Add(new XmlManagedMsg.Fdef("isCSLocal", XmlManagedMsg.PrimitiveType.STRING, 8346737, false, false));
 
 
 
@@ -474,10 +474,10 @@ namespace CNSessionMsg
 				case 1: { // 7411431, 7 chars -> <ServiceStatus> 
 					if (fieldId == 7411431) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
 							// The long literal must match the int id used in the ProtoMember
 							// attribute on the property.
-							case XmlManagedMsg.AttributeEnum.PROTO_MEMBER: { return new XmlManagedMsg.ProtoMember(7411431L); }
+							case XmlManagedMsg.AttributeEnum.ProtoMember: { return new XmlManagedMsg.ProtoMember(7411431L); }
 							default: { return null; }
                         }
                     }
@@ -488,8 +488,8 @@ namespace CNSessionMsg
 				case 6: { // 13418436, 8 chars -> <testFailOver> 
 					if (fieldId == 13418436) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-							case XmlManagedMsg.AttributeEnum.PROTO_MEMBER: { return new XmlManagedMsg.ProtoMember(13418436L); }
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+							case XmlManagedMsg.AttributeEnum.ProtoMember: { return new XmlManagedMsg.ProtoMember(13418436L); }
 							default: { return null; }
                         }
                     }
@@ -500,8 +500,8 @@ namespace CNSessionMsg
 				case 7: { // 16227, 5 chars -> <nodeNo>
 					if (fieldId == 16227) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-							case XmlManagedMsg.AttributeEnum.PROTO_MEMBER: { return new XmlManagedMsg.ProtoMember(16227L); }
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+							case XmlManagedMsg.AttributeEnum.ProtoMember: { return new XmlManagedMsg.ProtoMember(16227L); }
 							default: { return null; }
                         }
                     }
@@ -509,8 +509,8 @@ namespace CNSessionMsg
 					// 8346737, 7 chars -> <isCSLocal> 
 					if (fieldId == 8346737) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-							case XmlManagedMsg.AttributeEnum.PROTO_MEMBER: { return new XmlManagedMsg.ProtoMember(8346737L); }
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+							case XmlManagedMsg.AttributeEnum.ProtoMember: { return new XmlManagedMsg.ProtoMember(8346737L); }
 							default: { return null; }
                         }
                     }
@@ -521,8 +521,8 @@ namespace CNSessionMsg
 				case 9: { // 15344169, 8 chars -> <ActiveNodeNo> 
 					if (fieldId == 15344169) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-							case XmlManagedMsg.AttributeEnum.PROTO_MEMBER: { return new XmlManagedMsg.ProtoMember(15344169L); }
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+							case XmlManagedMsg.AttributeEnum.ProtoMember: { return new XmlManagedMsg.ProtoMember(15344169L); }
 							default: { return null; }
                         }
                     }
@@ -545,13 +545,13 @@ namespace CNSessionMsg
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
 		
-			case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
+			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
-			case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
+			case XmlManagedMsg.AttributeEnum.ProtoClass:
 				return new XmlManagedMsg.ProtoClass(164725169);
-			case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
+			case XmlManagedMsg.AttributeEnum.Serializable:
 				return new System.SerializableAttribute();
-			case XmlManagedMsg.AttributeEnum.XML_ROOT:
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 				return new System.Xml.Serialization.XmlRootAttribute("CNSession_ActiveMachineResp") {Namespace="", IsNullable=false};
  
  

@@ -157,7 +157,7 @@ namespace CNSessionMsg
 					{
 						// Keep the name, type and id in step with getAllFields, getNameToFieldId
 						// and the ProtoMember attribute.
-						return new XmlManagedMsg.Fdef("configXmlData", XmlManagedMsg.PrimitiveType.primitive_type_String, 1808063, false, false);
+						return new XmlManagedMsg.Fdef("configXmlData", XmlManagedMsg.PrimitiveType.STRING, 1808063, false, false);
 					}
 					break;
 				}
@@ -168,7 +168,7 @@ namespace CNSessionMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> stOutList = base.getAllFields();
-			stOutList.Add(new XmlManagedMsg.Fdef("configXmlData", XmlManagedMsg.PrimitiveType.primitive_type_String, 1808063, false, false));
+			stOutList.Add(new XmlManagedMsg.Fdef("configXmlData", XmlManagedMsg.PrimitiveType.STRING, 1808063, false, false));
 			return stOutList;
 		}
 		
@@ -182,11 +182,11 @@ namespace CNSessionMsg
 					{
 						switch(attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.Xml_XmlAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 							{
 								return new XmlAttributeAttribute();
 							}
-							case XmlManagedMsg.AttributeEnum.ProtoMember_Id:
+							case XmlManagedMsg.AttributeEnum.ProtoMember:
 							{
 								return new XmlManagedMsg.ProtoMember(1808063);
 							}
@@ -212,7 +212,7 @@ namespace CNSessionMsg
 				{
 					return new XmlManagedMsg.ProtoContract();
 				}
-				case XmlManagedMsg.AttributeEnum.ProtoClass_Id:
+				case XmlManagedMsg.AttributeEnum.ProtoClass:
 				{
 					return new XmlManagedMsg.ProtoClass(164285901);
 				}
@@ -220,7 +220,7 @@ namespace CNSessionMsg
 				{
 					return new SerializableAttribute();
 				}
-				case XmlManagedMsg.AttributeEnum.Xml_XmlRoot:
+				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 				{
 					// Must match the XmlRoot attribute on the class declaration.
 					return new XmlRootAttribute("CNSession_CSFailoverSQLAGConfigXmlData") { Namespace = "", IsNullable = false };

@@ -274,25 +274,25 @@ namespace CNSessionMsg {
           {
             // The fourth argument is true only for the three list fields. These definitions must
             // stay identical to the ones built in getAllFields.
-            return new XmlManagedMsg.Fdef("hostnameList", XmlManagedMsg.PrimitiveType.String, 405361, true, false);
+            return new XmlManagedMsg.Fdef("hostnameList", XmlManagedMsg.PrimitiveType.STRING, 405361, true, false);
           }
           break;
         case 4:
           if ((fieldId == 11732214))
           {
-            return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214, false, false);
+            return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false);
           }
           break;
         case 5:
           if ((fieldId == 2394765))
           {
-            return new XmlManagedMsg.Fdef("macList", XmlManagedMsg.PrimitiveType.String, 2394765, true, false);
+            return new XmlManagedMsg.Fdef("macList", XmlManagedMsg.PrimitiveType.STRING, 2394765, true, false);
           }
           break;
         case 9:
           if ((fieldId == 8078949))
           {
-            return new XmlManagedMsg.Fdef("ipList", XmlManagedMsg.PrimitiveType.String, 8078949, true, false);
+            return new XmlManagedMsg.Fdef("ipList", XmlManagedMsg.PrimitiveType.STRING, 8078949, true, false);
           }
           break;
       }
@@ -303,13 +303,13 @@ namespace CNSessionMsg {
       // hostnameList, macList, ipList.
       List<Fdef> fdeflist = base.getAllFields();
       Fdef fdef;
-      fdef = new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214, false, false);
+      fdef = new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false);
       fdeflist.Add(fdef);
-      fdef = new XmlManagedMsg.Fdef("hostnameList", XmlManagedMsg.PrimitiveType.String, 405361, true, false);
+      fdef = new XmlManagedMsg.Fdef("hostnameList", XmlManagedMsg.PrimitiveType.STRING, 405361, true, false);
       fdeflist.Add(fdef);
-      fdef = new XmlManagedMsg.Fdef("macList", XmlManagedMsg.PrimitiveType.String, 2394765, true, false);
+      fdef = new XmlManagedMsg.Fdef("macList", XmlManagedMsg.PrimitiveType.STRING, 2394765, true, false);
       fdeflist.Add(fdef);
-      fdef = new XmlManagedMsg.Fdef("ipList", XmlManagedMsg.PrimitiveType.String, 8078949, true, false);
+      fdef = new XmlManagedMsg.Fdef("ipList", XmlManagedMsg.PrimitiveType.STRING, 8078949, true, false);
       fdeflist.Add(fdef);
       return fdeflist;
     }
@@ -341,9 +341,9 @@ namespace CNSessionMsg {
         // than reaching the base class.
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
                 return new System.Xml.Serialization.XmlElementAttribute("hostnameList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-            case XmlManagedMsg.AttributeEnum.ListAttribute:
+            case XmlManagedMsg.AttributeEnum.List:
                 return new XmlManagedMsg.ListAttribute("String");
             case XmlManagedMsg.AttributeEnum.ProtoMember:
                 return new XmlManagedMsg.ProtoMember(405361L);
@@ -358,7 +358,7 @@ namespace CNSessionMsg {
       {
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
             case XmlManagedMsg.AttributeEnum.ProtoMember:
                 return new XmlManagedMsg.ProtoMember(11732214L);
@@ -373,9 +373,9 @@ namespace CNSessionMsg {
       {
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
                 return new System.Xml.Serialization.XmlElementAttribute("macList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-            case XmlManagedMsg.AttributeEnum.ListAttribute:
+            case XmlManagedMsg.AttributeEnum.List:
                 return new XmlManagedMsg.ListAttribute("String");
             case XmlManagedMsg.AttributeEnum.ProtoMember:
                 return new XmlManagedMsg.ProtoMember(2394765L);
@@ -390,9 +390,9 @@ namespace CNSessionMsg {
       {
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
                 return new System.Xml.Serialization.XmlElementAttribute("ipList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-            case XmlManagedMsg.AttributeEnum.ListAttribute:
+            case XmlManagedMsg.AttributeEnum.List:
                 return new XmlManagedMsg.ListAttribute("String");
             case XmlManagedMsg.AttributeEnum.ProtoMember:
                 return new XmlManagedMsg.ProtoMember(8078949L);
@@ -411,7 +411,7 @@ namespace CNSessionMsg {
               return new XmlManagedMsg.ProtoContract();
           case XmlManagedMsg.AttributeEnum.ProtoClass:
               return new XmlManagedMsg.ProtoClass(162147505L);
-          case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+          case XmlManagedMsg.AttributeEnum.Serializable:
               return new System.SerializableAttribute();
           case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
               return new System.Xml.Serialization.XmlRootAttribute("CNSession_cvsClientNetworkInfo") { Namespace="", IsNullable=false };

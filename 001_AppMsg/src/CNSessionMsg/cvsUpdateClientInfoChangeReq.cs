@@ -466,39 +466,39 @@ namespace CNSessionMsg
                     {
                         // The fourth argument is true for every list field and false for
                         // phyClientName, so it marks repeated fields.
-                        return new Fdef("clientsNetworkInfo", PrimitiveType.ComplexType, 11204820, true, false);
+                        return new Fdef("clientsNetworkInfo", PrimitiveType.MESSAGE, 11204820, true, false);
                     }
                     break;
 
                 case 1:
                     if ((fieldId == 405361))
                     {
-                        return new Fdef("hostnameList", PrimitiveType.StringType, 405361, true, false);
+                        return new Fdef("hostnameList", PrimitiveType.STRING, 405361, true, false);
                     }
                     break;
 
                 case 5:
                     if ((fieldId == 2394765))
                     {
-                        return new Fdef("macList", PrimitiveType.StringType, 2394765, true, false);
+                        return new Fdef("macList", PrimitiveType.STRING, 2394765, true, false);
                     }
                     if ((fieldId == 1795415))
                     {
-                        return new Fdef("phyClientName", PrimitiveType.StringType, 1795415, false, false);
+                        return new Fdef("phyClientName", PrimitiveType.STRING, 1795415, false, false);
                     }
                     break;
 
                 case 8:
                     if ((fieldId == 4177588))
                     {
-                        return new Fdef("clientNameList", PrimitiveType.StringType, 4177588, true, false);
+                        return new Fdef("clientNameList", PrimitiveType.STRING, 4177588, true, false);
                     }
                     break;
 
                 case 9:
                     if ((fieldId == 8078949))
                     {
-                        return new Fdef("ipList", PrimitiveType.StringType, 8078949, true, false);
+                        return new Fdef("ipList", PrimitiveType.STRING, 8078949, true, false);
                     }
                     break;
             }
@@ -515,12 +515,12 @@ namespace CNSessionMsg
             System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
             // These entries must repeat the definitions in getFieldDef exactly, since the two are
             // kept separately.
-            allFields.Add(new Fdef("phyClientName", PrimitiveType.StringType, 1795415, false, false));
-            allFields.Add(new Fdef("hostnameList", PrimitiveType.StringType, 405361, true, false));
-            allFields.Add(new Fdef("macList", PrimitiveType.StringType, 2394765, true, false));
-            allFields.Add(new Fdef("clientNameList", PrimitiveType.StringType, 4177588, true, false));
-            allFields.Add(new Fdef("ipList", PrimitiveType.StringType, 8078949, true, false));
-            allFields.Add(new Fdef("clientsNetworkInfo", PrimitiveType.ComplexType, 11204820, true, false));
+            allFields.Add(new Fdef("phyClientName", PrimitiveType.STRING, 1795415, false, false));
+            allFields.Add(new Fdef("hostnameList", PrimitiveType.STRING, 405361, true, false));
+            allFields.Add(new Fdef("macList", PrimitiveType.STRING, 2394765, true, false));
+            allFields.Add(new Fdef("clientNameList", PrimitiveType.STRING, 4177588, true, false));
+            allFields.Add(new Fdef("ipList", PrimitiveType.STRING, 8078949, true, false));
+            allFields.Add(new Fdef("clientsNetworkInfo", PrimitiveType.MESSAGE, 11204820, true, false));
             return allFields;
         }
 
@@ -538,10 +538,10 @@ namespace CNSessionMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("clientsNetworkInfo") {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.ListAttribute:
+                            case AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("CNSessionMsg.cvsClientNetworkInfo");
                             case AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(11204820);
@@ -555,10 +555,10 @@ namespace CNSessionMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("hostnameList") {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.ListAttribute:
+                            case AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("String");
                             case AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(405361);
@@ -572,10 +572,10 @@ namespace CNSessionMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("macList") {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.ListAttribute:
+                            case AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("String");
                             case AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(2394765);
@@ -588,7 +588,7 @@ namespace CNSessionMsg
                         {
                             // phyClientName is serialised as an XML attribute, not an element, so
                             // it has no XmlElementAttribute or ListAttribute.
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(1795415);
@@ -602,10 +602,10 @@ namespace CNSessionMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("clientNameList") {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.ListAttribute:
+                            case AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("String");
                             case AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(4177588);
@@ -619,10 +619,10 @@ namespace CNSessionMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("ipList") {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.ListAttribute:
+                            case AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("String");
                             case AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(8078949);
@@ -646,7 +646,7 @@ namespace CNSessionMsg
                     return new XmlManagedMsg.ProtoContract();
                 case AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(163288492);
-                case AttributeEnum.SerializableAttribute:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("CNSession_cvsUpdateClientInfoChangeReq") {

@@ -121,7 +121,7 @@ namespace CNSessionMsg {
         case 9:
           if ((fieldId == 9868349))
           {
-            return new XmlManagedMsg.Fdef("failed", XmlManagedMsg.PrimitiveType.Bool, 9868349, false, false);
+            return new XmlManagedMsg.Fdef("failed", XmlManagedMsg.PrimitiveType.BOOLEAN, 9868349, false, false);
           }
           break;
       }
@@ -130,7 +130,7 @@ namespace CNSessionMsg {
     public override System.Collections.Generic.List<Fdef> getAllFields() {
       List<Fdef> fdeflist = base.getAllFields();
       Fdef fdef;
-      fdef = new XmlManagedMsg.Fdef("failed", XmlManagedMsg.PrimitiveType.Bool, 9868349, false, false);
+      fdef = new XmlManagedMsg.Fdef("failed", XmlManagedMsg.PrimitiveType.BOOLEAN, 9868349, false, false);
       fdeflist.Add(fdef);
       return fdeflist;
     }
@@ -149,7 +149,7 @@ namespace CNSessionMsg {
         // reaching the base class.
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
             case XmlManagedMsg.AttributeEnum.ProtoMember:
                 return new XmlManagedMsg.ProtoMember(9868349L);
@@ -166,7 +166,7 @@ namespace CNSessionMsg {
               return new XmlManagedMsg.ProtoContract();
           case XmlManagedMsg.AttributeEnum.ProtoClass:
               return new XmlManagedMsg.ProtoClass(162996354L);
-          case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+          case XmlManagedMsg.AttributeEnum.Serializable:
               return new System.SerializableAttribute();
           case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
               return new System.Xml.Serialization.XmlRootAttribute("CNSession_cvsUpdateClientInfoChangeResp") { Namespace="", IsNullable=false };
