@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsgApp;
 
 namespace MediaManagerMsg
 {
@@ -416,7 +415,7 @@ namespace MediaManagerMsg
                     return new ProtoClass(169440395);
                 case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case AttributeEnum.XmlRoot:
+                case AttributeEnum.XmlRootAttribute:
                     return new XmlRootAttribute("MediaManager_CVFSDiskInfo") { Namespace = "", IsNullable = false };
             }
             return null;
@@ -573,7 +572,7 @@ namespace MediaManagerMsg
             {
                 case 5:
                     if(fieldId == 13460425)
-                    { return new Fdef("cvfsDiskInfoList", PrimitiveType.CLASS, 13460425, true, false); }
+                    { return new Fdef("cvfsDiskInfoList", PrimitiveType.MESSAGE, 13460425, true, false); }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -582,7 +581,7 @@ namespace MediaManagerMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldsList = base.getAllFields();
-            fieldsList.Add(new Fdef("cvfsDiskInfoList", PrimitiveType.CLASS, 13460425, true, false));
+            fieldsList.Add(new Fdef("cvfsDiskInfoList", PrimitiveType.MESSAGE, 13460425, true, false));
             return fieldsList;
         }
 
@@ -620,7 +619,7 @@ namespace MediaManagerMsg
                     return new ProtoClass(175325871);
                 case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case AttributeEnum.XmlRoot:
+                case AttributeEnum.XmlRootAttribute:
                     return new XmlRootAttribute("MediaManager_CVFSDiskInformation") { Namespace = "", IsNullable = false };
             }
             return null;
@@ -862,15 +861,15 @@ namespace MediaManagerMsg
             {
                 case 0:
                     if(fieldId == 4338470)
-                    { return new Fdef("spmJobsInformation", PrimitiveType.CLASS, 4338470, false, false); }
+                    { return new Fdef("spmJobsInformation", PrimitiveType.MESSAGE, 4338470, false, false); }
                     break;
                 case 2:
                     if(fieldId == 13913882)
-                    { return new Fdef("rblJobsInformation", PrimitiveType.CLASS, 13913882, false, false); }
+                    { return new Fdef("rblJobsInformation", PrimitiveType.MESSAGE, 13913882, false, false); }
                     break;
                 case 7:
                     if(fieldId == 9001807)
-                    { return new Fdef("diskInformation", PrimitiveType.CLASS, 9001807, false, false); }
+                    { return new Fdef("diskInformation", PrimitiveType.MESSAGE, 9001807, false, false); }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -879,9 +878,9 @@ namespace MediaManagerMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldsList = base.getAllFields();
-            fieldsList.Add(new Fdef("spmJobsInformation", PrimitiveType.CLASS, 4338470, false, false));
-            fieldsList.Add(new Fdef("diskInformation", PrimitiveType.CLASS, 9001807, false, false));
-            fieldsList.Add(new Fdef("rblJobsInformation", PrimitiveType.CLASS, 13913882, false, false));
+            fieldsList.Add(new Fdef("spmJobsInformation", PrimitiveType.MESSAGE, 4338470, false, false));
+            fieldsList.Add(new Fdef("diskInformation", PrimitiveType.MESSAGE, 9001807, false, false));
+            fieldsList.Add(new Fdef("rblJobsInformation", PrimitiveType.MESSAGE, 13913882, false, false));
             return fieldsList;
         }
 
@@ -945,7 +944,7 @@ namespace MediaManagerMsg
                     return new ProtoClass(169544844);
                 case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case AttributeEnum.XmlRoot:
+                case AttributeEnum.XmlRootAttribute:
                     return new XmlRootAttribute("MediaManager_CVFSInformation") { Namespace = "", IsNullable = false };
             }
             return null;

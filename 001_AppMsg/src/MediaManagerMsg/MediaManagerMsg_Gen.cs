@@ -133,7 +133,7 @@ namespace MediaManagerMsg
                 case 4:
                     if (fieldId == 11732214)
                     {
-                        return new Fdef("clientName", PrimitiveType.STRING_T, 11732214, false, false);
+                        return new Fdef("clientName", PrimitiveType.STRING, 11732214, false, false);
                     }
                     break;
             }
@@ -142,7 +142,7 @@ namespace MediaManagerMsg
         public override List<Fdef> getAllFields()
         {
                 List<Fdef> allFields = base.getAllFields();
-                allFields.Add(new Fdef("clientName", PrimitiveType.STRING_T, 11732214, false, false));
+                allFields.Add(new Fdef("clientName", PrimitiveType.STRING, 11732214, false, false));
              return allFields;
         }
     
@@ -155,9 +155,9 @@ namespace MediaManagerMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlAttributeAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case AttributeEnum.protoMember:
+                            case AttributeEnum.ProtoMember:
                                 return new ProtoMember(11732214);
                             default:
                                 return null;
@@ -172,13 +172,13 @@ namespace MediaManagerMsg
         {
             switch (attributeName)
             {
-            		case AttributeEnum.protoContract:
+            		case AttributeEnum.ProtoContract:
                     return new ProtoContract();
-            		case AttributeEnum.protoClass:
+            		case AttributeEnum.ProtoClass:
                     return new ProtoClass(181537359);
-                    case AttributeEnum.serializableAttribute:
+                    case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                    case AttributeEnum.xmlRootAttribute:
+                    case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("MediaManager_AirgapReplHandlerReq"){IsNullable = false, Namespace=""};
             }
             return null;
@@ -423,25 +423,25 @@ namespace MediaManagerMsg
                 case 0:
                     if (fieldId == 16416390)
                     {
-                        return new Fdef("thresholdGB", PrimitiveType.INT_T, 16416390, false, false);
+                        return new Fdef("thresholdGB", PrimitiveType.INT32, 16416390, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 7208292)
                     {
-                        return new Fdef("thresholdHours", PrimitiveType.INT_T, 7208292, false, false);
+                        return new Fdef("thresholdHours", PrimitiveType.INT32, 7208292, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 12921725)
                     {
-                        return new Fdef("heartbeatMins", PrimitiveType.INT_T, 12921725, false, false);
+                        return new Fdef("heartbeatMins", PrimitiveType.INT32, 12921725, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 10005598)
                     {
-                        return new Fdef("airgapStatus", PrimitiveType.BOOL_T, 10005598, false, false);
+                        return new Fdef("airgapStatus", PrimitiveType.BOOLEAN, 10005598, false, false);
                     }
                     break;
             }
@@ -454,10 +454,10 @@ namespace MediaManagerMsg
         public override List<Fdef> getAllFields()
         {
                 List<Fdef> allFields = base.getAllFields();
-                allFields.Add(new Fdef("airgapStatus", PrimitiveType.BOOL_T, 10005598, false, false));
-                allFields.Add(new Fdef("heartbeatMins", PrimitiveType.INT_T, 12921725, false, false));
-                allFields.Add(new Fdef("thresholdHours", PrimitiveType.INT_T, 7208292, false, false));
-                allFields.Add(new Fdef("thresholdGB", PrimitiveType.INT_T, 16416390, false, false));
+                allFields.Add(new Fdef("airgapStatus", PrimitiveType.BOOLEAN, 10005598, false, false));
+                allFields.Add(new Fdef("heartbeatMins", PrimitiveType.INT32, 12921725, false, false));
+                allFields.Add(new Fdef("thresholdHours", PrimitiveType.INT32, 7208292, false, false));
+                allFields.Add(new Fdef("thresholdGB", PrimitiveType.INT32, 16416390, false, false));
              return allFields;
         }
     
@@ -474,9 +474,9 @@ namespace MediaManagerMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlAttributeAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case AttributeEnum.protoMember:
+                            case AttributeEnum.ProtoMember:
                                 return new ProtoMember(16416390);
                             default:
                                 return null;
@@ -488,9 +488,9 @@ namespace MediaManagerMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlAttributeAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case AttributeEnum.protoMember:
+                            case AttributeEnum.ProtoMember:
                                 return new ProtoMember(7208292);
                             default:
                                 return null;
@@ -502,9 +502,9 @@ namespace MediaManagerMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlAttributeAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case AttributeEnum.protoMember:
+                            case AttributeEnum.ProtoMember:
                                 return new ProtoMember(12921725);
                             default:
                                 return null;
@@ -516,9 +516,9 @@ namespace MediaManagerMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlAttributeAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case AttributeEnum.protoMember:
+                            case AttributeEnum.ProtoMember:
                                 return new ProtoMember(10005598);
                             default:
                                 return null;
@@ -536,13 +536,13 @@ namespace MediaManagerMsg
         {
             switch (attributeName)
             {
-            		case AttributeEnum.protoContract:
+            		case AttributeEnum.ProtoContract:
                     return new ProtoContract();
-            		case AttributeEnum.protoClass:
+            		case AttributeEnum.ProtoClass:
                     return new ProtoClass(181777358);
-                    case AttributeEnum.serializableAttribute:
+                    case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                    case AttributeEnum.xmlRootAttribute:
+                    case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("MediaManager_AirgapConfig"){IsNullable = false, Namespace=""};
             }
             return null;

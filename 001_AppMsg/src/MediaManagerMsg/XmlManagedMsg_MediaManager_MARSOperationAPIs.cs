@@ -286,23 +286,23 @@ namespace MediaManagerMsg
 			switch (fieldId % 10)
 			{
 				case 2:
-					if (fieldId == 7975292) { return new Fdef("airgapConfigInfo", PrimitiveType.kProtoMessage, 7975292, false, false); }
-					if (fieldId == 8144242) { return new Fdef("oldestDDBBackupTime", PrimitiveType.kProtoUInt64, 8144242, false, false); }
-					if (fieldId == 13298212) { return new Fdef("isReconRequired", PrimitiveType.kProtoBool, 13298212, false, false); }
+					if (fieldId == 7975292) { return new Fdef("airgapConfigInfo", PrimitiveType.MESSAGE, 7975292, false, false); }
+					if (fieldId == 8144242) { return new Fdef("oldestDDBBackupTime", PrimitiveType.PtInt64, 8144242, false, false); }
+					if (fieldId == 13298212) { return new Fdef("isReconRequired", PrimitiveType.BOOLEAN, 13298212, false, false); }
 					break;
 				case 1:
-					if (fieldId == 7848151) { return new Fdef("isResyncRequired", PrimitiveType.kProtoBool, 7848151, false, false); }
-					if (fieldId == 9387821) { return new Fdef("isUnderBlackoutWindow", PrimitiveType.kProtoBool, 9387821, false, false); }
+					if (fieldId == 7848151) { return new Fdef("isResyncRequired", PrimitiveType.BOOLEAN, 7848151, false, false); }
+					if (fieldId == 9387821) { return new Fdef("isUnderBlackoutWindow", PrimitiveType.BOOLEAN, 9387821, false, false); }
 					break;
 				case 6:
-					if (fieldId == 10433166) { return new Fdef("isOnDemandJobPending", PrimitiveType.kProtoBool, 10433166, false, false); }
-					if (fieldId == 3990916) { return new Fdef("isStorageConfigPending", PrimitiveType.kProtoBool, 3990916, false, false); }
+					if (fieldId == 10433166) { return new Fdef("isOnDemandJobPending", PrimitiveType.BOOLEAN, 10433166, false, false); }
+					if (fieldId == 3990916) { return new Fdef("isStorageConfigPending", PrimitiveType.BOOLEAN, 3990916, false, false); }
 					break;
 				case 8:
-					if (fieldId == 4659248) { return new Fdef("totalDataToBeCopied", PrimitiveType.kProtoUInt64, 4659248, false, false); }
+					if (fieldId == 4659248) { return new Fdef("totalDataToBeCopied", PrimitiveType.PtInt64, 4659248, false, false); }
 					break;
 				case 3:
-					if (fieldId == 12377093) { return new Fdef("approxHoursToCopy", PrimitiveType.kProtoInt32, 12377093, false, false); }
+					if (fieldId == 12377093) { return new Fdef("approxHoursToCopy", PrimitiveType.INT32, 12377093, false, false); }
 					break;
 			}
 			return base.getFieldDef(fieldId);
@@ -313,15 +313,15 @@ namespace MediaManagerMsg
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fdefs = base.getAllFields();
-			fdefs.Add(new Fdef("isResyncRequired", PrimitiveType.kProtoBool, 7848151,  false, false));
-			fdefs.Add(new Fdef("isOnDemandJobPending", PrimitiveType.kProtoBool, 10433166,  false, false));
-			fdefs.Add(new Fdef("isUnderBlackoutWindow", PrimitiveType.kProtoBool, 9387821,  false, false));
-			fdefs.Add(new Fdef("totalDataToBeCopied", PrimitiveType.kProtoUInt64, 4659248,  false, false));
-			fdefs.Add(new Fdef("isStorageConfigPending", PrimitiveType.kProtoBool, 3990916,  false, false));
-			fdefs.Add(new Fdef("approxHoursToCopy", PrimitiveType.kProtoInt32, 12377093,  false, false));
-			fdefs.Add(new Fdef("oldestDDBBackupTime", PrimitiveType.kProtoUInt64, 8144242,  false, false));
-			fdefs.Add(new Fdef("isReconRequired", PrimitiveType.kProtoBool, 13298212,  false, false));
-			fdefs.Add(new Fdef("airgapConfigInfo", PrimitiveType.kProtoMessage, 7975292,  false, false));
+			fdefs.Add(new Fdef("isResyncRequired", PrimitiveType.BOOLEAN, 7848151,  false, false));
+			fdefs.Add(new Fdef("isOnDemandJobPending", PrimitiveType.BOOLEAN, 10433166,  false, false));
+			fdefs.Add(new Fdef("isUnderBlackoutWindow", PrimitiveType.BOOLEAN, 9387821,  false, false));
+			fdefs.Add(new Fdef("totalDataToBeCopied", PrimitiveType.PtInt64, 4659248,  false, false));
+			fdefs.Add(new Fdef("isStorageConfigPending", PrimitiveType.BOOLEAN, 3990916,  false, false));
+			fdefs.Add(new Fdef("approxHoursToCopy", PrimitiveType.INT32, 12377093,  false, false));
+			fdefs.Add(new Fdef("oldestDDBBackupTime", PrimitiveType.PtInt64, 8144242,  false, false));
+			fdefs.Add(new Fdef("isReconRequired", PrimitiveType.BOOLEAN, 13298212,  false, false));
+			fdefs.Add(new Fdef("airgapConfigInfo", PrimitiveType.MESSAGE, 7975292,  false, false));
 			return fdefs;
 		}
 
@@ -334,23 +334,23 @@ namespace MediaManagerMsg
 			switch (fieldId % 10)
 			{
 				case 2:
-					if (fieldId == 7975292) { switch (attributeName) { case AttributeEnum.kXmlElement: return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};case AttributeEnum.kProtoMember: return new ProtoMember(7975292); default: return null; }; }
-					if (fieldId == 8144242) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(8144242); default: return null; }; }
-					if (fieldId == 13298212) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(13298212); default: return null; }; }
+					if (fieldId == 7975292) { switch (attributeName) { case AttributeEnum.XmlElement: return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};case AttributeEnum.ProtoMember: return new ProtoMember(7975292); default: return null; }; }
+					if (fieldId == 8144242) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(8144242); default: return null; }; }
+					if (fieldId == 13298212) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(13298212); default: return null; }; }
 					break;
 				case 1:
-					if (fieldId == 7848151) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(7848151); default: return null; }; }
-					if (fieldId == 9387821) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(9387821); default: return null; }; }
+					if (fieldId == 7848151) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(7848151); default: return null; }; }
+					if (fieldId == 9387821) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(9387821); default: return null; }; }
 					break;
 				case 6:
-					if (fieldId == 10433166) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(10433166); default: return null; }; }
-					if (fieldId == 3990916) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(3990916); default: return null; }; }
+					if (fieldId == 10433166) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(10433166); default: return null; }; }
+					if (fieldId == 3990916) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(3990916); default: return null; }; }
 					break;
 				case 8:
-					if (fieldId == 4659248) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(4659248); default: return null; }; }
+					if (fieldId == 4659248) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(4659248); default: return null; }; }
 					break;
 				case 3:
-					if (fieldId == 12377093) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(12377093); default: return null; }; }
+					if (fieldId == 12377093) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(12377093); default: return null; }; }
 					break;
 			}
 			return base.getFieldAttribute(fieldId, attributeName);
@@ -363,10 +363,10 @@ namespace MediaManagerMsg
 		{
 			switch (attributeName)
 			{
-				case AttributeEnum.kProtoContract: return new ProtoContract();
-				case AttributeEnum.kProtoClassId: return new ProtoClass(175063103);
-				case AttributeEnum.kXmlRoot: return new System.Xml.Serialization.XmlRootAttribute("MediaManager_AirgapReplHandlerResp") { Namespace = "", IsNullable = false };
-				case AttributeEnum.kSerializable: return new System.SerializableAttribute();
+				case AttributeEnum.ProtoContract: return new ProtoContract();
+				case AttributeEnum.ProtoClass: return new ProtoClass(175063103);
+				case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("MediaManager_AirgapReplHandlerResp") { Namespace = "", IsNullable = false };
+				case AttributeEnum.Serializable: return new System.SerializableAttribute();
 			}
 			return null;
 		}
@@ -502,18 +502,18 @@ namespace MediaManagerMsg
 			switch (fieldId % 10)
 			{
 				case 4:
-					if (fieldId == 11732214) { return new Fdef("clientName", PrimitiveType.kProtoStr, 11732214, false, false); }
+					if (fieldId == 11732214) { return new Fdef("clientName", PrimitiveType.STRING, 11732214, false, false); }
 					break;
 				case 8:
-					if (fieldId == 10005598) { return new Fdef("airgapStatus", PrimitiveType.kProtoBool, 10005598, false, false); }
+					if (fieldId == 10005598) { return new Fdef("airgapStatus", PrimitiveType.BOOLEAN, 10005598, false, false); }
 					break;
 			}
 			return base.getFieldDef(fieldId);
 		}
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fdefs = base.getAllFields();
-			fdefs.Add(new Fdef("clientName", PrimitiveType.kProtoStr, 11732214,  false, false));
-			fdefs.Add(new Fdef("airgapStatus", PrimitiveType.kProtoBool, 10005598,  false, false));
+			fdefs.Add(new Fdef("clientName", PrimitiveType.STRING, 11732214,  false, false));
+			fdefs.Add(new Fdef("airgapStatus", PrimitiveType.BOOLEAN, 10005598,  false, false));
 			return fdefs;
 		}
 
@@ -522,10 +522,10 @@ namespace MediaManagerMsg
 			switch (fieldId % 10)
 			{
 				case 4:
-					if (fieldId == 11732214) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(11732214); default: return null; }; }
+					if (fieldId == 11732214) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(11732214); default: return null; }; }
 					break;
 				case 8:
-					if (fieldId == 10005598) { switch (attributeName) { case AttributeEnum.kXmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.kProtoMember: return new ProtoMember(10005598); default: return null; }; }
+					if (fieldId == 10005598) { switch (attributeName) { case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute() ;case AttributeEnum.ProtoMember: return new ProtoMember(10005598); default: return null; }; }
 					break;
 			}
 			return base.getFieldAttribute(fieldId, attributeName);
@@ -534,10 +534,10 @@ namespace MediaManagerMsg
 		{
 			switch (attributeName)
 			{
-				case AttributeEnum.kProtoContract: return new ProtoContract();
-				case AttributeEnum.kProtoClassId: return new ProtoClass(175561878);
-				case AttributeEnum.kXmlRoot: return new System.Xml.Serialization.XmlRootAttribute("MediaManager_AirgapSetStatusReq") { Namespace = "", IsNullable = false };
-				case AttributeEnum.kSerializable: return new System.SerializableAttribute();
+				case AttributeEnum.ProtoContract: return new ProtoContract();
+				case AttributeEnum.ProtoClass: return new ProtoClass(175561878);
+				case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("MediaManager_AirgapSetStatusReq") { Namespace = "", IsNullable = false };
+				case AttributeEnum.Serializable: return new System.SerializableAttribute();
 			}
 			return null;
 		}

@@ -1,0 +1,7 @@
+namespace MediaManagerMsg
+{
+    /// <summary>State of one disk (CVFSDiskInfo.diskStatus).</summary>
+    public enum DiskStatus
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace MediaManagerMsg
+{
+    /// <summary>RBL job information of a file system (CVFSInformation.rblJobsInformation).</summary>
+    public class RBLJobInformation : ProcessingInfoBase
+    {
+    }
+}
