@@ -419,12 +419,12 @@ public class ViewFilterCriteria : ProcessingInfoBase {
                 // GroupId and Id are int properties but are described as LONG here. Code that
                 // builds values from this definition must still hand setFieldValue a boxed int.
                 if (fieldId == 11924442) {
-                    return new XmlManagedMsg.Fdef("GroupId", XmlManagedMsg.PrimitiveType.INT32, 11924442, false, false);
+                    return new XmlManagedMsg.Fdef("GroupId", XmlManagedMsg.PrimitiveType.PtInt64, 11924442, false, false);
                 }
                 break;
             case 3:
                 if (fieldId == 2363) {
-                    return new XmlManagedMsg.Fdef("Id", XmlManagedMsg.PrimitiveType.INT32, 2363, false, false);
+                    return new XmlManagedMsg.Fdef("Id", XmlManagedMsg.PrimitiveType.PtInt64, 2363, false, false);
                 }
                 if (fieldId == 9332033) {
                     return new XmlManagedMsg.Fdef("Seperator", XmlManagedMsg.PrimitiveType.STRING, 9332033, false, false);
@@ -459,10 +459,10 @@ public class ViewFilterCriteria : ProcessingInfoBase {
         fields.Add (new XmlManagedMsg.Fdef("RequestId", XmlManagedMsg.PrimitiveType.STRING, 13546474, false, false));
         fields.Add (new XmlManagedMsg.Fdef("CriteriaFieldId", XmlManagedMsg.PrimitiveType.STRING, 10652470, false, false));
         fields.Add (new XmlManagedMsg.Fdef("IsRange", XmlManagedMsg.PrimitiveType.BOOLEAN, 9797139, false, false));
-        fields.Add (new XmlManagedMsg.Fdef("Id", XmlManagedMsg.PrimitiveType.INT32, 2363, false, false));
+        fields.Add (new XmlManagedMsg.Fdef("Id", XmlManagedMsg.PrimitiveType.PtInt64, 2363, false, false));
         fields.Add (new XmlManagedMsg.Fdef("FilterValues", XmlManagedMsg.PrimitiveType.STRING, 405210, false, false));
         fields.Add (new XmlManagedMsg.Fdef("Seperator", XmlManagedMsg.PrimitiveType.STRING, 9332033, false, false));
-        fields.Add (new XmlManagedMsg.Fdef("GroupId", XmlManagedMsg.PrimitiveType.INT32, 11924442, false, false));
+        fields.Add (new XmlManagedMsg.Fdef("GroupId", XmlManagedMsg.PrimitiveType.PtInt64, 11924442, false, false));
         return fields;
     }
     /// <summary>
