@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection;
+using EvveTix;
 using IdaMsg;
 using XmlManagedMsg;
 using Xunit;
@@ -7,10 +8,35 @@ using Xunit;
 namespace AppMsg.Tests
 {
     /// <summary>
-    /// IdaMsg field access by id (job 6).
+    /// EvveTix job options (jobs 1, 2 and 8) and IdaMsg field access by id (job 6).
     /// </summary>
     public class EvveTixIdaMsgTests
     {
+        [Fact]
+        public void JobOptionWithNestedOptionsAndListRoundTrips()
+        {
+            AdminOption admin = new AdminOption();
+            admin.id = 7;
+            admin.reconstructDedupDBOption = new ReconstructDedupDBOptions();
+            admin.reconstructDedupDBOption.noOfStreams = 4;
+            admin.reconstructDedupDBOption.rstJobIds = new List<ulong> { 11, 12 };
+            admin.reconstructDedupDBOption.mediaAgent = new DorreTo.MediaAgentEntity();
+            admin.reconstructDedupDBOption.mediaAgent.mediaAgentName = "ma1";
+            admin.snapToTapeOption = new SnapToTapeOption();
+            admin.snapToTapeOption.allowMaximum = true;
+
+            string xml = XMLEncoder.encode(admin);
+            Assert.StartsWith("<RenreNex_AdminOption", xml);
+
+            AdminOption decoded = (AdminOption)XMLDecoder.ReadXml(xml, null, "EvveTix", "AppMsg");
+            Assert.Equal(7u, decoded.id);
+            Assert.Equal(4, decoded.reconstructDedupDBOption.noOfStreams);
+            Assert.Equal(new List<ulong> { 11, 12 }, decoded.reconstructDedupDBOption.rstJobIds);
+            Assert.Equal("ma1", decoded.reconstructDedupDBOption.mediaAgent.mediaAgentName);
+            Assert.True(decoded.snapToTapeOption.allowMaximum);
+            Assert.Null(decoded.reconstructDedupDBOption.recoveryOptions);
+        }
+
         [Fact]
         public void IdaMsgFieldsSetByIdRoundTrip()
         {
