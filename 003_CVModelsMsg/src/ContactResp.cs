@@ -205,14 +205,14 @@ namespace CVModelsMsg{
 		public override Fdef getFieldDef(int fieldId){
 			switch((int)(fieldId % 10)){
 				case (int)0:
-					if(fieldId == (int)6405530){ return new Fdef("fullname", PrimitiveType.string_, (UInt32)6405530, false, false); }
-					if(fieldId == (int)12733340){ return new Fdef("email", PrimitiveType.string_, (UInt32)12733340, false, false); }
+					if(fieldId == (int)6405530){ return new Fdef("fullname", PrimitiveType.STRING, (UInt32)6405530, false, false); }
+					if(fieldId == (int)12733340){ return new Fdef("email", PrimitiveType.STRING, (UInt32)12733340, false, false); }
 					break;
 				case (int)5:
-					if(fieldId == (int)3355){ return new Fdef("id", PrimitiveType.string_, (UInt32)3355, false, false); }
+					if(fieldId == (int)3355){ return new Fdef("id", PrimitiveType.STRING, (UInt32)3355, false, false); }
 					break;
 				case (int)7:
-					if(fieldId == (int)3373707){ return new Fdef("name", PrimitiveType.string_, (UInt32)3373707, false, false); }
+					if(fieldId == (int)3373707){ return new Fdef("name", PrimitiveType.STRING, (UInt32)3373707, false, false); }
 					break;
 			}
 			return base.getFieldDef(fieldId);
@@ -223,10 +223,10 @@ namespace CVModelsMsg{
 		/// </summary>
 		public override List<Fdef> getAllFields(){
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("name", PrimitiveType.string_, (UInt32)3373707, false, false));
-			allFields.Add(new Fdef("id", PrimitiveType.string_, (UInt32)3355, false, false));
-			allFields.Add(new Fdef("fullname", PrimitiveType.string_, (UInt32)6405530, false, false));
-			allFields.Add(new Fdef("email", PrimitiveType.string_, (UInt32)12733340, false, false));
+			allFields.Add(new Fdef("name", PrimitiveType.STRING, (UInt32)3373707, false, false));
+			allFields.Add(new Fdef("id", PrimitiveType.STRING, (UInt32)3355, false, false));
+			allFields.Add(new Fdef("fullname", PrimitiveType.STRING, (UInt32)6405530, false, false));
+			allFields.Add(new Fdef("email", PrimitiveType.STRING, (UInt32)12733340, false, false));
 			return allFields; 
 		}
 		
@@ -239,14 +239,14 @@ namespace CVModelsMsg{
 				case (int)0:
 					if(fieldId == (int)6405530){
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)6405530); 
 						}
 						return null;
 					}
 					if(fieldId == (int)12733340){
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)12733340); 
 						}
 						return null;
@@ -255,7 +255,7 @@ namespace CVModelsMsg{
 				case (int)5:
 					if(fieldId == (int)3355){
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)3355); 
 						}
 						return null;
@@ -264,7 +264,7 @@ namespace CVModelsMsg{
 				case (int)7:
 					if(fieldId == (int)3373707){
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)3373707); 
 						}
 						return null;
@@ -281,7 +281,7 @@ namespace CVModelsMsg{
 			switch(attributeName) {
 				case XmlManagedMsg.AttributeEnum.ProtoContract: return new ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass: return new ProtoClass((int)2027457520);
-				case XmlManagedMsg.AttributeEnum.SerializableAttribute: return new SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("CVModels_ContactResp"){ Namespace="", IsNullable=false}; 
 			}
 			return null; 

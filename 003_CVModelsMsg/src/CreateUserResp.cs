@@ -106,7 +106,7 @@ namespace CVModelsMsg{
 				case (int)6:
 					// The true flag marks users as a repeated field, unlike the scalar string
 					// fields in the other messages.
-					if(fieldId == (int)10915336){ return new Fdef("users", PrimitiveType.class_, (UInt32)10915336, true, false); }
+					if(fieldId == (int)10915336){ return new Fdef("users", PrimitiveType.MESSAGE, (UInt32)10915336, true, false); }
 					break;
 			}
 			return base.getFieldDef(fieldId);
@@ -114,7 +114,7 @@ namespace CVModelsMsg{
 		
 		public override List<Fdef> getAllFields(){
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("users", PrimitiveType.class_, (UInt32)10915336, true, false));
+			allFields.Add(new Fdef("users", PrimitiveType.MESSAGE, (UInt32)10915336, true, false));
 			return allFields; 
 		}
 		
@@ -123,10 +123,10 @@ namespace CVModelsMsg{
 				case (int)6:
 					if(fieldId == (int)10915336){
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new XmlElementAttribute("users"){ Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+							case XmlManagedMsg.AttributeEnum.XmlElement: return new XmlElementAttribute("users"){ Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 							// The element type name must stay in step with the List attribute on
 							// the property.
-							case XmlManagedMsg.AttributeEnum.ListAttribute: return new ListAttribute("CVModelsMsg.IdNameGUID");
+							case XmlManagedMsg.AttributeEnum.List: return new ListAttribute("CVModelsMsg.IdNameGUID");
 							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)10915336); 
 						}
 						return null;
@@ -140,7 +140,7 @@ namespace CVModelsMsg{
 			switch(attributeName) {
 				case XmlManagedMsg.AttributeEnum.ProtoContract: return new ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass: return new ProtoClass((int)2019619703);
-				case XmlManagedMsg.AttributeEnum.SerializableAttribute: return new SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("CVModels_CreateUserResp"){ Namespace="", IsNullable=false}; 
 			}
 			return null; 

@@ -149,10 +149,10 @@ namespace CVModelsMsg{
 		public override Fdef getFieldDef(int fieldId){
 			switch((int)(fieldId % 10)){
 				case (int)0:
-					if(fieldId == (int)3964650){ return new Fdef("restoreModifierListYAML", PrimitiveType.string_, (UInt32)3964650, false, false); }
+					if(fieldId == (int)3964650){ return new Fdef("restoreModifierListYAML", PrimitiveType.STRING, (UInt32)3964650, false, false); }
 					break;
 				case (int)7:
-					if(fieldId == (int)1605557){ return new Fdef("resourceYAML", PrimitiveType.string_, (UInt32)1605557, false, false); }
+					if(fieldId == (int)1605557){ return new Fdef("resourceYAML", PrimitiveType.STRING, (UInt32)1605557, false, false); }
 					break;
 			}
 			return base.getFieldDef(fieldId);
@@ -160,8 +160,8 @@ namespace CVModelsMsg{
 		
 		public override List<Fdef> getAllFields(){
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("restoreModifierListYAML", PrimitiveType.string_, (UInt32)3964650, false, false));
-			allFields.Add(new Fdef("resourceYAML", PrimitiveType.string_, (UInt32)1605557, false, false));
+			allFields.Add(new Fdef("restoreModifierListYAML", PrimitiveType.STRING, (UInt32)3964650, false, false));
+			allFields.Add(new Fdef("resourceYAML", PrimitiveType.STRING, (UInt32)1605557, false, false));
 			return allFields; 
 		}
 		
@@ -174,9 +174,9 @@ namespace CVModelsMsg{
 				case (int)0:
 					if(fieldId == (int)3964650){
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.TextAttribute: return new TextAttribute(){ text = "YAML of Restore Modifier(s) to be tested."};
-							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){ messageId=(int)39978691};
+							case XmlManagedMsg.AttributeEnum.Text: return new TextAttribute(){ text = "YAML of Restore Modifier(s) to be tested."};
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.LocaleMsg: return new LocaleMsgAttribute(){ messageId=(int)39978691};
 							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)3964650); 
 						}
 						// Null for an attribute the field does not carry; the base class is not
@@ -187,9 +187,9 @@ namespace CVModelsMsg{
 				case (int)7:
 					if(fieldId == (int)1605557){
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.TextAttribute: return new TextAttribute(){ text = "Payload(Yaml) to test against the restore modifiers."};
-							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){ messageId=(int)39978690};
+							case XmlManagedMsg.AttributeEnum.Text: return new TextAttribute(){ text = "Payload(Yaml) to test against the restore modifiers."};
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.LocaleMsg: return new LocaleMsgAttribute(){ messageId=(int)39978690};
 							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)1605557); 
 						}
 						return null;
@@ -203,7 +203,7 @@ namespace CVModelsMsg{
 			switch(attributeName) {
 				case XmlManagedMsg.AttributeEnum.ProtoContract: return new ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass: return new ProtoClass((int)2024522451);
-				case XmlManagedMsg.AttributeEnum.SerializableAttribute: return new SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("CVModels_TestK8sModifierReq"){ Namespace="", IsNullable=false}; 
 			}
 			return null; 
