@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using CVModelsMsg;
+using DM2ContentIndexingMsg;
 using XmlManagedMsg;
 using Xunit;
 
@@ -12,6 +13,25 @@ namespace AppMsg.Tests
     /// </summary>
     public class DM2ContentIndexingAndCVModelsTests
     {
+        [Fact]
+        public void DM2ContentIndexingRoundTripFromItsOwnAssembly()
+        {
+            WebServerCloudStorageConfigResp msg = new WebServerCloudStorageConfigResp();
+            msg.serverUrl = "https://host/a";
+            msg.featureType = CloudUsageFeatureType.Legacy;
+            msg.downloadableItem = new DownloadEntryReq();
+            string xml = XMLEncoder.encode(msg);
+            Assert.StartsWith("<DM2ContentIndexing_WebServerCloudStorageConfigResp", xml);
+            Assert.DoesNotContain("subFeatureType=", xml);
+
+            WebServerCloudStorageConfigResp decoded = (WebServerCloudStorageConfigResp)XMLDecoder.ReadXml(
+                xml, null, "DM2ContentIndexingMsg", "DM2ContentIndexingMsg");
+            Assert.Equal("https://host/a", decoded.serverUrl);
+            Assert.True(decoded.isfeatureTypeSet);
+            Assert.NotNull(decoded.downloadableItem);
+            Assert.False(decoded.issubFeatureTypeSet);
+        }
+
         [Fact]
         public void CVModelsRoundTripFromItsOwnAssembly()
         {

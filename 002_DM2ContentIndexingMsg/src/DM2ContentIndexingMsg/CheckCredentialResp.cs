@@ -1274,11 +1274,11 @@ switch (fieldId%10) {
 			if (fieldId==4635310) {
 				// long fields map to TYPE_INT64 and int fields to TYPE_INT32. The casts in
 				// setFieldValue depend on that width.
-				return new Fdef("remainingLockTime", PrimitiveType.TYPE_INT64, 4635310, false, false);
+				return new Fdef("remainingLockTime", PrimitiveType.PtInt64, 4635310, false, false);
 			}
 			
 			if (fieldId==4859160) {
-				return new Fdef("capability", PrimitiveType.TYPE_INT64, 4859160, false, false);
+				return new Fdef("capability", PrimitiveType.PtInt64, 4859160, false, false);
 			}
 			
 			break;
@@ -1286,21 +1286,21 @@ switch (fieldId%10) {
 			
 	case 1:
 			if (fieldId==5954811) {
-				return new Fdef("aliasName", PrimitiveType.TYPE_STRING, 5954811, false, false);
+				return new Fdef("aliasName", PrimitiveType.STRING, 5954811, false, false);
 			}
 			
 			if (fieldId==811471) {
-				return new Fdef("loginAttempts", PrimitiveType.TYPE_INT32, 811471, false, false);
+				return new Fdef("loginAttempts", PrimitiveType.INT32, 811471, false, false);
 			}
 			
 			if (fieldId==370891) {
-				return new Fdef("providerType", PrimitiveType.TYPE_ENUM, 370891, false, true);
+				return new Fdef("providerType", PrimitiveType.ENUM, 370891, false, true);
 			}
 			
 			if (fieldId==11680521) {
 				// Nested message types (ProviderEntity, NameValueMaps, GSearchClients and the list
 				// element types) are all described as TYPE_GROUP.
-				return new Fdef("clientList", PrimitiveType.TYPE_GROUP, 11680521, false, false);
+				return new Fdef("clientList", PrimitiveType.MESSAGE, 11680521, false, false);
 			}
 			
 			break;
@@ -1309,7 +1309,7 @@ switch (fieldId%10) {
 	case 3:
 			if (fieldId==13136803) {
 				// The fourth argument is true only for the two List fields, errList and domains.
-				return new Fdef("errList", PrimitiveType.TYPE_GROUP, 13136803, true, false);
+				return new Fdef("errList", PrimitiveType.MESSAGE, 13136803, true, false);
 			}
 			
 			break;
@@ -1317,11 +1317,11 @@ switch (fieldId%10) {
 			
 	case 4:
 			if (fieldId==5740734) {
-				return new Fdef("smtpAddress", PrimitiveType.TYPE_STRING, 5740734, false, false);
+				return new Fdef("smtpAddress", PrimitiveType.STRING, 5740734, false, false);
 			}
 			
 			if (fieldId==1768694) {
-				return new Fdef("userName", PrimitiveType.TYPE_STRING, 1768694, false, false);
+				return new Fdef("userName", PrimitiveType.STRING, 1768694, false, false);
 			}
 			
 			break;
@@ -1329,15 +1329,15 @@ switch (fieldId%10) {
 			
 	case 6:
 			if (fieldId==10928006) {
-				return new Fdef("ownerOrganization", PrimitiveType.TYPE_GROUP, 10928006, false, false);
+				return new Fdef("ownerOrganization", PrimitiveType.MESSAGE, 10928006, false, false);
 			}
 			
 			if (fieldId==1547476) {
-				return new Fdef("userGUID", PrimitiveType.TYPE_STRING, 1547476, false, false);
+				return new Fdef("userGUID", PrimitiveType.STRING, 1547476, false, false);
 			}
 			
 			if (fieldId==8485366) {
-				return new Fdef("forcePasswordChange", PrimitiveType.TYPE_BOOL, 8485366, false, false);
+				return new Fdef("forcePasswordChange", PrimitiveType.BOOLEAN, 8485366, false, false);
 			}
 			
 			break;
@@ -1345,11 +1345,11 @@ switch (fieldId%10) {
 			
 	case 7:
 			if (fieldId==8832047) {
-				return new Fdef("domains", PrimitiveType.TYPE_GROUP, 8832047, true, false);
+				return new Fdef("domains", PrimitiveType.MESSAGE, 8832047, true, false);
 			}
 			
 			if (fieldId==10959997) {
-				return new Fdef("company", PrimitiveType.TYPE_GROUP, 10959997, false, false);
+				return new Fdef("company", PrimitiveType.MESSAGE, 10959997, false, false);
 			}
 			
 			break;
@@ -1357,11 +1357,11 @@ switch (fieldId%10) {
 			
 	case 8:
 			if (fieldId==11396548) {
-				return new Fdef("providerOrganization", PrimitiveType.TYPE_GROUP, 11396548, false, false);
+				return new Fdef("providerOrganization", PrimitiveType.MESSAGE, 11396548, false, false);
 			}
 			
 			if (fieldId==98318) {
-				return new Fdef("ccn", PrimitiveType.TYPE_INT32, 98318, false, false);
+				return new Fdef("ccn", PrimitiveType.INT32, 98318, false, false);
 			}
 			
 			break;
@@ -1369,19 +1369,19 @@ switch (fieldId%10) {
 			
 	case 9:
 			if (fieldId==9898769) {
-				return new Fdef("EULAflag", PrimitiveType.TYPE_BOOL, 9898769, false, false);
+				return new Fdef("EULAflag", PrimitiveType.BOOLEAN, 9898769, false, false);
 			}
 			
 			if (fieldId==15817879) {
-				return new Fdef("additionalResp", PrimitiveType.TYPE_GROUP, 15817879, false, false);
+				return new Fdef("additionalResp", PrimitiveType.MESSAGE, 15817879, false, false);
 			}
 			
 			if (fieldId==9878009) {
-				return new Fdef("token", PrimitiveType.TYPE_STRING, 9878009, false, false);
+				return new Fdef("token", PrimitiveType.STRING, 9878009, false, false);
 			}
 			
 			if (fieldId==3598989) {
-				return new Fdef("isAccountLocked", PrimitiveType.TYPE_BOOL, 3598989, false, false);
+				return new Fdef("isAccountLocked", PrimitiveType.BOOLEAN, 3598989, false, false);
 			}
 			
 			break;
@@ -1400,26 +1400,26 @@ public override List<Fdef> getAllFields() {
 // fields.
 List<Fdef> list = base.getAllFields();
 
-		list.Add(new Fdef("aliasName", PrimitiveType.TYPE_STRING, 5954811, false, false)); 
-		list.Add(new Fdef("userGUID", PrimitiveType.TYPE_STRING, 1547476, false, false)); 
-		list.Add(new Fdef("loginAttempts", PrimitiveType.TYPE_INT32, 811471, false, false)); 
-		list.Add(new Fdef("EULAflag", PrimitiveType.TYPE_BOOL, 9898769, false, false)); 
-		list.Add(new Fdef("remainingLockTime", PrimitiveType.TYPE_INT64, 4635310, false, false)); 
-		list.Add(new Fdef("smtpAddress", PrimitiveType.TYPE_STRING, 5740734, false, false)); 
-		list.Add(new Fdef("userName", PrimitiveType.TYPE_STRING, 1768694, false, false)); 
-		list.Add(new Fdef("providerType", PrimitiveType.TYPE_ENUM, 370891, false, true));
-		list.Add(new Fdef("ccn", PrimitiveType.TYPE_INT32, 98318, false, false)); 
-		list.Add(new Fdef("token", PrimitiveType.TYPE_STRING, 9878009, false, false)); 
-		list.Add(new Fdef("capability", PrimitiveType.TYPE_INT64, 4859160, false, false));	
-		list.Add(new Fdef("forcePasswordChange", PrimitiveType.TYPE_BOOL, 8485366, false, false));
-		list.Add(new Fdef("isAccountLocked", PrimitiveType.TYPE_BOOL, 3598989, false, false)); 
-		list.Add(new Fdef("ownerOrganization", PrimitiveType.TYPE_GROUP, 10928006, false, false)); 
-		list.Add(new Fdef("additionalResp", PrimitiveType.TYPE_GROUP, 15817879, false, false));
-		list.Add(new Fdef("domains", PrimitiveType.TYPE_GROUP, 8832047, true, false)); 
-		list.Add(new Fdef("providerOrganization", PrimitiveType.TYPE_GROUP, 11396548, false, false));
-		list.Add(new Fdef("errList", PrimitiveType.TYPE_GROUP, 13136803, true, false)); 
-		list.Add(new Fdef("company", PrimitiveType.TYPE_GROUP, 10959997, false, false)); 
-		list.Add(new Fdef("clientList", PrimitiveType.TYPE_GROUP, 11680521, false, false)); 
+		list.Add(new Fdef("aliasName", PrimitiveType.STRING, 5954811, false, false)); 
+		list.Add(new Fdef("userGUID", PrimitiveType.STRING, 1547476, false, false)); 
+		list.Add(new Fdef("loginAttempts", PrimitiveType.INT32, 811471, false, false)); 
+		list.Add(new Fdef("EULAflag", PrimitiveType.BOOLEAN, 9898769, false, false)); 
+		list.Add(new Fdef("remainingLockTime", PrimitiveType.PtInt64, 4635310, false, false)); 
+		list.Add(new Fdef("smtpAddress", PrimitiveType.STRING, 5740734, false, false)); 
+		list.Add(new Fdef("userName", PrimitiveType.STRING, 1768694, false, false)); 
+		list.Add(new Fdef("providerType", PrimitiveType.ENUM, 370891, false, true));
+		list.Add(new Fdef("ccn", PrimitiveType.INT32, 98318, false, false)); 
+		list.Add(new Fdef("token", PrimitiveType.STRING, 9878009, false, false)); 
+		list.Add(new Fdef("capability", PrimitiveType.PtInt64, 4859160, false, false));	
+		list.Add(new Fdef("forcePasswordChange", PrimitiveType.BOOLEAN, 8485366, false, false));
+		list.Add(new Fdef("isAccountLocked", PrimitiveType.BOOLEAN, 3598989, false, false)); 
+		list.Add(new Fdef("ownerOrganization", PrimitiveType.MESSAGE, 10928006, false, false)); 
+		list.Add(new Fdef("additionalResp", PrimitiveType.MESSAGE, 15817879, false, false));
+		list.Add(new Fdef("domains", PrimitiveType.MESSAGE, 8832047, true, false)); 
+		list.Add(new Fdef("providerOrganization", PrimitiveType.MESSAGE, 11396548, false, false));
+		list.Add(new Fdef("errList", PrimitiveType.MESSAGE, 13136803, true, false)); 
+		list.Add(new Fdef("company", PrimitiveType.MESSAGE, 10959997, false, false)); 
+		list.Add(new Fdef("clientList", PrimitiveType.MESSAGE, 11680521, false, false)); 
 		return list;
 }
 
@@ -1706,7 +1706,7 @@ public override Attribute getClassAttribute(AttributeEnum attributeName) {
  		case AttributeEnum.Serializable: { 
 	          return new System.SerializableAttribute();
 	      }
-      	case AttributeEnum.XmlRoot: { 
+      	case AttributeEnum.XmlRootAttribute: { 
 	           return new XmlRootAttribute("DM2ContentIndexing_CheckCredentialResp") { Namespace = "", IsNullable = false}; 
 	    }
     }  

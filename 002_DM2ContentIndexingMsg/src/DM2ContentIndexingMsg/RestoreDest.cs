@@ -292,13 +292,13 @@ namespace DM2ContentIndexingMsg {
                         return new global::XmlManagedMsg.Fdef("clientName", global::XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false);
                     }
                     if (fieldId == 12405474) {
-                        return new global::XmlManagedMsg.Fdef("inPlace", global::XmlManagedMsg.PrimitiveType.BOOL, 12405474, false, false);
+                        return new global::XmlManagedMsg.Fdef("inPlace", global::XmlManagedMsg.PrimitiveType.BOOLEAN, 12405474, false, false);
                     }
                     break;
                 }
                 case 6: {
                     if (fieldId == 2438726) {
-                        return new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.UINT, 2438726, false, false);
+                        return new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.Uint32, 2438726, false, false);
                     }
                     break;
                 }
@@ -312,9 +312,9 @@ namespace DM2ContentIndexingMsg {
         /// </summary>
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.UINT, 2438726, false, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.Uint32, 2438726, false, false));
             allFields.Add(new global::XmlManagedMsg.Fdef("clientName", global::XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false));
-            allFields.Add(new global::XmlManagedMsg.Fdef("inPlace", global::XmlManagedMsg.PrimitiveType.BOOL, 12405474, false, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("inPlace", global::XmlManagedMsg.PrimitiveType.BOOLEAN, 12405474, false, false));
             allFields.Add(new global::XmlManagedMsg.Fdef("destPath", global::XmlManagedMsg.PrimitiveType.STRING, 9483751, true, false));
             return allFields;
         }
@@ -325,11 +325,11 @@ namespace DM2ContentIndexingMsg {
                 case 1: {
                     if (fieldId == 9483751) {
                         switch(attributeName) {
-                            case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new global::System.Xml.Serialization.XmlElementAttribute("destPath") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case global::XmlManagedMsg.AttributeEnum.XmlElement: return new global::System.Xml.Serialization.XmlElementAttribute("destPath") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             // ListAttribute "String" names the item type of destPath and must stay
                             // in line with the property attribute.
-                            case global::XmlManagedMsg.AttributeEnum.ListAttributeAttribute: return new global::XmlManagedMsg.ListAttribute("String");
-                            case global::XmlManagedMsg.AttributeEnum.ProtoMemberAttribute: return new global::XmlManagedMsg.ProtoMember(9483751);
+                            case global::XmlManagedMsg.AttributeEnum.List: return new global::XmlManagedMsg.ListAttribute("String");
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(9483751);
                             default: break;
                         }
                         return null;
@@ -339,17 +339,17 @@ namespace DM2ContentIndexingMsg {
                 case 4: {
                     if (fieldId == 11732214) {
                         switch(attributeName) {
-                            case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.ProtoMemberAttribute: return new global::XmlManagedMsg.ProtoMember(11732214);
+                            case global::XmlManagedMsg.AttributeEnum.XmlAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(11732214);
                             default: break;
                         }
                         return null;
                     }
                     if (fieldId == 12405474) {
                         switch(attributeName) {
-                            case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.DefaultValueAttribute: return new global::XmlManagedMsg.DefaultValueAttribute() { defaultValue = false };
-                            case global::XmlManagedMsg.AttributeEnum.ProtoMemberAttribute: return new global::XmlManagedMsg.ProtoMember(12405474);
+                            case global::XmlManagedMsg.AttributeEnum.XmlAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
+                            case global::XmlManagedMsg.AttributeEnum.DefaultValue: return new global::XmlManagedMsg.DefaultValueAttribute() { defaultValue = false };
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(12405474);
                             default: break;
                         }
                         return null;
@@ -359,8 +359,8 @@ namespace DM2ContentIndexingMsg {
                 case 6: {
                     if (fieldId == 2438726) {
                         switch(attributeName) {
-                            case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.ProtoMemberAttribute: return new global::XmlManagedMsg.ProtoMember(2438726);
+                            case global::XmlManagedMsg.AttributeEnum.XmlAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(2438726);
                             default: break;
                         }
                         return null;
@@ -378,9 +378,9 @@ namespace DM2ContentIndexingMsg {
         public override global::System.Attribute getClassAttribute(global::XmlManagedMsg.AttributeEnum attributeName)
         {
             switch(attributeName) {
-                case global::XmlManagedMsg.AttributeEnum.ProtoContractAttribute: return new global::XmlManagedMsg.ProtoContract();
-                case global::XmlManagedMsg.AttributeEnum.ProtoClassAttribute: return new global::XmlManagedMsg.ProtoClass(235730480);
-                case global::XmlManagedMsg.AttributeEnum.SerializableAttribute: return new global::System.SerializableAttribute();
+                case global::XmlManagedMsg.AttributeEnum.ProtoContract: return new global::XmlManagedMsg.ProtoContract();
+                case global::XmlManagedMsg.AttributeEnum.ProtoClass: return new global::XmlManagedMsg.ProtoClass(235730480);
+                case global::XmlManagedMsg.AttributeEnum.Serializable: return new global::System.SerializableAttribute();
                 case global::XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_RestoreDest") { Namespace="", IsNullable=false };
                 default: break;
             }

@@ -450,11 +450,11 @@ namespace DM2ContentIndexingMsg {
                 case 0: {
                     if (fieldId == 8917840) {
                         switch(attributeName) {
-                            case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
+                            case global::XmlManagedMsg.AttributeEnum.XmlAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
                             // Must match the DefaultValueAttribute on the featureType property and
                             // the field's starting value.
-                            case global::XmlManagedMsg.AttributeEnum.DefaultValueAttribute: return new global::XmlManagedMsg.DefaultValueAttribute() { defaultValue = CloudUsageFeatureType.Legacy };
-                            case global::XmlManagedMsg.AttributeEnum.ProtoMemberAttribute: return new global::XmlManagedMsg.ProtoMember(8917840);
+                            case global::XmlManagedMsg.AttributeEnum.DefaultValue: return new global::XmlManagedMsg.DefaultValueAttribute() { defaultValue = CloudUsageFeatureType.Legacy };
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(8917840);
                             default: break;
                         }
                         return null;
@@ -464,8 +464,8 @@ namespace DM2ContentIndexingMsg {
                 case 1: {
                     if (fieldId == 1271291) {
                         switch(attributeName) {
-                            case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.ProtoMemberAttribute: return new global::XmlManagedMsg.ProtoMember(1271291);
+                            case global::XmlManagedMsg.AttributeEnum.XmlAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(1271291);
                             default: break;
                         }
                         return null;
@@ -475,9 +475,9 @@ namespace DM2ContentIndexingMsg {
                 case 3: {
                     if (fieldId == 2808093) {
                         switch(attributeName) {
-                            case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.DefaultValueAttribute: return new global::XmlManagedMsg.DefaultValueAttribute() { defaultValue = StorageConfigType.None };
-                            case global::XmlManagedMsg.AttributeEnum.ProtoMemberAttribute: return new global::XmlManagedMsg.ProtoMember(2808093);
+                            case global::XmlManagedMsg.AttributeEnum.XmlAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
+                            case global::XmlManagedMsg.AttributeEnum.DefaultValue: return new global::XmlManagedMsg.DefaultValueAttribute() { defaultValue = StorageConfigType.None };
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(2808093);
                             default: break;
                         }
                         return null;
@@ -487,8 +487,8 @@ namespace DM2ContentIndexingMsg {
                 case 4: {
                     if (fieldId == 3879724) {
                         switch(attributeName) {
-                            case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.ProtoMemberAttribute: return new global::XmlManagedMsg.ProtoMember(3879724);
+                            case global::XmlManagedMsg.AttributeEnum.XmlAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(3879724);
                             default: break;
                         }
                         return null;
@@ -498,9 +498,9 @@ namespace DM2ContentIndexingMsg {
                 case 6: {
                     if (fieldId == 7771376) {
                         switch(attributeName) {
-                            case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.DefaultValueAttribute: return new global::XmlManagedMsg.DefaultValueAttribute() { defaultValue = CloudUsageSubFeatureType.None };
-                            case global::XmlManagedMsg.AttributeEnum.ProtoMemberAttribute: return new global::XmlManagedMsg.ProtoMember(7771376);
+                            case global::XmlManagedMsg.AttributeEnum.XmlAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();
+                            case global::XmlManagedMsg.AttributeEnum.DefaultValue: return new global::XmlManagedMsg.DefaultValueAttribute() { defaultValue = CloudUsageSubFeatureType.None };
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(7771376);
                             default: break;
                         }
                         return null;
@@ -512,8 +512,8 @@ namespace DM2ContentIndexingMsg {
                         switch(attributeName) {
                             // Unlike the other fields, downloadableItem is an XML element rather
                             // than an attribute because it is a nested message.
-                            case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new global::System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case global::XmlManagedMsg.AttributeEnum.ProtoMemberAttribute: return new global::XmlManagedMsg.ProtoMember(10487829);
+                            case global::XmlManagedMsg.AttributeEnum.XmlElement: return new global::System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(10487829);
                             default: break;
                         }
                         return null;
@@ -532,9 +532,9 @@ namespace DM2ContentIndexingMsg {
         public override global::System.Attribute getClassAttribute(global::XmlManagedMsg.AttributeEnum attributeName)
         {
             switch(attributeName) {
-                case global::XmlManagedMsg.AttributeEnum.ProtoContractAttribute: return new global::XmlManagedMsg.ProtoContract();
-                case global::XmlManagedMsg.AttributeEnum.ProtoClassAttribute: return new global::XmlManagedMsg.ProtoClass(246111695);
-                case global::XmlManagedMsg.AttributeEnum.SerializableAttribute: return new global::System.SerializableAttribute();
+                case global::XmlManagedMsg.AttributeEnum.ProtoContract: return new global::XmlManagedMsg.ProtoContract();
+                case global::XmlManagedMsg.AttributeEnum.ProtoClass: return new global::XmlManagedMsg.ProtoClass(246111695);
+                case global::XmlManagedMsg.AttributeEnum.Serializable: return new global::System.SerializableAttribute();
                 case global::XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_WebServerCloudStorageConfigResp") { Namespace="", IsNullable=false };
                 default: break;
             }

@@ -183,7 +183,7 @@ namespace IdxMetadataMsg {
 				return new global::XmlManagedMsg.ProtoClass( 1694692071 );
 			
 
-			case global::XmlManagedMsg.AttributeEnum.SerializableAttribute:
+			case global::XmlManagedMsg.AttributeEnum.Serializable:
 				return new global::System.SerializableAttribute();
 			
 			case global::XmlManagedMsg.AttributeEnum.XmlRootAttribute:
@@ -419,7 +419,7 @@ namespace IdxMetadataMsg {
 			
 			case 1:
 				if (fieldId == 12641781) {
-					return (new global::XmlManagedMsg.Fdef( "sourceType", global::XmlManagedMsg.PrimitiveType.enum_type, 12641781, false, true ));
+					return (new global::XmlManagedMsg.Fdef( "sourceType", global::XmlManagedMsg.PrimitiveType.ENUM, 12641781, false, true ));
 				}
 				else {
 					break;
@@ -442,7 +442,7 @@ namespace IdxMetadataMsg {
 			
 			
 			
-			localVar_allFields.Add(new global::XmlManagedMsg.Fdef( "sourceType", global::XmlManagedMsg.PrimitiveType.enum_type, 12641781, false, true ));
+			localVar_allFields.Add(new global::XmlManagedMsg.Fdef( "sourceType", global::XmlManagedMsg.PrimitiveType.ENUM, 12641781, false, true ));
 			return localVar_allFields;
 		}
 		
@@ -464,7 +464,7 @@ namespace IdxMetadataMsg {
 					
 					// An XmlAttribute with no arguments matches the attribute declared on
 					// sourceType.
-					case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case global::XmlManagedMsg.AttributeEnum.XmlAttribute:
 						global::System.Xml.Serialization.XmlAttributeAttribute xmlAttributeAttribute = new global::System.Xml.Serialization.XmlAttributeAttribute();
 						return xmlAttributeAttribute;
 
@@ -506,7 +506,7 @@ namespace IdxMetadataMsg {
 				return new global::XmlManagedMsg.ProtoClass( 1701733958 );
 			
 
-			case global::XmlManagedMsg.AttributeEnum.SerializableAttribute:
+			case global::XmlManagedMsg.AttributeEnum.Serializable:
 				return new global::System.SerializableAttribute();
 			
 			case global::XmlManagedMsg.AttributeEnum.XmlRootAttribute:
@@ -802,7 +802,7 @@ namespace IdxMetadataMsg {
 			
 			case 6:
 				if (fieldId == 2064116) {
-					return (new global::XmlManagedMsg.Fdef( "label", global::XmlManagedMsg.PrimitiveType.message_type, 2064116, false, false ));
+					return (new global::XmlManagedMsg.Fdef( "label", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2064116, false, false ));
 				}
 				else {
 					break;
@@ -811,7 +811,7 @@ namespace IdxMetadataMsg {
 			
 			case 7:
 				if (fieldId == 15400967) {
-					return (new global::XmlManagedMsg.Fdef( "message", global::XmlManagedMsg.PrimitiveType.message_type, 15400967, false, false ));
+					return (new global::XmlManagedMsg.Fdef( "message", global::XmlManagedMsg.PrimitiveType.MESSAGE, 15400967, false, false ));
 				}
 				else {
 					break;
@@ -834,8 +834,8 @@ namespace IdxMetadataMsg {
 			
 			// The base fields come first, then label and then message. Keep these entries in step
 			// with getFieldDef.
-			localVar_allFields.Add(new global::XmlManagedMsg.Fdef( "label", global::XmlManagedMsg.PrimitiveType.message_type, 2064116, false, false ));
-			localVar_allFields.Add(new global::XmlManagedMsg.Fdef( "message", global::XmlManagedMsg.PrimitiveType.message_type, 15400967, false, false ));
+			localVar_allFields.Add(new global::XmlManagedMsg.Fdef( "label", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2064116, false, false ));
+			localVar_allFields.Add(new global::XmlManagedMsg.Fdef( "message", global::XmlManagedMsg.PrimitiveType.MESSAGE, 15400967, false, false ));
 			return localVar_allFields;
 		}
 		
@@ -857,7 +857,7 @@ namespace IdxMetadataMsg {
 					
 					// Form Unqualified mirrors the XmlElement attribute declared on the label
 					// property.
-					case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+					case global::XmlManagedMsg.AttributeEnum.XmlElement:
 						global::System.Xml.Serialization.XmlElementAttribute xmlElementAttribute1 = new global::System.Xml.Serialization.XmlElementAttribute();
 						xmlElementAttribute1.Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified;
 						return xmlElementAttribute1;
@@ -882,7 +882,7 @@ namespace IdxMetadataMsg {
 					
 					// Form Unqualified mirrors the XmlElement attribute declared on the message
 					// property.
-					case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+					case global::XmlManagedMsg.AttributeEnum.XmlElement:
 						global::System.Xml.Serialization.XmlElementAttribute xmlElementAttribute2 = new global::System.Xml.Serialization.XmlElementAttribute();
 						xmlElementAttribute2.Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified;
 						return xmlElementAttribute2;
@@ -923,7 +923,7 @@ namespace IdxMetadataMsg {
 				return new global::XmlManagedMsg.ProtoClass( 1697689979 );
 			
 
-			case global::XmlManagedMsg.AttributeEnum.SerializableAttribute:
+			case global::XmlManagedMsg.AttributeEnum.Serializable:
 				return new global::System.SerializableAttribute();
 			
 			case global::XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -950,7 +950,7 @@ namespace databrowseMsg {
 
             case 2:
                 if (fieldId == 1666622) {
-                    return new XmlManagedMsg.Fdef("recallRequest", XmlManagedMsg.PrimitiveType.BOOL,1666622, false, false);
+                    return new XmlManagedMsg.Fdef("recallRequest", XmlManagedMsg.PrimitiveType.BOOLEAN,1666622, false, false);
                 }
                 if (fieldId == 5612062) {
                     return new XmlManagedMsg.Fdef("syncPathList", XmlManagedMsg.PrimitiveType.MESSAGE,5612062, false, false);
@@ -968,7 +968,7 @@ namespace databrowseMsg {
                     return new XmlManagedMsg.Fdef("browseAdvancedConfigBrowseByJob", XmlManagedMsg.PrimitiveType.MESSAGE,1581934, false, false);
                 }
                 if (fieldId == 11471664) {
-                    return new XmlManagedMsg.Fdef("restoreVectorWithFullBrowse", XmlManagedMsg.PrimitiveType.BOOL,11471664, false, false);
+                    return new XmlManagedMsg.Fdef("restoreVectorWithFullBrowse", XmlManagedMsg.PrimitiveType.BOOLEAN,11471664, false, false);
                 }
                 break;
 
@@ -1029,9 +1029,9 @@ namespace databrowseMsg {
             // Every entry here must match the Fdef returned by getFieldDef for the same id. A
             // field added to one place and not the other would be seen by some callers and not by
             // others.
-            fieldsList.Add(new XmlManagedMsg.Fdef("recallRequest",XmlManagedMsg.PrimitiveType.BOOL,1666622, false, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("recallRequest",XmlManagedMsg.PrimitiveType.BOOLEAN,1666622, false, false));
             fieldsList.Add(new XmlManagedMsg.Fdef("useProtocolVersion",XmlManagedMsg.PrimitiveType.ENUM,9723545, false, true));
-            fieldsList.Add(new XmlManagedMsg.Fdef("restoreVectorWithFullBrowse",XmlManagedMsg.PrimitiveType.BOOL,11471664, false, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("restoreVectorWithFullBrowse",XmlManagedMsg.PrimitiveType.BOOLEAN,11471664, false, false));
             fieldsList.Add(new XmlManagedMsg.Fdef("relationshipQuery",XmlManagedMsg.PrimitiveType.MESSAGE,3200368, false, false));
             fieldsList.Add(new XmlManagedMsg.Fdef("extendedConfig",XmlManagedMsg.PrimitiveType.MESSAGE,5852635, false, false));
             fieldsList.Add(new XmlManagedMsg.Fdef("browseAdvancedConfigFlushCount",XmlManagedMsg.PrimitiveType.MESSAGE,12227129, false, false));
@@ -1060,11 +1060,11 @@ namespace databrowseMsg {
             case 1:
                 if (fieldId == 9274251) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569957};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(9274251L);
                     }
                     // For a known field, an attribute kind it does not carry yields null. It is
@@ -1074,33 +1074,33 @@ namespace databrowseMsg {
                 }
                 if (fieldId == 15342721) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569630};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(15342721L);
                     }
                     return null;
                 }
                 if (fieldId == 3880681) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569715};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(3880681L);
                     }
                     return null;
                 }
                 if (fieldId == 2311601) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36570298};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(2311601L);
                     }
                     return null;
@@ -1110,27 +1110,27 @@ namespace databrowseMsg {
             case 2:
                 if (fieldId == 1666622) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         // recallRequest binds as an XML attribute, not an element. Of all the
                         // fields, only it also reports a default value, which mirrors its
                         // DefaultValueAttribute of false.
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case XmlManagedMsg.AttributeEnum.defaultvalue:
+                    case XmlManagedMsg.AttributeEnum.DefaultValue:
                         return new XmlManagedMsg.DefaultValueAttribute(){defaultValue=false};
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36570297};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(1666622L);
                     }
                     return null;
                 }
                 if (fieldId == 5612062) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569909};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(5612062L);
                     }
                     return null;
@@ -1140,11 +1140,11 @@ namespace databrowseMsg {
             case 3:
                 if (fieldId == 7104903) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569910};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(7104903L);
                     }
                     return null;
@@ -1154,24 +1154,24 @@ namespace databrowseMsg {
             case 4:
                 if (fieldId == 1581934) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569629};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(1581934L);
                     }
                     return null;
                 }
                 if (fieldId == 11471664) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         // restoreVectorWithFullBrowse is an XML attribute but declares no default
                         // value, so asking for defaultvalue returns null here.
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36570300};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(11471664L);
                     }
                     return null;
@@ -1181,33 +1181,33 @@ namespace databrowseMsg {
             case 5:
                 if (fieldId == 5852635) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569665};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(5852635L);
                     }
                     return null;
                 }
                 if (fieldId == 9043085) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569666};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(9043085L);
                     }
                     return null;
                 }
                 if (fieldId == 9723545) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36570296};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(9723545L);
                     }
                     return null;
@@ -1217,11 +1217,11 @@ namespace databrowseMsg {
             case 6:
                 if (fieldId == 14736016) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569531};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(14736016L);
                     }
                     return null;
@@ -1231,11 +1231,11 @@ namespace databrowseMsg {
             case 7:
                 if (fieldId == 1209557) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569803};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(1209557L);
                     }
                     return null;
@@ -1245,33 +1245,33 @@ namespace databrowseMsg {
             case 8:
                 if (fieldId == 3200368) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36570299};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(3200368L);
                     }
                     return null;
                 }
                 if (fieldId == 3831838) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569532};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(3831838L);
                     }
                     return null;
                 }
                 if (fieldId == 2043328) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569958};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(2043328L);
                     }
                     return null;
@@ -1281,11 +1281,11 @@ namespace databrowseMsg {
             case 9:
                 if (fieldId == 12227129) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.bindingInfo:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlManagedMsg.AttributeEnum.localeMsg:
+                    case XmlManagedMsg.AttributeEnum.LocaleMsg:
                         return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36569730};
-                    case XmlManagedMsg.AttributeEnum.messageMember:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(12227129L);
                     }
                     return null;
@@ -1302,13 +1302,13 @@ namespace databrowseMsg {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-            case XmlManagedMsg.AttributeEnum.protoContract:
+            case XmlManagedMsg.AttributeEnum.ProtoContract:
                 return new XmlManagedMsg.ProtoContract();
-            case XmlManagedMsg.AttributeEnum.protoClass:
+            case XmlManagedMsg.AttributeEnum.ProtoClass:
                 return new XmlManagedMsg.ProtoClass(1684022094);
-            case XmlManagedMsg.AttributeEnum.serializable:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case XmlManagedMsg.AttributeEnum.xmlRoot:
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                 return new System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseAdvancedConfig") {
                     Namespace="",IsNullable=false};
             }
