@@ -294,18 +294,18 @@ namespace IdaMsg
         {
             switch (fieldId % 10)
             {
-                case (0): if (fieldId == 16073360) { switch (attributeName) { case AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
-case AttributeEnum.ProtoMember: { return new ProtoMember(16073360L); } } return null; }
+                case (0): if (fieldId == 16073360) { switch (attributeName) { case (AttributeEnum)(36): { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
+case (AttributeEnum)(13): { return new ProtoMember(16073360L); } } return null; }
                     break;
-                case (6): if (fieldId == 11220176) { switch (attributeName) { case AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
-case AttributeEnum.ProtoMember: { return new ProtoMember(11220176L); } } return null; } if (fieldId == 1936416) { switch (attributeName) { case AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
-case AttributeEnum.ProtoMember: { return new ProtoMember(1936416L); } } return null; }
+                case (6): if (fieldId == 11220176) { switch (attributeName) { case (AttributeEnum)(36): { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
+case (AttributeEnum)(13): { return new ProtoMember(11220176L); } } return null; } if (fieldId == 1936416) { switch (attributeName) { case (AttributeEnum)(36): { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
+case (AttributeEnum)(13): { return new ProtoMember(1936416L); } } return null; }
                     break;
-                case (8): if (fieldId == 9588298) { switch (attributeName) { case AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
-case AttributeEnum.ProtoMember: { return new ProtoMember(9588298L); } } return null; }
+                case (8): if (fieldId == 9588298) { switch (attributeName) { case (AttributeEnum)(36): { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
+case (AttributeEnum)(13): { return new ProtoMember(9588298L); } } return null; }
                     break;
-                case (9): if (fieldId == 5501619) { switch (attributeName) { case AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
-case AttributeEnum.ProtoMember: { return new ProtoMember(5501619L); } } return null; }
+                case (9): if (fieldId == 5501619) { switch (attributeName) { case (AttributeEnum)(36): { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
+case (AttributeEnum)(13): { return new ProtoMember(5501619L); } } return null; }
                     break;
             }
             return base.getFieldAttribute(fieldId, attributeName);
@@ -319,10 +319,10 @@ case AttributeEnum.ProtoMember: { return new ProtoMember(5501619L); } } return n
         {
             switch (attributeName)
             {
-                case AttributeEnum.ProtoContract: { return new ProtoContract(); }
-                case AttributeEnum.ProtoClass: { return new ProtoClass(382126793L); }
-                case AttributeEnum.Serializable: { return new System.SerializableAttribute(); }
-                case AttributeEnum.XmlRootAttribute: { return new System.Xml.Serialization.XmlRootAttribute("Ida_FSDMClusterGroupOwnerMsg") { Namespace = "", IsNullable = false }; }
+                case (AttributeEnum)(15): { return new ProtoContract(); }
+                case (AttributeEnum)(14): { return new ProtoClass(382126793L); }
+                case (AttributeEnum)(34): { return new System.SerializableAttribute(); }
+                case (AttributeEnum)(35): { return new System.Xml.Serialization.XmlRootAttribute("Ida_FSDMClusterGroupOwnerMsg") { Namespace = "", IsNullable = false }; }
             }
             return null;
         }

@@ -41,11 +41,14 @@ namespace XmlManagedMsg {
 		XmlByte = 9, MESSAGE = 10, BOOLEAN = 11, LIST = 12
 	}
 	/// <summary>
-	/// The attribute kinds that getFieldAttribute and getClassAttribute answer for.
+	/// The attribute kinds that getFieldAttribute and getClassAttribute answer for. ProtoMember is 13,
+	/// ProtoClass 14, ProtoContract 15, Serializable 34, XmlRootAttribute 35 and XmlAttribute 36, the
+	/// numbers that callers cast to this type.
 	/// </summary>
 	public enum AttributeEnum
 	{
-		ProtoMember, ProtoContract, ProtoClass, XmlAttribute, XmlElement, XmlRootAttribute, Serializable,
-		List, DefaultValue, Text, LocaleMsg, CommandParamAttribute, PasswordAttribute, XDate, SummaryHeader
+		ProtoMember = 13, ProtoClass = 14, ProtoContract = 15, XmlElement = 16, List = 17, DefaultValue = 18,
+		Text = 19, LocaleMsg = 20, CommandParamAttribute = 21, PasswordAttribute = 22, XDate = 23,
+		SummaryHeader = 24, Serializable = 34, XmlRootAttribute = 35, XmlAttribute = 36
 	}
 }
