@@ -10,7 +10,7 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot(ElementName = "WebReport_AggrTopVMSummary", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1739744651L)]
-    public partial class AggrTopVMSummary : WebReportMsg.ProcessingInfoBase
+    public partial class AggrTopVMSummary : ProcessingInfoBase
     {
         /// <summary>
         /// totalVM is an int while totalSpaceSaving is a long, so space totals have room for larger

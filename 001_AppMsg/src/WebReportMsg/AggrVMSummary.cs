@@ -10,7 +10,7 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot(ElementName = "WebReport_AggrVMSummary", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1739424862L)]
-    public partial class AggrVMSummary : WebReportMsg.ProcessingInfoBase
+    public partial class AggrVMSummary : ProcessingInfoBase
     {
         /// <summary>
         /// subClient has no Specified flag, so leave it null in per-date rows where no subclient

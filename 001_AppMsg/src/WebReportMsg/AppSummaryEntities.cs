@@ -9,8 +9,8 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot("WebReport_AppSummaryEntities",Namespace="",IsNullable=false)]
     [XmlManagedMsg.ProtoClass(1734189382L)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    public class AppSummaryEntities : WebReportMsg.ProcessingInfoBase
+    [XmlManagedMsg.ProtoContract()]
+    public class AppSummaryEntities : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<WebReportMsg.AppSummaryEntity> entitiesField;
@@ -19,7 +19,7 @@ namespace WebReportMsg
         /// Uses the same entities tag as the other wrappers. The List type name must match
         /// AppSummaryEntity.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11814849L)]
+        [XmlManagedMsg.ProtoMember(11814849L)]
         [XmlManagedMsg.List("WebReportMsg.AppSummaryEntity")]
         [System.Xml.Serialization.XmlElementAttribute("entities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<WebReportMsg.AppSummaryEntity> entities

@@ -9,8 +9,8 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot("WebReport_AppSummaryEntity",Namespace="",IsNullable=false)]
     [XmlManagedMsg.ProtoClass(1734990504L)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    public class AppSummaryEntity : WebReportMsg.ProcessingInfoBase
+    [XmlManagedMsg.ProtoContract()]
+    public class AppSummaryEntity : ProcessingInfoBase
     {
         
         /// <summary>
@@ -59,7 +59,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 4292134 must stay unique within this class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(4292134L)]
+        [XmlManagedMsg.ProtoMember(4292134L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string appTypeName
         {
@@ -77,7 +77,7 @@ namespace WebReportMsg
         /// <summary>
         /// Shares tag 2948942 with arrayVolumeId in the array volume and copy volume rows.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(2948942L)]
+        [XmlManagedMsg.ProtoMember(2948942L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint arrayVolumeId
         {
@@ -92,7 +92,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(13771633L)]
+        [XmlManagedMsg.ProtoMember(13771633L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string sourceClientName
         {
@@ -110,7 +110,7 @@ namespace WebReportMsg
         /// <summary>
         /// Shares tag 1329600 with snapSizeMB in every row class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(1329600L)]
+        [XmlManagedMsg.ProtoMember(1329600L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long snapSizeMB
         {
@@ -128,7 +128,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 953476 is also used for arrayName in CopyVolumeSummaryEntity.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(953476L)]
+        [XmlManagedMsg.ProtoMember(953476L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string arrayName
         {
@@ -146,7 +146,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 14661505 must not collide with any other tag in this class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(14661505L)]
+        [XmlManagedMsg.ProtoMember(14661505L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint sourceClientId
         {
@@ -161,7 +161,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3117906L)]
+        [XmlManagedMsg.ProtoMember(3117906L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long jobCount
         {
@@ -176,7 +176,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(12500837L)]
+        [XmlManagedMsg.ProtoMember(12500837L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long snapCount
         {
@@ -194,7 +194,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 6306678 sits beside appTypeName. Neither accessor checks that the two agree.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(6306678L)]
+        [XmlManagedMsg.ProtoMember(6306678L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint appTypeId
         {
@@ -212,7 +212,7 @@ namespace WebReportMsg
         /// <summary>
         /// Shares tag 15510526 with the array volume and copy volume rows.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(15510526L)]
+        [XmlManagedMsg.ProtoMember(15510526L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string arrayVolumeName
         {

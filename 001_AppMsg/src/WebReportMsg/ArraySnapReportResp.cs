@@ -13,8 +13,8 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot("WebReport_ArraySnapReportResp",Namespace="",IsNullable=false)]
     [XmlManagedMsg.ProtoClass(1734015271L)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    public class ArraySnapReportResp : WebReportMsg.ProcessingInfoBase
+    [XmlManagedMsg.ProtoContract()]
+    public class ArraySnapReportResp : ProcessingInfoBase
     {
         
         private WebReportMsg.PolicySummaryEntities policySummaryField;
@@ -99,7 +99,7 @@ namespace WebReportMsg
         
         private WebReportMsg.ArrayVolumeSummaryEntities arrayVolumeSummaryField;
         
-        [XmlManagedMsg.ProtoMemberAttribute(5815828L)]
+        [XmlManagedMsg.ProtoMember(5815828L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WebReportMsg.PolicySummaryEntities policySummary
         {
@@ -113,7 +113,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(2568817L)]
+        [XmlManagedMsg.ProtoMember(2568817L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WebReportMsg.CopySummaryEntities copySummary
         {
@@ -127,7 +127,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(4974869L)]
+        [XmlManagedMsg.ProtoMember(4974869L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public DorreTo.LocaleEntity localeId
         {
@@ -145,7 +145,7 @@ namespace WebReportMsg
         /// Written as an XML attribute rather than an element, so the value must be a simple type
         /// that XmlSerializer can put in an attribute.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(15294694L)]
+        [XmlManagedMsg.ProtoMember(15294694L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public WebReportMsg.ReportTable tableFilter
         {
@@ -161,7 +161,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(5442999L)]
+        [XmlManagedMsg.ProtoMember(5442999L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WebReportMsg.CopyVolumeSummaryEntities copyVolumeSummary
         {
@@ -175,7 +175,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(400606L)]
+        [XmlManagedMsg.ProtoMember(400606L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WebReportMsg.HostSummaryEntities hostSummary
         {
@@ -192,7 +192,7 @@ namespace WebReportMsg
         /// <summary>
         /// The declared default of 0 matches the field initializer.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(13835884L)]
+        [XmlManagedMsg.ProtoMember(13835884L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=0)]
         public long lastUpdateTime
@@ -210,7 +210,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(2509516L)]
+        [XmlManagedMsg.ProtoMember(2509516L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public SecurityDataFilterStatus securityFlag
         {
@@ -225,7 +225,7 @@ namespace WebReportMsg
             }
         }
                 
-        [XmlManagedMsg.ProtoMemberAttribute(3790640L)]
+        [XmlManagedMsg.ProtoMember(3790640L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long pageSize
         {
@@ -244,7 +244,7 @@ namespace WebReportMsg
         /// <summary>
         /// The declared default of 1000 matches the field initializer.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(6020748L)]
+        [XmlManagedMsg.ProtoMember(6020748L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=1000)]
         public int maxPageRows
@@ -264,7 +264,7 @@ namespace WebReportMsg
         /// <summary>
         /// The declared default of 0 matches the field initializer.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(8285835L)]
+        [XmlManagedMsg.ProtoMember(8285835L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=0)]
         public int pagingOn
@@ -280,7 +280,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(14230960L)]
+        [XmlManagedMsg.ProtoMember(14230960L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ReportNodeType reportNodeType
         {
@@ -295,7 +295,7 @@ namespace WebReportMsg
             }
         }
                 
-        [XmlManagedMsg.ProtoMemberAttribute(12003085L)]
+        [XmlManagedMsg.ProtoMember(12003085L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WebReportMsg.ArraySummaryEntities arraySummary
         {
@@ -309,7 +309,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(15107732L)]
+        [XmlManagedMsg.ProtoMember(15107732L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public SortColumn sortColumn
         {
@@ -324,7 +324,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(13061701L)]
+        [XmlManagedMsg.ProtoMember(13061701L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WebReportMsg.AppSummaryEntities appSummary
         {
@@ -338,7 +338,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(15277960L)]
+        [XmlManagedMsg.ProtoMember(15277960L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WebReportMsg.SnapDetailList snapList
         {
@@ -352,7 +352,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(4162370L)]
+        [XmlManagedMsg.ProtoMember(4162370L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WebReportMsg.ReportsCSConfigResp config
         {
@@ -366,7 +366,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(13083104L)]
+        [XmlManagedMsg.ProtoMember(13083104L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WebReportMsg.ReportPagingNode reportPaging
         {
@@ -383,7 +383,7 @@ namespace WebReportMsg
         /// <summary>
         /// The declared default of ascending matches the field initializer.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(1287041L)]
+        [XmlManagedMsg.ProtoMember(1287041L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue=SortDirection.ascending)]
         public WebReportMsg.SortDirection sortDirection
@@ -403,7 +403,7 @@ namespace WebReportMsg
         /// Holds the request this response answers, so the caller gets its own parameters back with
         /// the result.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(112798L)]
+        [XmlManagedMsg.ProtoMember(112798L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WebReportMsg.ArraySnapReportReq req
         {
@@ -422,7 +422,7 @@ namespace WebReportMsg
         /// generic argument. XmlElement without a wrapper writes each item as a repeated "filters"
         /// element. A null list and an empty list both produce no elements in XML.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(1090555L)]
+        [XmlManagedMsg.ProtoMember(1090555L)]
         [XmlManagedMsg.List("WebReportMsg.ReportFilters")]
         [System.Xml.Serialization.XmlElementAttribute("filters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<WebReportMsg.ReportFilters> filters
@@ -437,7 +437,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(6823251L)]
+        [XmlManagedMsg.ProtoMember(6823251L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WebReportMsg.ArrayVolumeSummaryEntities arrayVolumeSummary
         {

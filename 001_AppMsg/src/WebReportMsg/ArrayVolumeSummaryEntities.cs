@@ -9,8 +9,8 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot("WebReport_ArrayVolumeSummaryEntities",Namespace="",IsNullable=false)]
     [XmlManagedMsg.ProtoClass(1737450068L)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    public class ArrayVolumeSummaryEntities : WebReportMsg.ProcessingInfoBase
+    [XmlManagedMsg.ProtoContract()]
+    public class ArrayVolumeSummaryEntities : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<WebReportMsg.ArrayVolumeSummaryEntity> entitiesField;
@@ -19,7 +19,7 @@ namespace WebReportMsg
         /// Tag 11814849 is shared by the entities list of every summary wrapper. Tags only need to
         /// be unique within one class. The List type name must match the generic argument.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11814849L)]
+        [XmlManagedMsg.ProtoMember(11814849L)]
         [XmlManagedMsg.List("WebReportMsg.ArrayVolumeSummaryEntity")]
         [System.Xml.Serialization.XmlElementAttribute("entities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<WebReportMsg.ArrayVolumeSummaryEntity> entities

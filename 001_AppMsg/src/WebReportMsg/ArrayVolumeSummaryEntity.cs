@@ -9,8 +9,8 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot("WebReport_ArrayVolumeSummaryEntity",Namespace="",IsNullable=false)]
     [XmlManagedMsg.ProtoClass(1737787190L)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    public class ArrayVolumeSummaryEntity : WebReportMsg.ProcessingInfoBase
+    [XmlManagedMsg.ProtoContract()]
+    public class ArrayVolumeSummaryEntity : ProcessingInfoBase
     {
         
         /// <summary>
@@ -63,7 +63,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 12730014 must stay unique within this class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(12730014L)]
+        [XmlManagedMsg.ProtoMember(12730014L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long usedSpaceMB
         {
@@ -78,7 +78,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(13727754L)]
+        [XmlManagedMsg.ProtoMember(13727754L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long lunCount
         {
@@ -96,7 +96,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 3754324 must not collide with any other tag in this class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(3754324L)]
+        [XmlManagedMsg.ProtoMember(3754324L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint arrayId
         {
@@ -111,7 +111,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(15958287L)]
+        [XmlManagedMsg.ProtoMember(15958287L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long freeSpaceMB
         {
@@ -130,7 +130,7 @@ namespace WebReportMsg
         /// Tag 2948942 is also used for arrayVolumeId in the other summary rows. Keep it identical
         /// so the same field has the same tag across messages.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(2948942L)]
+        [XmlManagedMsg.ProtoMember(2948942L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint arrayVolumeId
         {
@@ -149,7 +149,7 @@ namespace WebReportMsg
         /// Tag 1329600 is shared by snapSizeMB in every summary row shown. Change it in all of them
         /// or in none.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(1329600L)]
+        [XmlManagedMsg.ProtoMember(1329600L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long snapSizeMB
         {
@@ -164,7 +164,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(5531662L)]
+        [XmlManagedMsg.ProtoMember(5531662L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint hostClientId
         {
@@ -183,7 +183,7 @@ namespace WebReportMsg
         /// jobCount uses tag 3117906 and snapCount uses 12500837, the same as in the other row
         /// classes.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(3117906L)]
+        [XmlManagedMsg.ProtoMember(3117906L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long jobCount
         {
@@ -198,7 +198,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(12500837L)]
+        [XmlManagedMsg.ProtoMember(12500837L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long snapCount
         {
@@ -216,7 +216,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 15510526 is shared by arrayVolumeName in the app and copy volume rows.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(15510526L)]
+        [XmlManagedMsg.ProtoMember(15510526L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string arrayVolumeName
         {

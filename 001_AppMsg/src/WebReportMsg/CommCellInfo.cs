@@ -8,7 +8,7 @@ namespace WebReportMsg {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_CommCellInfo", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(((long) (1731492988)))]
     public class CommCellInfo : ProcessingInfoBase {
         
@@ -38,7 +38,7 @@ namespace WebReportMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (7028281)))]
+        [XmlManagedMsg.ProtoMember(((long) (7028281)))]
         public string commCellName {
             get {
                 return this.commCellNameField;
@@ -51,7 +51,7 @@ namespace WebReportMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (7861694)))]
+        [XmlManagedMsg.ProtoMember(((long) (7861694)))]
         public string edition {
             get {
                 return this.editionField;
@@ -63,7 +63,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (13162793)))]
+        [XmlManagedMsg.ProtoMember(((long) (13162793)))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string commServeTZ {
             get {
@@ -76,7 +76,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (13162442)))]
+        [XmlManagedMsg.ProtoMember(((long) (13162442)))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string commServeIP {
             get {
@@ -90,7 +90,7 @@ namespace WebReportMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (1106985)))]
+        [XmlManagedMsg.ProtoMember(((long) (1106985)))]
         public string commCellID {
             get {
                 return this.commCellIDField;
@@ -102,7 +102,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (13052292)))]
+        [XmlManagedMsg.ProtoMember(((long) (13052292)))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string licenseMode {
             get {

@@ -9,8 +9,8 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot("WebReport_CopySummaryEntities",Namespace="",IsNullable=false)]
     [XmlManagedMsg.ProtoClass(1733076274L)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    public class CopySummaryEntities : WebReportMsg.ProcessingInfoBase
+    [XmlManagedMsg.ProtoContract()]
+    public class CopySummaryEntities : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<WebReportMsg.CopySummaryEntity> entitiesField;
@@ -19,7 +19,7 @@ namespace WebReportMsg
         /// Uses the same entities tag as the other wrappers. The List type name must match
         /// CopySummaryEntity.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11814849L)]
+        [XmlManagedMsg.ProtoMember(11814849L)]
         [XmlManagedMsg.List("WebReportMsg.CopySummaryEntity")]
         [System.Xml.Serialization.XmlElementAttribute("entities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<WebReportMsg.CopySummaryEntity> entities

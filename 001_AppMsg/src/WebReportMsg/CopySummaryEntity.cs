@@ -9,8 +9,8 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot("WebReport_CopySummaryEntity",Namespace="",IsNullable=false)]
     [XmlManagedMsg.ProtoClass(1742793108L)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    public class CopySummaryEntity : WebReportMsg.ProcessingInfoBase
+    [XmlManagedMsg.ProtoContract()]
+    public class CopySummaryEntity : ProcessingInfoBase
     {
         
         private uint copyIdField;
@@ -41,7 +41,7 @@ namespace WebReportMsg
         
         private bool copyNameFieldSpecified;
         
-        [XmlManagedMsg.ProtoMemberAttribute(4239216L)]
+        [XmlManagedMsg.ProtoMember(4239216L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint copyId
         {
@@ -56,7 +56,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(10037741L)]
+        [XmlManagedMsg.ProtoMember(10037741L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint policyId
         {
@@ -75,7 +75,7 @@ namespace WebReportMsg
         /// copyType is a plain uint with no enum, so any value is accepted. Tag 14151759 must stay
         /// unique within this class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(14151759L)]
+        [XmlManagedMsg.ProtoMember(14151759L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint copyType
         {
@@ -90,7 +90,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(1329600L)]
+        [XmlManagedMsg.ProtoMember(1329600L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long snapSizeMB
         {
@@ -105,7 +105,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3117906L)]
+        [XmlManagedMsg.ProtoMember(3117906L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long jobCount
         {
@@ -120,7 +120,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(12500837L)]
+        [XmlManagedMsg.ProtoMember(12500837L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long snapCount
         {
@@ -139,7 +139,7 @@ namespace WebReportMsg
         /// Tag 13949856 must stay unique within this class. A null name still sets the Specified
         /// flag.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(13949856L)]
+        [XmlManagedMsg.ProtoMember(13949856L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string copyName
         {

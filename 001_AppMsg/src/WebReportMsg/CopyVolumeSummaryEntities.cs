@@ -9,8 +9,8 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot("WebReport_CopyVolumeSummaryEntities",Namespace="",IsNullable=false)]
     [XmlManagedMsg.ProtoClass(1734767224L)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    public class CopyVolumeSummaryEntities : WebReportMsg.ProcessingInfoBase
+    [XmlManagedMsg.ProtoContract()]
+    public class CopyVolumeSummaryEntities : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<WebReportMsg.CopyVolumeSummaryEntity> entitiesField;
@@ -19,7 +19,7 @@ namespace WebReportMsg
         /// Uses the same entities tag as the other wrappers. The List type name must match
         /// CopyVolumeSummaryEntity.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11814849L)]
+        [XmlManagedMsg.ProtoMember(11814849L)]
         [XmlManagedMsg.List("WebReportMsg.CopyVolumeSummaryEntity")]
         [System.Xml.Serialization.XmlElementAttribute("entities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<WebReportMsg.CopyVolumeSummaryEntity> entities

@@ -9,8 +9,8 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot("WebReport_CopyVolumeSummaryEntity",Namespace="",IsNullable=false)]
     [XmlManagedMsg.ProtoClass(1736003674L)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    public class CopyVolumeSummaryEntity : WebReportMsg.ProcessingInfoBase
+    [XmlManagedMsg.ProtoContract()]
+    public class CopyVolumeSummaryEntity : ProcessingInfoBase
     {
         
         private uint copyIdField;
@@ -52,7 +52,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 4239216 is shared with copyId in CopySummaryEntity.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(4239216L)]
+        [XmlManagedMsg.ProtoMember(4239216L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint copyId
         {
@@ -67,7 +67,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(10037741L)]
+        [XmlManagedMsg.ProtoMember(10037741L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint policyId
         {
@@ -82,7 +82,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(2948942L)]
+        [XmlManagedMsg.ProtoMember(2948942L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint arrayVolumeId
         {
@@ -97,7 +97,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(1329600L)]
+        [XmlManagedMsg.ProtoMember(1329600L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long snapSizeMB
         {
@@ -115,7 +115,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 5233173 must stay unique within this class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(5233173L)]
+        [XmlManagedMsg.ProtoMember(5233173L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long volumeCount
         {
@@ -133,7 +133,7 @@ namespace WebReportMsg
         /// <summary>
         /// Shares tag 953476 with arrayName in AppSummaryEntity.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(953476L)]
+        [XmlManagedMsg.ProtoMember(953476L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string arrayName
         {
@@ -148,7 +148,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3117906L)]
+        [XmlManagedMsg.ProtoMember(3117906L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long jobCount
         {
@@ -163,7 +163,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(12500837L)]
+        [XmlManagedMsg.ProtoMember(12500837L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long snapCount
         {
@@ -181,7 +181,7 @@ namespace WebReportMsg
         /// <summary>
         /// Shares tag 15510526 with the other rows that carry arrayVolumeName.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(15510526L)]
+        [XmlManagedMsg.ProtoMember(15510526L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string arrayVolumeName
         {

@@ -8,14 +8,14 @@ namespace WebReportMsg {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_JobDetailView", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(((long) (1736513043)))]
     public class JobDetailView : ProcessingInfoBase {
         
         private JobSummaryEntities aggregateField;
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (7404991)))]
+        [XmlManagedMsg.ProtoMember(((long) (7404991)))]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public JobSummaryEntities aggregate {
             get {

@@ -11,7 +11,7 @@ namespace WebReportMsg {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_JobReportResp", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(((long) (1734494881)))]
     public class JobReportResp : ProcessingInfoBase {
         
@@ -73,7 +73,7 @@ namespace WebReportMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (4974869)))]
+        [XmlManagedMsg.ProtoMember(((long) (4974869)))]
         public LocaleEntity localeId {
             get {
                 return this.localeIdField;
@@ -84,7 +84,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (15294694)))]
+        [XmlManagedMsg.ProtoMember(((long) (15294694)))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ReportTable tableFilter {
             get {
@@ -98,7 +98,7 @@ namespace WebReportMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (5182776)))]
+        [XmlManagedMsg.ProtoMember(((long) (5182776)))]
         public EntityJobs backupJobs {
             get {
                 return this.backupJobsField;
@@ -109,7 +109,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (4651997)))]
+        [XmlManagedMsg.ProtoMember(((long) (4651997)))]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public JobDetailView viewDetails {
             get {
@@ -121,7 +121,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (13835884)))]
+        [XmlManagedMsg.ProtoMember(((long) (13835884)))]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=0)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long lastUpdateTime {
@@ -136,7 +136,7 @@ namespace WebReportMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (2509516)))]
+        [XmlManagedMsg.ProtoMember(((long) (2509516)))]
         public SecurityDataFilterStatus securityFlag {
             get {
                 return this.securityFlagField;
@@ -148,7 +148,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (10890244)))]
+        [XmlManagedMsg.ProtoMember(((long) (10890244)))]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EntityJobs restoreJobs {
             get {
@@ -160,7 +160,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (3790640)))]
+        [XmlManagedMsg.ProtoMember(((long) (3790640)))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long pageSize {
             get {
@@ -175,7 +175,7 @@ namespace WebReportMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=1000)]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (6020748)))]
+        [XmlManagedMsg.ProtoMember(((long) (6020748)))]
         public int maxPageRows {
             get {
                 return this.maxPageRowsField;
@@ -187,7 +187,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (8762670)))]
+        [XmlManagedMsg.ProtoMember(((long) (8762670)))]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CommCellInfo ccInfo {
             get {
@@ -199,7 +199,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (8285835)))]
+        [XmlManagedMsg.ProtoMember(((long) (8285835)))]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=0)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int pagingOn {
@@ -214,7 +214,7 @@ namespace WebReportMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (4789317)))]
+        [XmlManagedMsg.ProtoMember(((long) (4789317)))]
         public EntityJobs adminJobs {
             get {
                 return this.adminJobsField;
@@ -226,7 +226,7 @@ namespace WebReportMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (14230960)))]
+        [XmlManagedMsg.ProtoMember(((long) (14230960)))]
         public ReportNodeType reportNodeType {
             get {
                 return this.reportNodeTypeField;
@@ -239,7 +239,7 @@ namespace WebReportMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (15107732)))]
+        [XmlManagedMsg.ProtoMember(((long) (15107732)))]
         public SortColumn sortColumn {
             get {
                 return this.sortColumnField;
@@ -251,7 +251,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (4162370)))]
+        [XmlManagedMsg.ProtoMember(((long) (4162370)))]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ReportsCSConfigResp config {
             get {
@@ -264,7 +264,7 @@ namespace WebReportMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (13083104)))]
+        [XmlManagedMsg.ProtoMember(((long) (13083104)))]
         public ReportPagingNode reportPaging {
             get {
                 return this.reportPagingField;
@@ -277,7 +277,7 @@ namespace WebReportMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=SortDirection.ascending)]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (1287041)))]
+        [XmlManagedMsg.ProtoMember(((long) (1287041)))]
         public SortDirection sortDirection {
             get {
                 return this.sortDirectionField;
@@ -290,7 +290,7 @@ namespace WebReportMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (112798)))]
+        [XmlManagedMsg.ProtoMember(((long) (112798)))]
         public JobReportReq req {
             get {
                 return this.reqField;
@@ -301,7 +301,7 @@ namespace WebReportMsg {
         }
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(((long) (1090555)))]
+        [XmlManagedMsg.ProtoMember(((long) (1090555)))]
         [XmlManagedMsg.ListAttribute("WebReportMsg.ReportFilters")]
         [System.Xml.Serialization.XmlElementAttribute("filters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<ReportFilters> filters {

@@ -9,8 +9,8 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot("WebReport_PolicySummaryEntities",Namespace="",IsNullable=false)]
     [XmlManagedMsg.ProtoClass(1736664533L)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    public class PolicySummaryEntities : WebReportMsg.ProcessingInfoBase
+    [XmlManagedMsg.ProtoContract()]
+    public class PolicySummaryEntities : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<WebReportMsg.PolicySummaryEntity> entitiesField;
@@ -19,7 +19,7 @@ namespace WebReportMsg
         /// Uses the same entities tag as the other wrappers. The List type name must match
         /// PolicySummaryEntity.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(11814849L)]
+        [XmlManagedMsg.ProtoMember(11814849L)]
         [XmlManagedMsg.List("WebReportMsg.PolicySummaryEntity")]
         [System.Xml.Serialization.XmlElementAttribute("entities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<WebReportMsg.PolicySummaryEntity> entities

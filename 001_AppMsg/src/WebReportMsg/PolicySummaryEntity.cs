@@ -9,8 +9,8 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot("WebReport_PolicySummaryEntity",Namespace="",IsNullable=false)]
     [XmlManagedMsg.ProtoClass(1728411383L)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    public class PolicySummaryEntity : WebReportMsg.ProcessingInfoBase
+    [XmlManagedMsg.ProtoContract()]
+    public class PolicySummaryEntity : ProcessingInfoBase
     {
         
         private string policyNameField;
@@ -52,7 +52,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 16296669 must stay unique within this class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(16296669L)]
+        [XmlManagedMsg.ProtoMember(16296669L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string policyName
         {
@@ -67,7 +67,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(12148631L)]
+        [XmlManagedMsg.ProtoMember(12148631L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long jobsOnTape
         {
@@ -85,7 +85,7 @@ namespace WebReportMsg
         /// <summary>
         /// policyId uses tag 10037741, the same as in the copy and copy volume rows.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(10037741L)]
+        [XmlManagedMsg.ProtoMember(10037741L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint policyId
         {
@@ -103,7 +103,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 10380784 must not collide with any other tag in this class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(10380784L)]
+        [XmlManagedMsg.ProtoMember(10380784L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long snapCopyCount
         {
@@ -121,7 +121,7 @@ namespace WebReportMsg
         /// <summary>
         /// Shares tag 1329600 with snapSizeMB in every row class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(1329600L)]
+        [XmlManagedMsg.ProtoMember(1329600L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long snapSizeMB
         {
@@ -139,7 +139,7 @@ namespace WebReportMsg
         /// <summary>
         /// Tag 5028066 must not collide with any other tag in this class.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(5028066L)]
+        [XmlManagedMsg.ProtoMember(5028066L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long jobsToMove
         {
@@ -154,7 +154,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(3117906L)]
+        [XmlManagedMsg.ProtoMember(3117906L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long jobCount
         {
@@ -169,7 +169,7 @@ namespace WebReportMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(12500837L)]
+        [XmlManagedMsg.ProtoMember(12500837L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long snapCount
         {

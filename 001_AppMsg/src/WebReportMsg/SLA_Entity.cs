@@ -10,7 +10,7 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot(ElementName = "WebReport_SLA_Entity", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1740624666L)]
-    public partial class SLA_Entity : WebReportMsg.ProcessingInfoBase
+    public partial class SLA_Entity : ProcessingInfoBase
     {
         /// <summary>
         /// The three client counts and date each have their own flag, so one row can carry only

@@ -11,7 +11,7 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot(ElementName = "WebReport_VMArchiverReportReq", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1729715907L)]
-    public partial class VMArchiverReportReq : WebReportMsg.ProcessingInfoBase
+    public partial class VMArchiverReportReq : ProcessingInfoBase
     {
         /// <summary>
         /// Reference members such as localeId have no Specified flag, so a null value is how "not

@@ -11,7 +11,7 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot(ElementName = "WebReport_VMArchiverReportResp", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1729264203L)]
-    public partial class VMArchiverReportResp : WebReportMsg.ProcessingInfoBase
+    public partial class VMArchiverReportResp : ProcessingInfoBase
     {
         /// <summary>
         /// Shares member names, ProtoMember numbers and defaults with VMArchiverReportReq for the

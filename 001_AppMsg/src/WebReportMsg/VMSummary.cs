@@ -10,7 +10,7 @@ namespace WebReportMsg
     [System.Xml.Serialization.XmlRoot(ElementName = "WebReport_VMSummary", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1731660015L)]
-    public partial class VMSummary : WebReportMsg.ProcessingInfoBase
+    public partial class VMSummary : ProcessingInfoBase
     {
         /// <summary>
         /// String members still carry a Specified flag, and assigning null sets it to true.

@@ -13,7 +13,7 @@ namespace WebReportMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x67fbc976)]
 	[System.Xml.Serialization.XmlRoot("WebReport_CoverageReq", Namespace="", IsNullable=false)]
-	public class CoverageReq : WebReportMsg.ProcessingInfoBase
+	public class CoverageReq : ProcessingInfoBase
 
 	{
 		/// <summary>
@@ -368,7 +368,7 @@ namespace WebReportMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x673bf01a)]
 	[System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageStatus", Namespace="", IsNullable=false)]
-	public class CoverageStatus : WebReportMsg.ProcessingInfoBase
+	public class CoverageStatus : ProcessingInfoBase
 	{
 		/// <summary>
 		/// Counts are unsigned, so a negative result computed elsewhere would wrap around to a
@@ -477,7 +477,7 @@ namespace WebReportMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x67e6c031)]
 	[System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageSubclientInfo", Namespace="", IsNullable=false)]
-	public class CoverageSubclientInfo : WebReportMsg.ProcessingInfoBase
+	public class CoverageSubclientInfo : ProcessingInfoBase
 	{
 		[XmlManagedMsg.ProtoMember(14921781)]
 		[System.Xml.Serialization.XmlAttribute()]
@@ -539,7 +539,7 @@ namespace WebReportMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x67a359e4)]
 	[System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageIDAForClientInfo", Namespace="", IsNullable=false)]
-	public class CoverageIDAForClientInfo : WebReportMsg.ProcessingInfoBase
+	public class CoverageIDAForClientInfo : ProcessingInfoBase
 	{
 		[XmlManagedMsg.ProtoMember(13488114)]
 		[System.Xml.Serialization.XmlElement("status", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -595,7 +595,7 @@ namespace WebReportMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x67094bbe)]
 	[System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageClientForIDAInfo", Namespace="", IsNullable=false)]
-	public class CoverageClientForIDAInfo : WebReportMsg.ProcessingInfoBase
+	public class CoverageClientForIDAInfo : ProcessingInfoBase
 	{
 		[XmlManagedMsg.ProtoMember(13488114)]
 		[System.Xml.Serialization.XmlElement("status", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -650,7 +650,7 @@ namespace WebReportMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x6742bb41)]
 	[System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageClientInfo", Namespace="", IsNullable=false)]
-	public class CoverageClientInfo : WebReportMsg.ProcessingInfoBase
+	public class CoverageClientInfo : ProcessingInfoBase
 	{
 		[XmlManagedMsg.ProtoMember(13488114)]
 		[System.Xml.Serialization.XmlElement("status", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -696,7 +696,7 @@ namespace WebReportMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x67848d4c)]
 	[System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageIDAInfo", Namespace="", IsNullable=false)]
-	public class CoverageIDAInfo : WebReportMsg.ProcessingInfoBase
+	public class CoverageIDAInfo : ProcessingInfoBase
 	{
 		[XmlManagedMsg.ProtoMember(1242059)]
 		[System.Xml.Serialization.XmlElement("client", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -752,7 +752,7 @@ namespace WebReportMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x670686a5)]
 	[System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageGroupInfo", Namespace="", IsNullable=false)]
-	public class CoverageGroupInfo : WebReportMsg.ProcessingInfoBase
+	public class CoverageGroupInfo : ProcessingInfoBase
 	{
 		[XmlManagedMsg.ProtoMember(1242059)]
 		[System.Xml.Serialization.XmlElement("client", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -805,7 +805,7 @@ namespace WebReportMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(0x6730e536)]
 	[System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageCCInfo", Namespace="", IsNullable=false)]
-	public class CoverageCCInfo : WebReportMsg.ProcessingInfoBase
+	public class CoverageCCInfo : ProcessingInfoBase
 	{
 		[XmlManagedMsg.ProtoMember(1242059)]
 		[System.Xml.Serialization.XmlElement("client", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
