@@ -96,5 +96,37 @@ namespace AppMsg.Tests
             info.privacyAlgorithm = EVGuiMsg.PrivacyAlgorithm.DES;
             Assert.Contains("privacyAlgorithm=", XMLEncoder.encode(info));
         }
+
+        [Fact]
+        public void LogMonitoringConditionsListRoundTrip()
+        {
+            LogMonitoringMsg.ConditionsList msg = new LogMonitoringMsg.ConditionsList();
+            msg.criteriaName = "errors";
+            LogMonitoringMsg.Condition first = new LogMonitoringMsg.Condition();
+            first.value1 = "failed";
+            first.isregex = true;
+            first.operation = LogMonitoringMsg.OperationType.CONTAINS;
+            LogMonitoringMsg.Condition second = new LogMonitoringMsg.Condition();
+            second.value1 = "timeout";
+            msg.conditions = new List<LogMonitoringMsg.Condition> { first, second };
+
+            string xml = XMLEncoder.encode(msg);
+            LogMonitoringMsg.ConditionsList back = (LogMonitoringMsg.ConditionsList)XMLDecoder.ReadXml(xml, null);
+            Assert.Equal("errors", back.criteriaName);
+            Assert.Equal(2, back.conditions.Count);
+            Assert.Equal("failed", back.conditions[0].value1);
+            Assert.True(back.conditions[0].isregex);
+            Assert.Equal(LogMonitoringMsg.OperationType.CONTAINS, back.conditions[0].operation);
+            Assert.Equal("timeout", back.conditions[1].value1);
+        }
+
+        [Fact]
+        public void LogMonitoringDataTypeLabelsLeaveUnlabelledMembersAsNames()
+        {
+            Type dataType = typeof(LogMonitoringMsg.DataType);
+            Assert.Equal("Number", UtilClass.GetStringValue(dataType, "INT"));
+            Assert.Equal("Day", UtilClass.GetStringValue(dataType, "DAY"));
+            Assert.Equal("LIST", UtilClass.GetStringValue(dataType, "LIST"));
+        }
     }
 }
