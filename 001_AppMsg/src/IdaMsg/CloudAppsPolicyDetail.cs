@@ -317,7 +317,7 @@ public class CloudAppsPolicyDetail: ProcessingInfoBase
 			case 2:
 						if (fieldId == 1470552)
 						{
-							return new Fdef("cloudAppPolicyType", PrimitiveType.ENUM, 1470552, false, true);
+							return new Fdef("cloudAppPolicyType", PrimitiveType.INT32, 1470552, false, true);
 						}
 						break;
 			case 4:
@@ -329,7 +329,7 @@ public class CloudAppsPolicyDetail: ProcessingInfoBase
 			case 8:
 						if (fieldId == 9721448)
 						{
-							return new Fdef("cloudAppsPolicyInstanceType", PrimitiveType.ENUM, 9721448, false, true);
+							return new Fdef("cloudAppsPolicyInstanceType", PrimitiveType.INT32, 9721448, false, true);
 						}
 						break;
 		}
@@ -343,8 +343,8 @@ public class CloudAppsPolicyDetail: ProcessingInfoBase
 	{
 		List<Fdef> _fdefs = base.getAllFields();
 
-		_fdefs.Add(new Fdef("cloudAppsPolicyInstanceType", PrimitiveType.ENUM, 9721448, false, true));
-		_fdefs.Add(new Fdef("cloudAppPolicyType", PrimitiveType.ENUM, 1470552, false, true));
+		_fdefs.Add(new Fdef("cloudAppsPolicyInstanceType", PrimitiveType.INT32, 9721448, false, true));
+		_fdefs.Add(new Fdef("cloudAppPolicyType", PrimitiveType.INT32, 1470552, false, true));
 		_fdefs.Add(new Fdef("backupPolicy", PrimitiveType.MESSAGE, 2108820, false, false));
 		_fdefs.Add(new Fdef("retentionPolicy", PrimitiveType.MESSAGE, 11215344, false, false));
 		_fdefs.Add(new Fdef("cleanupPolicy", PrimitiveType.MESSAGE, 9002230, false, false));

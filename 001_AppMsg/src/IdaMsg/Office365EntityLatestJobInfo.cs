@@ -303,8 +303,8 @@ namespace IdaMsg
         }
 
         /// <summary>
-        /// Describes a field for the tagged form. The declared types are INT32 for the int fields
-        /// and uint64 for the ulong fields. The type, id and name must match the ProtoMember
+        /// Describes a field for the tagged form. The declared types are UINT32 for the int fields
+        /// and UINT64 for the ulong fields. The type, id and name must match the ProtoMember
         /// attributes and the getNameToFieldId mapping.
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
@@ -324,7 +324,7 @@ namespace IdaMsg
                     {
                         if (fieldId == 9011753) // lastAttemptStatus
                         {
-                            Fdef fdef = new Fdef("lastAttemptStatus", PrimitiveType.INT32, 9011753u, false, false);
+                            Fdef fdef = new Fdef("lastAttemptStatus", PrimitiveType.Uint32, 9011753u, false, false);
                             return fdef;
                         }
                         if (fieldId == 13800023) // lastAttemptFailureReason
@@ -347,7 +347,7 @@ namespace IdaMsg
                     {
                         if (fieldId == 12091779) // failedItems
                         {
-                            Fdef fdef = new Fdef("failedItems", PrimitiveType.INT32, 12091779u, false, false);
+                            Fdef fdef = new Fdef("failedItems", PrimitiveType.Uint32, 12091779u, false, false);
                             return fdef;
                         }
                         break;
@@ -361,11 +361,11 @@ namespace IdaMsg
             // Starts from the base class list, so inherited fields come first and this class's own
             // fields follow in the fixed order shown.
             List<Fdef> rlist = base.getAllFields();
-            rlist.Add(new Fdef("lastAttemptStatus", PrimitiveType.INT32, 9011753u, false, false));
+            rlist.Add(new Fdef("lastAttemptStatus", PrimitiveType.Uint32, 9011753u, false, false));
             rlist.Add(new Fdef("lastAttemptJobId", PrimitiveType.uint64, 8606881u, false, false));
             rlist.Add(new Fdef("lastAttemptTime", PrimitiveType.uint64, 14100164u, false, false));
             rlist.Add(new Fdef("lastAttemptFailureReason", PrimitiveType.STRING, 13800023u, false, false));
-            rlist.Add(new Fdef("failedItems", PrimitiveType.INT32, 12091779u, false, false));
+            rlist.Add(new Fdef("failedItems", PrimitiveType.Uint32, 12091779u, false, false));
             return rlist;
         }
 

@@ -351,7 +351,7 @@ namespace IdaMsg
                     {
                         if (fieldId == 1762692) // reprocessRefTime
                         {
-                            Fdef fdef = new Fdef("reprocessRefTime", PrimitiveType.INT32, 1762692u, false, false);
+                            Fdef fdef = new Fdef("reprocessRefTime", PrimitiveType.Uint32, 1762692u, false, false);
                             return fdef;
                         }
                         break;
@@ -394,7 +394,7 @@ namespace IdaMsg
             List<Fdef> rlist = base.getAllFields();
             // The list order differs from the property order. Code that relies on position in this
             // list, rather than id, would see reprocessRefTime first.
-            rlist.Add(new Fdef("reprocessRefTime", PrimitiveType.INT32, 1762692u, false, false));
+            rlist.Add(new Fdef("reprocessRefTime", PrimitiveType.Uint32, 1762692u, false, false));
             rlist.Add(new Fdef("dataSourceIdsList", PrimitiveType.MESSAGE, 14880593u, true, false));
             rlist.Add(new Fdef("dataSourceIds", PrimitiveType.MESSAGE, 2698259u, true, false));
             rlist.Add(new Fdef("oPlan", PrimitiveType.MESSAGE, 4337720u, false, false));

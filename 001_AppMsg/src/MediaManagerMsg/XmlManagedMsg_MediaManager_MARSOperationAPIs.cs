@@ -287,7 +287,7 @@ namespace MediaManagerMsg
 			{
 				case 2:
 					if (fieldId == 7975292) { return new Fdef("airgapConfigInfo", PrimitiveType.MESSAGE, 7975292, false, false); }
-					if (fieldId == 8144242) { return new Fdef("oldestDDBBackupTime", PrimitiveType.PtInt64, 8144242, false, false); }
+					if (fieldId == 8144242) { return new Fdef("oldestDDBBackupTime", PrimitiveType.uint64, 8144242, false, false); }
 					if (fieldId == 13298212) { return new Fdef("isReconRequired", PrimitiveType.BOOLEAN, 13298212, false, false); }
 					break;
 				case 1:
@@ -299,7 +299,7 @@ namespace MediaManagerMsg
 					if (fieldId == 3990916) { return new Fdef("isStorageConfigPending", PrimitiveType.BOOLEAN, 3990916, false, false); }
 					break;
 				case 8:
-					if (fieldId == 4659248) { return new Fdef("totalDataToBeCopied", PrimitiveType.PtInt64, 4659248, false, false); }
+					if (fieldId == 4659248) { return new Fdef("totalDataToBeCopied", PrimitiveType.uint64, 4659248, false, false); }
 					break;
 				case 3:
 					if (fieldId == 12377093) { return new Fdef("approxHoursToCopy", PrimitiveType.INT32, 12377093, false, false); }
@@ -316,10 +316,10 @@ namespace MediaManagerMsg
 			fdefs.Add(new Fdef("isResyncRequired", PrimitiveType.BOOLEAN, 7848151,  false, false));
 			fdefs.Add(new Fdef("isOnDemandJobPending", PrimitiveType.BOOLEAN, 10433166,  false, false));
 			fdefs.Add(new Fdef("isUnderBlackoutWindow", PrimitiveType.BOOLEAN, 9387821,  false, false));
-			fdefs.Add(new Fdef("totalDataToBeCopied", PrimitiveType.PtInt64, 4659248,  false, false));
+			fdefs.Add(new Fdef("totalDataToBeCopied", PrimitiveType.uint64, 4659248,  false, false));
 			fdefs.Add(new Fdef("isStorageConfigPending", PrimitiveType.BOOLEAN, 3990916,  false, false));
 			fdefs.Add(new Fdef("approxHoursToCopy", PrimitiveType.INT32, 12377093,  false, false));
-			fdefs.Add(new Fdef("oldestDDBBackupTime", PrimitiveType.PtInt64, 8144242,  false, false));
+			fdefs.Add(new Fdef("oldestDDBBackupTime", PrimitiveType.uint64, 8144242,  false, false));
 			fdefs.Add(new Fdef("isReconRequired", PrimitiveType.BOOLEAN, 13298212,  false, false));
 			fdefs.Add(new Fdef("airgapConfigInfo", PrimitiveType.MESSAGE, 7975292,  false, false));
 			return fdefs;
