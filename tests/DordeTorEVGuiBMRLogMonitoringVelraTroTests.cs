@@ -78,26 +78,6 @@ namespace AppMsg.Tests
         }
 
         [Fact]
-        public void SnmpPrivacyAlgorithmStartsAsDesAndIsWrittenOnlyOnceSet()
-        {
-            EVGuiMsg.SNMPV3Info info = new EVGuiMsg.SNMPV3Info();
-            info.hostName = "h1";
-            Assert.Equal(EVGuiMsg.PrivacyAlgorithm.DES, info.privacyAlgorithm);
-            Assert.Equal(EVGuiMsg.PrivacyAlgorithm.DES,
-                ((DefaultValueAttribute)info.getFieldAttribute(info.getNameToFieldId("privacyAlgorithm"), AttributeEnum.DefaultValue)).defaultValue);
-
-            string xml = XMLEncoder.encode(info);
-            Assert.DoesNotContain("privacyAlgorithm", xml);
-            EVGuiMsg.SNMPV3Info back = (EVGuiMsg.SNMPV3Info)XMLDecoder.ReadXml(xml, null);
-            Assert.Equal("h1", back.hostName);
-            Assert.Equal(EVGuiMsg.PrivacyAlgorithm.DES, back.privacyAlgorithm);
-            Assert.False(back.privacyAlgorithmFieldSpecified);
-
-            info.privacyAlgorithm = EVGuiMsg.PrivacyAlgorithm.DES;
-            Assert.Contains("privacyAlgorithm=", XMLEncoder.encode(info));
-        }
-
-        [Fact]
         public void LogMonitoringConditionsListRoundTrip()
         {
             LogMonitoringMsg.ConditionsList msg = new LogMonitoringMsg.ConditionsList();

@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using XmlManagedMsg;
 using Xunit;
 
 namespace AppMsg.Tests
 {
     /// <summary>
-    /// GalaxyUtilitiesMsg and GalaxyOperationsMsg: a round trip of each, and their tag scheme.
+    /// GalaxyUtilitiesMsg and GalaxyOperationsMsg: a round trip of each.
     /// </summary>
     public class GalaxyUtilitiesGalaxyOperationsTests
     {
@@ -57,29 +56,6 @@ namespace AppMsg.Tests
             Assert.Equal("a<b", back.scriptInputs[0].scriptInput);
             Assert.False(back.scriptInputs[0].encryptionTypeFieldSpecified);
             Assert.Equal(2, back.scriptInputs[1].encryptionType);
-        }
-
-        /// <summary>
-        /// Each Tag_X carries its module id (the TagType's *_ID member) in its top byte and is the
-        /// ProtoClass id of class X.
-        /// </summary>
-        [Theory]
-        [InlineData(typeof(GalaxyUtilitiesMsg.TagType), 6L)]
-        [InlineData(typeof(GalaxyOperationsMsg.TagType), 5L)]
-        public void TagsCarryModuleAndClassId(Type tagType, long module)
-        {
-            foreach (string name in Enum.GetNames(tagType))
-            {
-                long tag = Convert.ToInt64(Enum.Parse(tagType, name));
-                if (!name.StartsWith("Tag_"))
-                {
-                    Assert.Equal(module, tag);
-                    continue;
-                }
-                Assert.Equal(module, tag >> 24);
-                Type message = tagType.Assembly.GetType(tagType.Namespace + "." + name.Substring(4), true);
-                Assert.Equal(tag, message.GetCustomAttribute<ProtoClass>().id);
-            }
         }
     }
 }

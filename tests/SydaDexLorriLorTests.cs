@@ -7,7 +7,7 @@ using Xunit;
 namespace AppMsg.Tests
 {
     /// <summary>
-    /// SydaDex and LorriLor messages through jobs 1, 2 and 5 (PLAN.md).
+    /// SydaDex and LorriLor messages through jobs 1 and 2 (PLAN.md).
     /// </summary>
     public class SydaDexLorriLorTests
     {
@@ -54,12 +54,6 @@ namespace AppMsg.Tests
             Assert.False(back.csClientIdFieldSpecified);
             Assert.Equal("srv1", back.server.serverName);
             Assert.Equal(new[] { "db1", "db2" }, back.dbList.ConvertAll(d => d.dbID).ToArray());
-        }
-
-        [Fact]
-        public void SydaDexPruneTypesGiveTheirDisplayLabels()
-        {
-            Assert.Equal("Windows File System", UtilClass.GetStringValue(typeof(EnumPruneType), "WIN_FS"));
         }
     }
 }

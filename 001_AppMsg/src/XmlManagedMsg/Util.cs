@@ -16,11 +16,8 @@ namespace XmlManagedMsg
         /// </summary>
         private static readonly Dictionary<string, Type> basicTypes = new Dictionary<string, Type>
         {
-            { "String", typeof(string) }, { "string", typeof(string) },
-            { "int", typeof(int) }, { "Int32", typeof(int) },
-            { "uint", typeof(uint) }, { "UInt32", typeof(uint) },
-            { "long", typeof(long) }, { "Int64", typeof(long) },
-            { "ulong", typeof(ulong) }, { "UInt64", typeof(ulong) }
+            { "String", typeof(string) }, { "int", typeof(int) }, { "uint", typeof(uint) },
+            { "long", typeof(long) }, { "ulong", typeof(ulong) }
         };
 
         private static readonly DateTime unixEpoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
