@@ -145,6 +145,7 @@ namespace LogMonitoringMsg
 	// Enumeration for Separator
 	//--------------------------------------------------------------------------------------------
 	[XmlType()]
+	[Flags]
 	public enum Separator
 	{
 		/// <summary>
