@@ -3,8 +3,8 @@ namespace LorriLor
 	using XmlManagedMsg;
 
 	/// <summary>
-	/// Host processor capacity figures; each one is written only after its property has been
-	/// assigned, because the setter raises its Specified flag.
+	/// Host processor capacity figures; each property setter raises its matching Specified flag,
+	/// which is kept out of the XML output.
 	/// </summary>
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VHostCPUInfo", Namespace="", IsNullable=false)]
@@ -17,18 +17,22 @@ namespace LorriLor
 		/// </summary>
 		private int overallCpuUsageField;
 		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool overallCpuUsageFieldSpecified;
 		
 		private int CPUReservedCapacityField;
 		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool CPUReservedCapacityFieldSpecified;
 		
 		private int CPUAvailableCapacityField;
 		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool CPUAvailableCapacityFieldSpecified;
 		
 		private int CPUTotalCapacityField;
 		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool CPUTotalCapacityFieldSpecified;
 		/// <summary>
 		/// Unset members read as 0, so check the matching Specified flag before treating 0 as a
