@@ -280,11 +280,11 @@ namespace WebReportMsg {
         }
         
         /// <summary>
-        /// endTime is bookmarked with the key "startTime", the same key used on startTime below. It
-        /// is typed as DATE but stored as a long.
+        /// endTime is bookmarked with its own key "endTime", separate from the key used on startTime
+        /// below. It is typed as DATE but stored as a long.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.Bookmark(key="startTime", type=XmlManagedMsg.ParameterType.DATE)]
+        [XmlManagedMsg.Bookmark(key="endTime", type=XmlManagedMsg.ParameterType.DATE)]
         [XmlManagedMsg.ProtoMember(3369544L)]
         public long endTime {
             get {
