@@ -15,6 +15,7 @@ namespace WebReportMsg
 
     [Serializable]
     [XmlType]
+    [Flags]
     public enum WR_RequestModeFlag
     {
         /// <summary>
