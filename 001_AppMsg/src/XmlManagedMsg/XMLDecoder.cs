@@ -98,7 +98,7 @@ namespace XmlManagedMsg
                 if (!string.IsNullOrEmpty(namespaceName))
                 {
                     string assemblyName = className.Split(".".ToCharArray())[0];
-                    className = className.Replace(assemblyName, namespaceName);
+                    className = namespaceName + className.Substring(assemblyName.Length);
                 }
 
                 if (!string.IsNullOrEmpty(assembly))
@@ -204,7 +204,8 @@ namespace XmlManagedMsg
                                 object v = Activator.CreateInstance(propType);
                                 propInfo.SetValue(currentObject, Util.getBitwiseObject(v, int.Parse(r.GetAttribute("val"))), null);
                             }
-                            setValue(currentObject, propInfo, createValue(propType, r));
+                            else
+                                setValue(currentObject, propInfo, createValue(propType, r));
                         }
 
                         MoveToNextTag(r);
@@ -465,7 +466,7 @@ namespace XmlManagedMsg
                     }
                 }
 
-                if (value_Renamed != null && value_Renamed.Length > 0)
+                if (value_Renamed != null)
                 {
                     return System.Convert.FromBase64String(value_Renamed);
                 }
