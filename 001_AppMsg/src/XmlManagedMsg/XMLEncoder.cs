@@ -209,7 +209,7 @@ public class XMLEncoder
 			{
 				foreach(PropertyInfo field in type.GetProperties())
 				{
-					if (!Util.isPrimitive(field))
+					if (!Util.isPrimitive(field) && !Attribute.IsDefined(field, typeof(XmlIgnoreAttribute)))
 					{
 						// Complex properties recurse. A null value writes nothing and a list
 						// expands into repeated elements.
@@ -341,7 +341,7 @@ public class XMLEncoder
 	/// </summary>
 	private static int getEncryptedPasswordType(string value)
 	{
-		char ch=value.ToString()[0];
+		char ch=value.Length > 0 ? value.ToString()[0] : '\0';
 		
 		if(ch == '1')
 			return (int)PasswordEncryptType.CVPASSWORD_ENCRYPTION_VER1;
