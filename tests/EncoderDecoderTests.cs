@@ -106,6 +106,29 @@ namespace AppMsg.Tests
             string skipped = XMLEncoder.encode(user, false, true);
             Assert.Contains("userName=\"admin\"", skipped);
             Assert.DoesNotContain("password", skipped);
+
+            user.password = new byte[0];
+            Assert.Empty(((UserPassword)XMLDecoder.ReadXml(XMLEncoder.encode(user), null)).password);
+        }
+
+        public class BitwiseDays
+        {
+            [Bitwise]
+            public DaysOfWeek days { get; set; }
+        }
+
+        [Fact]
+        public void BitwiseFieldRoundTripsAsOneNumber()
+        {
+            BitwiseDays msg = new BitwiseDays();
+            msg.days = new DaysOfWeek();
+            msg.days.Monday = true;
+            msg.days.Saturday = true;
+
+            BitwiseDays back = (BitwiseDays)XMLDecoder.ReadXml(XMLEncoder.encode(msg), new BitwiseDays());
+            Assert.True(back.days.Monday);
+            Assert.True(back.days.Saturday);
+            Assert.False(back.days.Sunday);
         }
 
         [Fact]

@@ -61,5 +61,11 @@ namespace AppMsg.Tests
             Assert.Equal(req.locationType, back.locationType);
             Assert.Equal(WorkflowMsg.TagType.Tag_GetSchemaLocationsRequest, XMLDecoder.getTagType(xml));
         }
+
+        [Fact]
+        public void NamespaceNameReplacesOnlyTheClassNamePrefix()
+        {
+            Assert.IsType<WorkflowSchema>(XMLDecoder.ReadXml("<Workflow_WorkflowSchema />", null, "WorkflowMsg", "AppMsg", "."));
+        }
     }
 }
