@@ -8,7 +8,7 @@ using Xunit;
 namespace AppMsg.Tests
 {
     /// <summary>
-    /// Parts 2 and 3 (PLAN.md, jobs 1, 2, 6 and 8): their messages decoded from their own assemblies,
+    /// Parts 2 and 3: their messages encoded and decoded from their own assemblies,
     /// and the field access by id on a part-3 class.
     /// </summary>
     public class DM2ContentIndexingAndCVModelsTests

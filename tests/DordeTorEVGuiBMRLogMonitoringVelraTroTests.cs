@@ -7,8 +7,8 @@ using Xunit;
 namespace AppMsg.Tests
 {
     /// <summary>
-    /// DordeTor, EVGuiMsg, BMRMsg, LogMonitoringMsg and VelraTro: field access by id (job 6),
-    /// round trips (jobs 1-2) and the folders' own rules.
+    /// DordeTor, EVGuiMsg, BMRMsg, LogMonitoringMsg and VelraTro: field access by id,
+    /// round trips and the folders' own rules.
     /// </summary>
     public class DordeTorEVGuiBMRLogMonitoringVelraTroTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 namespace AppMsg.Tests
 {
     /// <summary>
-    /// Jobs 1 to 5 and 7 (PLAN.md) on the core folders: encoding, decoding, tag types, escaping,
+    /// The core folders: encoding, decoding, tag types, escaping,
     /// enum string values and packed flags.
     /// </summary>
     public class EncoderDecoderTests

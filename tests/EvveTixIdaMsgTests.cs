@@ -8,7 +8,7 @@ using Xunit;
 namespace AppMsg.Tests
 {
     /// <summary>
-    /// EvveTix job options (jobs 1, 2 and 8) and IdaMsg field access by id (job 6).
+    /// EvveTix job options encoded and decoded, and IdaMsg field access by id.
     /// </summary>
     public class EvveTixIdaMsgTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace AppMsg.Tests
 {
     /// <summary>
-    /// SydaDex and LorriLor messages through jobs 1 and 2 (PLAN.md).
+    /// SydaDex and LorriLor messages encoded and decoded.
     /// </summary>
     public class SydaDexLorriLorTests
     {
