@@ -252,14 +252,14 @@ namespace XmlManagedMsg
 
         }
 
-        private static void setValue(object currentObject, PropertyInfo f, object object_Renamed)
+        private static void setValue(object currentObject, PropertyInfo f, object value)
         {
             if (currentObject is IList)
             {
-                ((IList)currentObject).Add(object_Renamed);
+                ((IList)currentObject).Add(value);
             }
             else
-                f.SetValue(currentObject, object_Renamed, null);
+                f.SetValue(currentObject, value, null);
         }
 
         private static void processAttributes(Object currentObject, XmlReader r)
@@ -280,14 +280,14 @@ namespace XmlManagedMsg
             }
         }
 
-        private static void setValue(Object currentObject, PropertyInfo field, System.String value_Renamed)
+        private static void setValue(Object currentObject, PropertyInfo field, System.String value)
         {
             if (currentObject is IList)
             {
-                ((IList)currentObject).Add(value_Renamed);
+                ((IList)currentObject).Add(value);
             }
             else
-                field.SetValue(currentObject, getValue(field, value_Renamed), null);
+                field.SetValue(currentObject, getValue(field, value), null);
         }
 
 
@@ -373,125 +373,125 @@ namespace XmlManagedMsg
         {
         }
 
-        private static Object getValue(PropertyInfo field, System.String value_Renamed)
+        private static Object getValue(PropertyInfo field, System.String value)
         {
             if (field.IsDefined(typeof(XDateAttribute), false))
             {
-                return getXDateValue(field, value_Renamed);
+                return getXDateValue(field, value);
             }
             else
-                return getValue(field.PropertyType, value_Renamed);
+                return getValue(field.PropertyType, value);
         }
 
-        private static Object getXDateValue(PropertyInfo field, System.String value_Renamed)
+        private static Object getXDateValue(PropertyInfo field, System.String value)
         {
 
             DateTime date;
 
-            if (Util.TryParseDateTime(value_Renamed, out date))
+            if (Util.TryParseDateTime(value, out date))
             {
                 Int64 unixTime = Util.LocalTimeToUnixTime(date);
 
                 return System.Convert.ChangeType(unixTime, field.PropertyType);
             }
             else
-                return getValue(field.PropertyType, value_Renamed);
+                return getValue(field.PropertyType, value);
         }
 
-        private static Object getValue(Type type, System.String value_Renamed)
+        private static Object getValue(Type type, System.String value)
         {
             bool b_value = false;
-            if (typeof(System.Int32).Equals(type) || typeof(System.Int32).Equals(type))
+            if (typeof(System.Int32).Equals(type))
             {
                 try
                 {
-                    if (string.IsNullOrEmpty(value_Renamed))
+                    if (string.IsNullOrEmpty(value))
                     {
                         return 0;
                     }
 
-                    return System.Int32.Parse(value_Renamed);
+                    return System.Int32.Parse(value);
                 }
                 catch (Exception e)
                 {
                     b_value = false;
-                    if (bool.TryParse(value_Renamed, out b_value))
+                    if (bool.TryParse(value, out b_value))
                     {
                         return b_value ? 1 : 0;
                     }
                         throw e;
                 }                
             }
-            else if (typeof(System.UInt32).Equals(type) || typeof(System.UInt32).Equals(type))
+            else if (typeof(System.UInt32).Equals(type))
             {
-                return System.UInt32.Parse(value_Renamed);
+                return System.UInt32.Parse(value);
             }
-            else if (typeof(System.Boolean).Equals(type) || typeof(System.Boolean).Equals(type))
+            else if (typeof(System.Boolean).Equals(type))
             {
                 b_value = false;
 
                 // ok--->如果字符串包含bool类型的值，则会返回
-                if (bool.TryParse(value_Renamed, out b_value))
+                if (bool.TryParse(value, out b_value))
                 {
                     return b_value;
                 }
                 else
                 {   // error--->如果字符串不包含bool类型的值，则进行下面的处理
-                    int iValue = System.Int32.Parse(value_Renamed);
-                    return (iValue > 0 ? true : false);
+                    int iValue = System.Int32.Parse(value);
+                    return iValue > 0;
                 }
             }
-            else if (typeof(System.Int64).Equals(type) || typeof(System.Int64).Equals(type))
+            else if (typeof(System.Int64).Equals(type))
             {
-                return System.Int64.Parse(value_Renamed);
+                return System.Int64.Parse(value);
             }
-            else if (typeof(System.UInt64).Equals(type) || typeof(System.UInt64).Equals(type))
+            else if (typeof(System.UInt64).Equals(type))
             {
-                return System.UInt64.Parse(value_Renamed);
+                return System.UInt64.Parse(value);
             }
-            else if (typeof(System.Single).Equals(type) || typeof(System.Single).Equals(type))
+            else if (typeof(System.Single).Equals(type))
             {
                 float singleValue = 0.0f;
-                Util.TryParseSingle(value_Renamed, out singleValue);
+                Util.TryParseSingle(value, out singleValue);
                 return singleValue;
             }
-            else if (typeof(System.Byte[]).Equals(type) || typeof(System.Byte[]).Equals(type))
+            else if (typeof(System.Byte[]).Equals(type))
             {
-                if ((value_Renamed != null) && (value_Renamed.Length > 2) && (value_Renamed[0] == '|'))
+                if ((value != null) && (value.Length > 2) && (value[0] == '|'))
                 {
-                    value_Renamed = decodeInvalidXMLChars(value_Renamed);
-                    if (((byte)value_Renamed[0]) >= (VarCharType.VARCHAR_ENUM_STRING) && ((byte)value_Renamed[0]) <= (VarCharType.VARCHAR_U8))
+                    value = decodeInvalidXMLChars(value);
+                    if (((byte)value[0]) >= (VarCharType.VARCHAR_ENUM_STRING) && ((byte)value[0]) <= (VarCharType.VARCHAR_U8))
                     {
-                        value_Renamed = value_Renamed.Substring(1);
+                        value = value.Substring(1);
                     }
                 }
 
-                if (value_Renamed != null)
+                if (value != null)
                 {
-                    return System.Convert.FromBase64String(value_Renamed);
+                    return System.Convert.FromBase64String(value);
                 }
 
-                return value_Renamed;
+                return value;
             }
-            else if (typeof(double).Equals(type) || typeof(double).Equals(type))
+            else if (typeof(double).Equals(type))
             {
                 double doubleValue = 0;
-                Util.TryParseDouble(value_Renamed, out doubleValue);
+                Util.TryParseDouble(value, out doubleValue);
                 return doubleValue;
             }
-            else if (typeof(string).Equals(type) || typeof(string).Equals(type))
+            else if (typeof(string).Equals(type))
             {
-                if ((value_Renamed != null) && (value_Renamed.Length > 2) && (value_Renamed[0] == '|'))
+                if ((value != null) && (value.Length > 2) && (value[0] == '|'))
                 {
-                    value_Renamed = decodeInvalidXMLChars(value_Renamed);
+                    value = decodeInvalidXMLChars(value);
                 }
-                return value_Renamed;
+                return value;
             }
             else if (type.IsEnum)
             {
-                return Enum.Parse(type, value_Renamed);
+                return Enum.Parse(type, value);
             }
-            return value_Renamed;
+            return value;
         }
 
         private static void MoveToNextNode(XmlReader reader)
