@@ -38,9 +38,9 @@ namespace IdaMsg
                                 // The default is boxed as an int. A comparison against a value of
                                 // another numeric type, such as a long, would not count as equal.
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _73a066498e5941f6be1ce26d0b5deba3 = new DefaultValueAttribute();
-                                    _73a066498e5941f6be1ce26d0b5deba3.defaultValue = (int)3;
-                                    return _73a066498e5941f6be1ce26d0b5deba3;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = 3;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     // The protobuf field number always equals the fieldId it is
                                     // keyed by. Renumbering one would change both the lookup key
@@ -70,9 +70,9 @@ namespace IdaMsg
                                 // XML name. Unqualified means the element carries no namespace
                                 // prefix.
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _aec0afe0598c411a83926c9cc49abf33 = new XmlElementAttribute();
-                                    _aec0afe0598c411a83926c9cc49abf33.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _aec0afe0598c411a83926c9cc49abf33;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(9509830L);
                                 default:
@@ -83,15 +83,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _a548dcca0cbc41eaaa2a9c0a889b2e86 = new TextAttribute();
-                                    _a548dcca0cbc41eaaa2a9c0a889b2e86.text = "Minimum Cores";
-                                    return _a548dcca0cbc41eaaa2a9c0a889b2e86;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Minimum Cores";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _e2ef9d0fc0e14502ad4ef49a55ce9395 = new LocaleMsgAttribute();
-                                    _e2ef9d0fc0e14502ad4ef49a55ce9395.messageId = 39977159L;
-                                    return _e2ef9d0fc0e14502ad4ef49a55ce9395;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977159L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(15192450L);
                                 default:
@@ -102,9 +102,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _348f9f5c63174bcba0e19d9bcf37b47a = new XmlElementAttribute();
-                                    _348f9f5c63174bcba0e19d9bcf37b47a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _348f9f5c63174bcba0e19d9bcf37b47a;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(5698270L);
                                 default:
@@ -117,12 +117,12 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _ae43b42704d443388f7f009688c28b10 = new DefaultValueAttribute();
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
                                     // Bool defaults of false match what the runtime gives an unset
                                     // bool. They are stated so the value can be left out when it
                                     // equals the default.
-                                    _ae43b42704d443388f7f009688c28b10.defaultValue = (bool)false;
-                                    return _ae43b42704d443388f7f009688c28b10;
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(11204400L);
                                 default:
@@ -149,9 +149,9 @@ namespace IdaMsg
                                     // "IdaMsg.HedVigDatastoreInfo". Each is matched exactly by its
                                     // own consumer, so changing the case of either one breaks that
                                     // match.
-                                    XmlElementAttribute _6a31e38369e042bcbc5804410d567d87 = new XmlElementAttribute("HedvigDatastore");
-                                    _6a31e38369e042bcbc5804410d567d87.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _6a31e38369e042bcbc5804410d567d87;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("HedvigDatastore");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 // The List attribute names the item type as a string, with its
                                 // namespace. Renaming the item class without changing this string
                                 // breaks the lookup.
@@ -169,9 +169,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlElement:
                                     // For list fields the element name is given explicitly, so
                                     // each item is written under that name.
-                                    XmlElementAttribute _797b0af7d92146cda99ca5a73e2e0f4b = new XmlElementAttribute("vmIPRangeSettings");
-                                    _797b0af7d92146cda99ca5a73e2e0f4b.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _797b0af7d92146cda99ca5a73e2e0f4b;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("vmIPRangeSettings");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.VMIPRangeSettings");
                                 case AttributeEnum.ProtoMember:
@@ -186,15 +186,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _7fbe54d5e5614399b072426e739222eb = new TextAttribute();
-                                    _7fbe54d5e5614399b072426e739222eb.text = "Naming Pattern";
-                                    return _7fbe54d5e5614399b072426e739222eb;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Naming Pattern";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _c5b3965224564575bd7bfa748b11fad4 = new LocaleMsgAttribute();
-                                    _c5b3965224564575bd7bfa748b11fad4.messageId = 39977151L;
-                                    return _c5b3965224564575bd7bfa748b11fad4;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977151L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3029480L);
                                 default:
@@ -205,9 +205,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _04b6b469eebd4fa4809e5e98e8a2c755 = new XmlElementAttribute("workflows");
-                                    _04b6b469eebd4fa4809e5e98e8a2c755.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _04b6b469eebd4fa4809e5e98e8a2c755;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("workflows");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.VMWorkflowActions");
                                 case AttributeEnum.ProtoMember:
@@ -220,9 +220,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _6349900f91d341ffbbffe7967c8f7a9c = new XmlElementAttribute();
-                                    _6349900f91d341ffbbffe7967c8f7a9c.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _6349900f91d341ffbbffe7967c8f7a9c;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(1021400L);
                                 default:
@@ -278,9 +278,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlElement:
                                     // The element name "tags" applies to each item of type
                                     // IdaMsg.VMTags.
-                                    XmlElementAttribute _9790e60f3fca4a6e8f36de1e6e56e969 = new XmlElementAttribute("tags");
-                                    _9790e60f3fca4a6e8f36de1e6e56e969.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _9790e60f3fca4a6e8f36de1e6e56e969;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("tags");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.VMTags");
                                 case AttributeEnum.ProtoMember:
@@ -293,9 +293,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _e2a6de2c5e264f1cbbc97d7065e09a4d = new XmlElementAttribute("isoInfo");
-                                    _e2a6de2c5e264f1cbbc97d7065e09a4d.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _e2a6de2c5e264f1cbbc97d7065e09a4d;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("isoInfo");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.IsoInfo");
                                 case AttributeEnum.ProtoMember:
@@ -308,15 +308,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _e96128a363bf413cafbd38a6635f08e7 = new TextAttribute();
-                                    _e96128a363bf413cafbd38a6635f08e7.text = "Minimum Memory";
-                                    return _e96128a363bf413cafbd38a6635f08e7;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Minimum Memory";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _b9b7c1ea976843f1b8615720719425e4 = new LocaleMsgAttribute();
-                                    _b9b7c1ea976843f1b8615720719425e4.messageId = 39977161L;
-                                    return _b9b7c1ea976843f1b8615720719425e4;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977161L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(9685491L);
                                 default:
@@ -327,19 +327,19 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _0768c83c0ac84b428ead7ba96b031ed2 = new TextAttribute();
-                                    _0768c83c0ac84b428ead7ba96b031ed2.text = "Data Center";
-                                    return _0768c83c0ac84b428ead7ba96b031ed2;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Data Center";
+                                    return textAttribute;
                                 // This field has a display label but is written as an element
                                 // rather than an attribute.
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _2952dc56b043414d8851fffa7272bb99 = new XmlElementAttribute();
-                                    _2952dc56b043414d8851fffa7272bb99.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _2952dc56b043414d8851fffa7272bb99;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _80a3b5eae6da424b9a6c428223cce54c = new LocaleMsgAttribute();
-                                    _80a3b5eae6da424b9a6c428223cce54c.messageId = 39977152L;
-                                    return _80a3b5eae6da424b9a6c428223cce54c;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977152L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(16433311L);
                                 default:
@@ -350,9 +350,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _f053716fabd94cb1ab309f7e2d9d5a33 = new XmlElementAttribute();
-                                    _f053716fabd94cb1ab309f7e2d9d5a33.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _f053716fabd94cb1ab309f7e2d9d5a33;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(15937921L);
                                 default:
@@ -363,19 +363,19 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _9d1907c4e1e64321bbef79fa1ffa7e02 = new TextAttribute();
+                                    TextAttribute textAttribute = new TextAttribute();
                                     // This label and message id describe this field, not the whole
                                     // message.
-                                    _9d1907c4e1e64321bbef79fa1ffa7e02.text = "VM Allocation Policy";
-                                    return _9d1907c4e1e64321bbef79fa1ffa7e02;
+                                    textAttribute.text = "VM Allocation Policy";
+                                    return textAttribute;
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _f2cbe813e92c41ae98bc003318b10e23 = new XmlElementAttribute();
-                                    _f2cbe813e92c41ae98bc003318b10e23.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _f2cbe813e92c41ae98bc003318b10e23;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _50e9637da26041cd94f7de997ef02504 = new LocaleMsgAttribute();
-                                    _50e9637da26041cd94f7de997ef02504.messageId = 39977145L;
-                                    return _50e9637da26041cd94f7de997ef02504;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977145L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(10347491L);
                                 default:
@@ -388,9 +388,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _db753fe367ce40a0adc289578850100d = new DefaultValueAttribute();
-                                    _db753fe367ce40a0adc289578850100d.defaultValue = (bool)false;
-                                    return _db753fe367ce40a0adc289578850100d;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3548861L);
                                 default:
@@ -401,15 +401,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _07a87fe7e1e7464abb762b02494f4066 = new TextAttribute();
-                                    _07a87fe7e1e7464abb762b02494f4066.text = "Maximum NICs";
-                                    return _07a87fe7e1e7464abb762b02494f4066;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Maximum NICs";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _f0d2fccc7334451ea9ec284ccc9503a0 = new LocaleMsgAttribute();
-                                    _f0d2fccc7334451ea9ec284ccc9503a0.messageId = 39977164L;
-                                    return _f0d2fccc7334451ea9ec284ccc9503a0;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977164L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(5038831L);
                                 default:
@@ -420,15 +420,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _937c6719c1cf49bdba471dfa219ee0c7 = new TextAttribute();
-                                    _937c6719c1cf49bdba471dfa219ee0c7.text = "Minimum NICs";
-                                    return _937c6719c1cf49bdba471dfa219ee0c7;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Minimum NICs";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _858b11233bfc466786c8d99b67f93ed4 = new LocaleMsgAttribute();
-                                    _858b11233bfc466786c8d99b67f93ed4.messageId = 39977163L;
-                                    return _858b11233bfc466786c8d99b67f93ed4;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977163L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(6733021L);
                                 default:
@@ -452,9 +452,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _b358aa7353604fbabc45b3f21b66553d = new DefaultValueAttribute();
-                                    _b358aa7353604fbabc45b3f21b66553d.defaultValue = (bool)false;
-                                    return _b358aa7353604fbabc45b3f21b66553d;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(12334971L);
                                 default:
@@ -467,9 +467,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlElement:
                                     // The element name "priceList" applies to each item of type
                                     // IdaMsg.VMResourcePrice.
-                                    XmlElementAttribute _b019c0a56ac04a8bb702f3bc444f5d55 = new XmlElementAttribute("priceList");
-                                    _b019c0a56ac04a8bb702f3bc444f5d55.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _b019c0a56ac04a8bb702f3bc444f5d55;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("priceList");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.VMResourcePrice");
                                 case AttributeEnum.ProtoMember:
@@ -490,17 +490,17 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _cc07f239e86f42f7aa32bd3c3a8c0421 = new TextAttribute();
-                                    _cc07f239e86f42f7aa32bd3c3a8c0421.text = "Security Associations";
-                                    return _cc07f239e86f42f7aa32bd3c3a8c0421;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Security Associations";
+                                    return textAttribute;
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _1588d7f48b024b40aaabcc1fe218b44a = new XmlElementAttribute();
-                                    _1588d7f48b024b40aaabcc1fe218b44a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _1588d7f48b024b40aaabcc1fe218b44a;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _1bb71d44a58e4ae5abde237e470f4359 = new LocaleMsgAttribute();
-                                    _1bb71d44a58e4ae5abde237e470f4359.messageId = 39977170L;
-                                    return _1bb71d44a58e4ae5abde237e470f4359;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977170L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(7839602L);
                                 default:
@@ -511,9 +511,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _dd4317791ed74d1bbcf7104d397edebe = new XmlElementAttribute();
-                                    _dd4317791ed74d1bbcf7104d397edebe.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _dd4317791ed74d1bbcf7104d397edebe;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(9271702L);
                                 default:
@@ -537,9 +537,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlElement:
                                     // The list items come from the DorreTo namespace, not
                                     // IdaMsg.
-                                    XmlElementAttribute _cc628e6bbd9b493f96763934e4403172 = new XmlElementAttribute("associatedHypervisors");
-                                    _cc628e6bbd9b493f96763934e4403172.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _cc628e6bbd9b493f96763934e4403172;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("associatedHypervisors");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("DorreTo.ClientEntity");
                                 case AttributeEnum.ProtoMember:
@@ -552,9 +552,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _502133546c0f45eda1cb0704096e3147 = new XmlElementAttribute();
-                                    _502133546c0f45eda1cb0704096e3147.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _502133546c0f45eda1cb0704096e3147;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(1519172L);
                                 default:
@@ -565,9 +565,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _91d43d37aaa547e69c1c109d2ffc2a94 = new XmlElementAttribute();
-                                    _91d43d37aaa547e69c1c109d2ffc2a94.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _91d43d37aaa547e69c1c109d2ffc2a94;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(16422032L);
                                 default:
@@ -578,9 +578,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _8528079d7ea749eea2041c316fa84938 = new XmlElementAttribute();
-                                    _8528079d7ea749eea2041c316fa84938.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _8528079d7ea749eea2041c316fa84938;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(1495662L);
                                 default:
@@ -602,9 +602,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _2d85bd0bf7e9429db920260ebdf46485 = new XmlElementAttribute("customVMParams");
-                                    _2d85bd0bf7e9429db920260ebdf46485.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _2d85bd0bf7e9429db920260ebdf46485;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("customVMParams");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.CustomVMParam");
                                 case AttributeEnum.ProtoMember:
@@ -628,9 +628,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _e0bd2be3fb9842dd823ee5ce6f28b49b = new XmlElementAttribute("isoPath");
-                                    _e0bd2be3fb9842dd823ee5ce6f28b49b.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _e0bd2be3fb9842dd823ee5ce6f28b49b;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("isoPath");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     // "String" names a list of plain strings, with no namespace.
                                     return new ListAttribute("String");
@@ -644,9 +644,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _25163411182e4a3d9829cba43bccfdfe = new XmlElementAttribute();
-                                    _25163411182e4a3d9829cba43bccfdfe.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _25163411182e4a3d9829cba43bccfdfe;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(4600302L);
                                 default:
@@ -657,15 +657,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _100f4fbf77cc4e56bd387af8c8f18aed = new TextAttribute();
-                                    _100f4fbf77cc4e56bd387af8c8f18aed.text = "Maximum Number of Disks";
-                                    return _100f4fbf77cc4e56bd387af8c8f18aed;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Maximum Number of Disks";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _b7555e10a37f4c2191b20ca35c482c3d = new LocaleMsgAttribute();
-                                    _b7555e10a37f4c2191b20ca35c482c3d.messageId = 39977169L;
-                                    return _b7555e10a37f4c2191b20ca35c482c3d;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977169L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(13749882L);
                                 default:
@@ -678,9 +678,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _57f49145c9c34b8eab7ba4a78413cb0b = new DefaultValueAttribute();
-                                    _57f49145c9c34b8eab7ba4a78413cb0b.defaultValue = (bool)false;
-                                    return _57f49145c9c34b8eab7ba4a78413cb0b;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(13413142L);
                                 default:
@@ -691,9 +691,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _8f6e50cf80d647efa2aa4125327a7a62 = new XmlElementAttribute();
-                                    _8f6e50cf80d647efa2aa4125327a7a62.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _8f6e50cf80d647efa2aa4125327a7a62;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(7163022L);
                                 default:
@@ -704,17 +704,17 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _1f1d8cb9218b48bb8bbbe613b48178e4 = new TextAttribute();
-                                    _1f1d8cb9218b48bb8bbbe613b48178e4.text = "Deploy Cleanroom Resources";
-                                    return _1f1d8cb9218b48bb8bbbe613b48178e4;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Deploy Cleanroom Resources";
+                                    return textAttribute;
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _9ad78aa16ee6497d9d2caf54c50a1869 = new XmlElementAttribute();
-                                    _9ad78aa16ee6497d9d2caf54c50a1869.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _9ad78aa16ee6497d9d2caf54c50a1869;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _b23a0800470c40038a2fdeacdebbd70b = new LocaleMsgAttribute();
-                                    _b23a0800470c40038a2fdeacdebbd70b.messageId = 39977147L;
-                                    return _b23a0800470c40038a2fdeacdebbd70b;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977147L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(13372712L);
                                 default:
@@ -727,9 +727,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _c9fbd177fa2640b8aed75648c48b5da1 = new DefaultValueAttribute();
-                                    _c9fbd177fa2640b8aed75648c48b5da1.defaultValue = (bool)false;
-                                    return _c9fbd177fa2640b8aed75648c48b5da1;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(1187042L);
                                 default:
@@ -743,9 +743,9 @@ namespace IdaMsg
                                     // IdaMsg.DINameValue is the item type for three lists:
                                     // vmNetworkTags, vmCustomMetadata and vmNodeAffinity. Each
                                     // list keeps its own element name.
-                                    XmlElementAttribute _69d3559b55d8488e90070ae16c08c99b = new XmlElementAttribute("vmNetworkTags");
-                                    _69d3559b55d8488e90070ae16c08c99b.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _69d3559b55d8488e90070ae16c08c99b;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("vmNetworkTags");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.DINameValue");
                                 case AttributeEnum.ProtoMember:
@@ -766,9 +766,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _06c5bd3a5f0149eead1a2c5cbc885b98 = new XmlElementAttribute();
-                                    _06c5bd3a5f0149eead1a2c5cbc885b98.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _06c5bd3a5f0149eead1a2c5cbc885b98;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(1088273L);
                                 default:
@@ -779,15 +779,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _eb53b574fb2c412bb81863cf028b118e = new TextAttribute();
-                                    _eb53b574fb2c412bb81863cf028b118e.text = "Maximum Memory";
-                                    return _eb53b574fb2c412bb81863cf028b118e;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Maximum Memory";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _6088080e88494280b8c9e886cd971849 = new LocaleMsgAttribute();
-                                    _6088080e88494280b8c9e886cd971849.messageId = 39977162L;
-                                    return _6088080e88494280b8c9e886cd971849;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977162L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(8958853L);
                                 default:
@@ -800,9 +800,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _10b72c54d85042ec88194c97942c5e45 = new DefaultValueAttribute();
-                                    _10b72c54d85042ec88194c97942c5e45.defaultValue = (bool)false;
-                                    return _10b72c54d85042ec88194c97942c5e45;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(11669163L);
                                 default:
@@ -824,9 +824,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _e4679e6de271410299832163405f6ea6 = new XmlElementAttribute("vmCustomMetadata");
-                                    _e4679e6de271410299832163405f6ea6.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _e4679e6de271410299832163405f6ea6;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("vmCustomMetadata");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.DINameValue");
                                 case AttributeEnum.ProtoMember:
@@ -841,9 +841,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _f645e6076ee94e0daa1efb3f356fc695 = new DefaultValueAttribute();
-                                    _f645e6076ee94e0daa1efb3f356fc695.defaultValue = (bool)false;
-                                    return _f645e6076ee94e0daa1efb3f356fc695;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(5970213L);
                                 default:
@@ -878,9 +878,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _146f23959fec4e338ba4e35fd5a106fa = new DefaultValueAttribute();
-                                    _146f23959fec4e338ba4e35fd5a106fa.defaultValue = (bool)false;
-                                    return _146f23959fec4e338ba4e35fd5a106fa;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(9310993L);
                                 default:
@@ -891,9 +891,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _4b8f0fd80a284072b04897cddbd7cecf = new XmlElementAttribute("dockerVolumes");
-                                    _4b8f0fd80a284072b04897cddbd7cecf.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _4b8f0fd80a284072b04897cddbd7cecf;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("dockerVolumes");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     // A list of plain strings, the same as isoPath and
                                     // networkNames.
@@ -910,9 +910,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _d75ae9e658174a42ab9a9aad49a35ae6 = new DefaultValueAttribute();
-                                    _d75ae9e658174a42ab9a9aad49a35ae6.defaultValue = (bool)false;
-                                    return _d75ae9e658174a42ab9a9aad49a35ae6;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(11862113L);
                                 default:
@@ -934,9 +934,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _89f3a3fe1dd04abc956f7abbec19faa1 = new XmlElementAttribute();
-                                    _89f3a3fe1dd04abc956f7abbec19faa1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _89f3a3fe1dd04abc956f7abbec19faa1;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(5931433L);
                                 default:
@@ -955,15 +955,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _dc7d3efac55c455bacb90157a3533b8a = new TextAttribute();
-                                    _dc7d3efac55c455bacb90157a3533b8a.text = "Register the VM with failover cluster";
-                                    return _dc7d3efac55c455bacb90157a3533b8a;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Register the VM with failover cluster";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _32f780e6cb2042beafc6aea38a567d9f = new LocaleMsgAttribute();
-                                    _32f780e6cb2042beafc6aea38a567d9f.messageId = 39977156L;
-                                    return _32f780e6cb2042beafc6aea38a567d9f;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977156L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(901644L);
                                 default:
@@ -976,11 +976,11 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _252c38f0a57c4bde96e1c4bdb146d75d = new DefaultValueAttribute();
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
                                     // This default is an enum value, not a number. An unset field
                                     // reads as REGULAR.
-                                    _252c38f0a57c4bde96e1c4bdb146d75d.defaultValue = VMPolicyApplicationType.REGULAR;
-                                    return _252c38f0a57c4bde96e1c4bdb146d75d;
+                                    defaultValueAttribute.defaultValue = VMPolicyApplicationType.REGULAR;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(15769074L);
                                 default:
@@ -993,9 +993,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlElement:
                                     // This list and securityGroups (13552948) share the item type
                                     // IdaMsg.SecurityGroups but differ in element name.
-                                    XmlElementAttribute _f09ef443399343afb71fd355f614b32a = new XmlElementAttribute("testSecurityGroups");
-                                    _f09ef443399343afb71fd355f614b32a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _f09ef443399343afb71fd355f614b32a;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("testSecurityGroups");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.SecurityGroups");
                                 case AttributeEnum.ProtoMember:
@@ -1010,9 +1010,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _c9bb64551fa54564bcd21c9397d0de45 = new DefaultValueAttribute();
-                                    _c9bb64551fa54564bcd21c9397d0de45.defaultValue = (bool)false;
-                                    return _c9bb64551fa54564bcd21c9397d0de45;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(2960494L);
                                 default:
@@ -1036,10 +1036,10 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _d9236c0038aa4d27acb6d9ba3bedffd7 = new DefaultValueAttribute();
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
                                     // An int default of 10. Leaving it out gives 10, not 0.
-                                    _d9236c0038aa4d27acb6d9ba3bedffd7.defaultValue = (int)10;
-                                    return _d9236c0038aa4d27acb6d9ba3bedffd7;
+                                    defaultValueAttribute.defaultValue = 10;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(11263984L);
                                 default:
@@ -1052,9 +1052,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _7e9d6744a7574b23a5534212442de0fb = new DefaultValueAttribute();
-                                    _7e9d6744a7574b23a5534212442de0fb.defaultValue = (bool)false;
-                                    return _7e9d6744a7574b23a5534212442de0fb;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(10844414L);
                                 default:
@@ -1065,21 +1065,21 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _f1afa44d5bde4f12a76fd1ecbd884b59 = new TextAttribute();
-                                    _f1afa44d5bde4f12a76fd1ecbd884b59.text = "ESX Hosts";
-                                    return _f1afa44d5bde4f12a76fd1ecbd884b59;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "ESX Hosts";
+                                    return textAttribute;
                                 case AttributeEnum.XmlElement:
                                     // This is the only list here that also carries a label and a
                                     // message id.
-                                    XmlElementAttribute _ace4752b2df54335acb0224396357c1b = new XmlElementAttribute("esxServers");
-                                    _ace4752b2df54335acb0224396357c1b.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _ace4752b2df54335acb0224396357c1b;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("esxServers");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("DorreTo.ESXServerEntity");
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _6e7ea2c95b374abdaa12e9d091358a1f = new LocaleMsgAttribute();
-                                    _6e7ea2c95b374abdaa12e9d091358a1f.messageId = 39977153L;
-                                    return _6e7ea2c95b374abdaa12e9d091358a1f;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977153L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(12638374L);
                                 default:
@@ -1101,15 +1101,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _d7e004627e2747a293729a4388d0679a = new TextAttribute();
-                                    _d7e004627e2747a293729a4388d0679a.text = "Retain Until";
-                                    return _d7e004627e2747a293729a4388d0679a;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Retain Until";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _67b8a89eb0cc465aa403d3fce1930f04 = new LocaleMsgAttribute();
-                                    _67b8a89eb0cc465aa403d3fce1930f04.messageId = 39977148L;
-                                    return _67b8a89eb0cc465aa403d3fce1930f04;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977148L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(943234L);
                                 default:
@@ -1120,9 +1120,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _c55fd4fbe15f449784aec9c4098fef9d = new XmlElementAttribute();
-                                    _c55fd4fbe15f449784aec9c4098fef9d.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _c55fd4fbe15f449784aec9c4098fef9d;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3744684L);
                                 default:
@@ -1135,12 +1135,12 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _d9ec80c4f4d0416b8e71cf164529ed15 = new DefaultValueAttribute();
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
                                     // This is the only bool in this message with a default of
                                     // true. An omitted value reads as true, unlike the other
                                     // flags.
-                                    _d9ec80c4f4d0416b8e71cf164529ed15.defaultValue = (bool)true;
-                                    return _d9ec80c4f4d0416b8e71cf164529ed15;
+                                    defaultValueAttribute.defaultValue = true;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(2953904L);
                                 default:
@@ -1162,9 +1162,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _aa285e68f8c94340bae92310ce98f571 = new XmlElementAttribute("keyPairs");
-                                    _aa285e68f8c94340bae92310ce98f571.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _aa285e68f8c94340bae92310ce98f571;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("keyPairs");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.KeyPair");
                                 case AttributeEnum.ProtoMember:
@@ -1177,15 +1177,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _25289c9ec1c847baaf8a2840030200ed = new TextAttribute();
-                                    _25289c9ec1c847baaf8a2840030200ed.text = "Region";
-                                    return _25289c9ec1c847baaf8a2840030200ed;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Region";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _1f76596b58994e4483bafb27d9bdd9ca = new LocaleMsgAttribute();
-                                    _1f76596b58994e4483bafb27d9bdd9ca.messageId = 39977155L;
-                                    return _1f76596b58994e4483bafb27d9bdd9ca;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977155L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(4728564L);
                                 default:
@@ -1196,9 +1196,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _d6a620404b97499eae87cb7513719041 = new XmlElementAttribute("networkList");
-                                    _d6a620404b97499eae87cb7513719041.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _d6a620404b97499eae87cb7513719041;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("networkList");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.VMWAdvancedRestoreOptionsNic");
                                 case AttributeEnum.ProtoMember:
@@ -1222,15 +1222,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _917714f204d34adbbe11f4d7753b9f4e = new TextAttribute();
-                                    _917714f204d34adbbe11f4d7753b9f4e.text = "Minimum Number of Disks";
-                                    return _917714f204d34adbbe11f4d7753b9f4e;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Minimum Number of Disks";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _e6337bbbac4b469e9e7a12aac06d3a02 = new LocaleMsgAttribute();
-                                    _e6337bbbac4b469e9e7a12aac06d3a02.messageId = 39977168L;
-                                    return _e6337bbbac4b469e9e7a12aac06d3a02;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977168L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(15938124L);
                                 default:
@@ -1241,9 +1241,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _72d3d21fe16240c08b978b2859a739ad = new XmlElementAttribute("hostResourceList");
-                                    _72d3d21fe16240c08b978b2859a739ad.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _72d3d21fe16240c08b978b2859a739ad;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("hostResourceList");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.HostResourceMapping");
                                 case AttributeEnum.ProtoMember:
@@ -1267,9 +1267,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _1b8df2012dcb435da366a1ff60b7647e = new XmlElementAttribute("hostGatewayMapping");
-                                    _1b8df2012dcb435da366a1ff60b7647e.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _1b8df2012dcb435da366a1ff60b7647e;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("hostGatewayMapping");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.VMHostGateway");
                                 case AttributeEnum.ProtoMember:
@@ -1325,9 +1325,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _0fc1eadbc607456ba074d076e463c272 = new DefaultValueAttribute();
-                                    _0fc1eadbc607456ba074d076e463c272.defaultValue = (bool)false;
-                                    return _0fc1eadbc607456ba074d076e463c272;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(2477605L);
                                 default:
@@ -1351,9 +1351,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _1764a6abf821499d97465614c4668de0 = new DefaultValueAttribute();
-                                    _1764a6abf821499d97465614c4668de0.defaultValue = (bool)false;
-                                    return _1764a6abf821499d97465614c4668de0;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3112505L);
                                 default:
@@ -1366,9 +1366,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _8e4a69e9adc94af9960cc2f5e92ee61f = new DefaultValueAttribute();
-                                    _8e4a69e9adc94af9960cc2f5e92ee61f.defaultValue = (bool)false;
-                                    return _8e4a69e9adc94af9960cc2f5e92ee61f;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(4975955L);
                                 default:
@@ -1401,9 +1401,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _36674dd5c34d4295beaa0149fa5cbb39 = new XmlElementAttribute();
-                                    _36674dd5c34d4295beaa0149fa5cbb39.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _36674dd5c34d4295beaa0149fa5cbb39;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(2641435L);
                                 default:
@@ -1414,15 +1414,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _1ec4f3acacd44c22bb2a3adfd011d751 = new TextAttribute();
-                                    _1ec4f3acacd44c22bb2a3adfd011d751.text = "Max VM Quota";
-                                    return _1ec4f3acacd44c22bb2a3adfd011d751;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Max VM Quota";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _56fea66fc5e34be7b2d204392d4515f6 = new LocaleMsgAttribute();
-                                    _56fea66fc5e34be7b2d204392d4515f6.messageId = 39977165L;
-                                    return _56fea66fc5e34be7b2d204392d4515f6;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977165L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(2727965L);
                                 default:
@@ -1444,21 +1444,21 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _f5b193f40b4842d48bad126a038efc4a = new TextAttribute();
-                                    _f5b193f40b4842d48bad126a038efc4a.text = "Tokens";
-                                    return _f5b193f40b4842d48bad126a038efc4a;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Tokens";
+                                    return textAttribute;
                                 case AttributeEnum.XmlElement:
                                     // The element name is "tokenList", while the display label
                                     // reads "Tokens".
-                                    XmlElementAttribute _4af9b2aeea8341c28010f952e2e9d2b5 = new XmlElementAttribute("tokenList");
-                                    _4af9b2aeea8341c28010f952e2e9d2b5.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _4af9b2aeea8341c28010f952e2e9d2b5;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("tokenList");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.Token");
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _387ee1d28468469aab91c901f3032c6d = new LocaleMsgAttribute();
-                                    _387ee1d28468469aab91c901f3032c6d.messageId = 39977171L;
-                                    return _387ee1d28468469aab91c901f3032c6d;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977171L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(7027255L);
                                 default:
@@ -1471,18 +1471,18 @@ namespace IdaMsg
                                 // SummaryHeader appears on this field only. It carries no
                                 // settings, so its presence alone is the signal.
                                 case AttributeEnum.SummaryHeader:
-                                    SummaryHeaderAttribute _65d9d52fb7134e31b73066d30c9d303d = new SummaryHeaderAttribute();
-                                    return _65d9d52fb7134e31b73066d30c9d303d;
+                                    SummaryHeaderAttribute summaryHeaderAttribute = new SummaryHeaderAttribute();
+                                    return summaryHeaderAttribute;
                                 case AttributeEnum.Text:
-                                    TextAttribute _a3cfb60609e24240abd325fa5d4692f5 = new TextAttribute();
-                                    _a3cfb60609e24240abd325fa5d4692f5.text = "Minimum Disk Space (GB)";
-                                    return _a3cfb60609e24240abd325fa5d4692f5;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Minimum Disk Space (GB)";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _24b30ba295b04b5e8547afcf80150e57 = new LocaleMsgAttribute();
-                                    _24b30ba295b04b5e8547afcf80150e57.messageId = 39977166L;
-                                    return _24b30ba295b04b5e8547afcf80150e57;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977166L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(5333815L);
                                 default:
@@ -1526,15 +1526,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _6d743ce510d3466f845f3ca655ae9c7e = new TextAttribute();
-                                    _6d743ce510d3466f845f3ca655ae9c7e.text = "Proxy Client";
-                                    return _6d743ce510d3466f845f3ca655ae9c7e;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Proxy Client";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _d4c7b9f247f34bae926d66d83e262ed7 = new LocaleMsgAttribute();
-                                    _d4c7b9f247f34bae926d66d83e262ed7.messageId = 39977157L;
-                                    return _d4c7b9f247f34bae926d66d83e262ed7;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977157L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(4562905L);
                                 default:
@@ -1556,9 +1556,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _53bde9ea4b7c4914b1c9ca19daac4cfd = new XmlElementAttribute();
-                                    _53bde9ea4b7c4914b1c9ca19daac4cfd.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _53bde9ea4b7c4914b1c9ca19daac4cfd;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(11551355L);
                                 default:
@@ -1569,9 +1569,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _b5738388fdea4c4a99de5f1124e8573e = new XmlElementAttribute();
-                                    _b5738388fdea4c4a99de5f1124e8573e.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _b5738388fdea4c4a99de5f1124e8573e;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(10442825L);
                                 default:
@@ -1595,9 +1595,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _d2b15b00075045bb81e2096fe688ebc4 = new DefaultValueAttribute();
-                                    _d2b15b00075045bb81e2096fe688ebc4.defaultValue = (bool)false;
-                                    return _d2b15b00075045bb81e2096fe688ebc4;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(2708685L);
                                 default:
@@ -1618,9 +1618,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _fd7d43736d894f8aa5409f762c7de953 = new DefaultValueAttribute();
-                                    _fd7d43736d894f8aa5409f762c7de953.defaultValue = (bool)false;
-                                    return _fd7d43736d894f8aa5409f762c7de953;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(4098366L);
                                 default:
@@ -1644,9 +1644,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _aa538bda287d47ce9e0c552ab45cdc2a = new DefaultValueAttribute();
-                                    _aa538bda287d47ce9e0c552ab45cdc2a.defaultValue = (bool)false;
-                                    return _aa538bda287d47ce9e0c552ab45cdc2a;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3351096L);
                                 default:
@@ -1659,9 +1659,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _ecc870b4d992442b846070ce217a1696 = new DefaultValueAttribute();
-                                    _ecc870b4d992442b846070ce217a1696.defaultValue = (bool)false;
-                                    return _ecc870b4d992442b846070ce217a1696;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(12578456L);
                                 default:
@@ -1672,9 +1672,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _329903ffa0ea432bb5c7f00edf3a1d32 = new XmlElementAttribute();
-                                    _329903ffa0ea432bb5c7f00edf3a1d32.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _329903ffa0ea432bb5c7f00edf3a1d32;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(5569816L);
                                 default:
@@ -1687,9 +1687,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _b06c55bdcd094c458abf5352b10b1629 = new DefaultValueAttribute();
-                                    _b06c55bdcd094c458abf5352b10b1629.defaultValue = (bool)false;
-                                    return _b06c55bdcd094c458abf5352b10b1629;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(7462166L);
                                 default:
@@ -1711,15 +1711,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _747cfa9aebe74bdb8e7d666ab81c292d = new TextAttribute();
-                                    _747cfa9aebe74bdb8e7d666ab81c292d.text = "Minutes Retain Until";
-                                    return _747cfa9aebe74bdb8e7d666ab81c292d;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Minutes Retain Until";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _1e97915ad4c1470cb6d97215bf462e6b = new LocaleMsgAttribute();
-                                    _1e97915ad4c1470cb6d97215bf462e6b.messageId = 39977149L;
-                                    return _1e97915ad4c1470cb6d97215bf462e6b;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977149L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(5280506L);
                                 default:
@@ -1741,15 +1741,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _5e8e0db2a4af4151beb596c4402fc2cf = new TextAttribute();
-                                    _5e8e0db2a4af4151beb596c4402fc2cf.text = "Description";
-                                    return _5e8e0db2a4af4151beb596c4402fc2cf;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Description";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _29979937c33e4bd3ad18f38e8ef69b12 = new LocaleMsgAttribute();
-                                    _29979937c33e4bd3ad18f38e8ef69b12.messageId = 39977150L;
-                                    return _29979937c33e4bd3ad18f38e8ef69b12;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977150L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3507196L);
                                 default:
@@ -1760,9 +1760,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _b0da034ec46c41ba9a12898264e95a7d = new XmlElementAttribute();
-                                    _b0da034ec46c41ba9a12898264e95a7d.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _b0da034ec46c41ba9a12898264e95a7d;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(8586326L);
                                 default:
@@ -1773,15 +1773,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _c46a46bc58ae4e4897cb135dfd3b979d = new TextAttribute();
-                                    _c46a46bc58ae4e4897cb135dfd3b979d.text = "Disk Type";
-                                    return _c46a46bc58ae4e4897cb135dfd3b979d;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Disk Type";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _ec332fb08e434790821c8f78ea47d901 = new LocaleMsgAttribute();
-                                    _ec332fb08e434790821c8f78ea47d901.messageId = 39977158L;
-                                    return _ec332fb08e434790821c8f78ea47d901;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977158L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(6499256L);
                                 default:
@@ -1792,9 +1792,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _ce78bfffc89d43838e2f0349013a804f = new XmlElementAttribute("vmIPAddressOptions");
-                                    _ce78bfffc89d43838e2f0349013a804f.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _ce78bfffc89d43838e2f0349013a804f;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("vmIPAddressOptions");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.VMIPAddressOptions");
                                 case AttributeEnum.ProtoMember:
@@ -1837,9 +1837,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _ff26d650fbde4db39abef43f5c4b24a1 = new XmlElementAttribute("templates");
-                                    _ff26d650fbde4db39abef43f5c4b24a1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _ff26d650fbde4db39abef43f5c4b24a1;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("templates");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("DorreTo.VirtualMachineEntity");
                                 case AttributeEnum.ProtoMember:
@@ -1852,9 +1852,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _ba6b75776bfa4c11bf8422861c892b3b = new XmlElementAttribute();
-                                    _ba6b75776bfa4c11bf8422861c892b3b.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _ba6b75776bfa4c11bf8422861c892b3b;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(1367647L);
                                 default:
@@ -1865,15 +1865,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _f8b25ecfdb2f4dfda4a697bb9664fe20 = new TextAttribute();
-                                    _f8b25ecfdb2f4dfda4a697bb9664fe20.text = "Maximum Disk Space (GB)";
-                                    return _f8b25ecfdb2f4dfda4a697bb9664fe20;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Maximum Disk Space (GB)";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _e51c0ca39e4845f7a0f0f4e193524691 = new LocaleMsgAttribute();
-                                    _e51c0ca39e4845f7a0f0f4e193524691.messageId = 39977167L;
-                                    return _e51c0ca39e4845f7a0f0f4e193524691;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977167L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(669797L);
                                 default:
@@ -1886,9 +1886,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _19f2127644e54bf788735f6d3457deaf = new DefaultValueAttribute();
-                                    _19f2127644e54bf788735f6d3457deaf.defaultValue = (bool)false;
-                                    return _19f2127644e54bf788735f6d3457deaf;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(16142457L);
                                 default:
@@ -1899,9 +1899,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _13aae8fd56c24508bcc417e551b94b17 = new XmlElementAttribute();
-                                    _13aae8fd56c24508bcc417e551b94b17.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _13aae8fd56c24508bcc417e551b94b17;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(12928357L);
                                 default:
@@ -1912,15 +1912,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _dfd501992caf4a78a56680ba3d5d3e8f = new TextAttribute();
-                                    _dfd501992caf4a78a56680ba3d5d3e8f.text = "Maximum Snapshots";
-                                    return _dfd501992caf4a78a56680ba3d5d3e8f;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Maximum Snapshots";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _1ac503b3b7f7470992ed188ba98e30ef = new LocaleMsgAttribute();
-                                    _1ac503b3b7f7470992ed188ba98e30ef.messageId = 39977172L;
-                                    return _1ac503b3b7f7470992ed188ba98e30ef;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977172L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(9055787L);
                                 default:
@@ -1931,9 +1931,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _18b2055ff5ff452d9a3d9d3a0b880bf0 = new XmlElementAttribute("managedIdentities");
-                                    _18b2055ff5ff452d9a3d9d3a0b880bf0.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _18b2055ff5ff452d9a3d9d3a0b880bf0;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("managedIdentities");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.ManagedIdentity");
                                 case AttributeEnum.ProtoMember:
@@ -1957,9 +1957,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _b6f3082eef174181a7f628bf5f0e1f26 = new XmlElementAttribute("vmTemplateConfig");
-                                    _b6f3082eef174181a7f628bf5f0e1f26.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _b6f3082eef174181a7f628bf5f0e1f26;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("vmTemplateConfig");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.TemplateConfig");
                                 case AttributeEnum.ProtoMember:
@@ -1972,9 +1972,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _96ab1f03806d48acb663b0155fcd7f44 = new XmlElementAttribute();
-                                    _96ab1f03806d48acb663b0155fcd7f44.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _96ab1f03806d48acb663b0155fcd7f44;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(10959997L);
                                 default:
@@ -1985,9 +1985,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _5332c568684345349aebe7f44b85e446 = new XmlElementAttribute();
-                                    _5332c568684345349aebe7f44b85e446.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _5332c568684345349aebe7f44b85e446;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(16763937L);
                                 default:
@@ -2000,22 +2000,22 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _4b953a607b7941bb90cec794a3a58d10 = new TextAttribute();
-                                    _4b953a607b7941bb90cec794a3a58d10.text = "Workflows";
-                                    return _4b953a607b7941bb90cec794a3a58d10;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Workflows";
+                                    return textAttribute;
                                 case AttributeEnum.XmlElement:
                                     // The element name is "workflowList" and the items are
                                     // DorreTo.WorkflowEntity. This is separate from the
                                     // "workflows" list of IdaMsg.VMWorkflowActions (6234260).
-                                    XmlElementAttribute _34599e62ef8444be98013e58eef9024f = new XmlElementAttribute("workflowList");
-                                    _34599e62ef8444be98013e58eef9024f.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _34599e62ef8444be98013e58eef9024f;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("workflowList");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("DorreTo.WorkflowEntity");
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _756eaad151b045c5af8342d936962220 = new LocaleMsgAttribute();
-                                    _756eaad151b045c5af8342d936962220.messageId = 39977175L;
-                                    return _756eaad151b045c5af8342d936962220;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977175L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(1277L);
                                 default:
@@ -2056,9 +2056,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _88f92f1349c641dc910cdca9f3d99799 = new XmlElementAttribute();
-                                    _88f92f1349c641dc910cdca9f3d99799.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _88f92f1349c641dc910cdca9f3d99799;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(14829768L);
                                 default:
@@ -2080,9 +2080,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _de6fc91acf3247aba699f70b76e7255d = new XmlElementAttribute();
-                                    _de6fc91acf3247aba699f70b76e7255d.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _de6fc91acf3247aba699f70b76e7255d;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(8218908L);
                                 default:
@@ -2093,19 +2093,19 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _25e3ef54fc0346a9938bf161fef9f910 = new TextAttribute();
-                                    _25e3ef54fc0346a9938bf161fef9f910.text = "Networks";
-                                    return _25e3ef54fc0346a9938bf161fef9f910;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Networks";
+                                    return textAttribute;
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _33d84be58f5c426e86b020858bb94fd9 = new XmlElementAttribute("networkNames");
-                                    _33d84be58f5c426e86b020858bb94fd9.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _33d84be58f5c426e86b020858bb94fd9;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("networkNames");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("String");
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _8e3dfb1523494e929094a3f82b3efee4 = new LocaleMsgAttribute();
-                                    _8e3dfb1523494e929094a3f82b3efee4.messageId = 39977173L;
-                                    return _8e3dfb1523494e929094a3f82b3efee4;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977173L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(14596538L);
                                 default:
@@ -2116,15 +2116,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _2ab1e5743ae84d5589dd505ed518ceb5 = new TextAttribute();
-                                    _2ab1e5743ae84d5589dd505ed518ceb5.text = "Maximum Cores";
-                                    return _2ab1e5743ae84d5589dd505ed518ceb5;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Maximum Cores";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _d599b5f788bc439494c115d432a7562f = new LocaleMsgAttribute();
-                                    _d599b5f788bc439494c115d432a7562f.messageId = 39977160L;
-                                    return _d599b5f788bc439494c115d432a7562f;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977160L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(13004208L);
                                 default:
@@ -2157,9 +2157,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _f32a2f3959ee4454ac6d78ac422e7f3a = new XmlElementAttribute("networkInfo");
-                                    _f32a2f3959ee4454ac6d78ac422e7f3a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _f32a2f3959ee4454ac6d78ac422e7f3a;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("networkInfo");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.NetworkCard");
                                 case AttributeEnum.ProtoMember:
@@ -2172,19 +2172,19 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _768fd572a8cb497c93429c5c4c351be0 = new TextAttribute();
-                                    _768fd572a8cb497c93429c5c4c351be0.text = "Data Stores";
-                                    return _768fd572a8cb497c93429c5c4c351be0;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Data Stores";
+                                    return textAttribute;
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _a24f8c254e8a4d728bb6fd2b6fa43dfa = new XmlElementAttribute("dataStores");
-                                    _a24f8c254e8a4d728bb6fd2b6fa43dfa.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _a24f8c254e8a4d728bb6fd2b6fa43dfa;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("dataStores");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("DorreTo.DataStoreEntity");
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _25d6ba0860404ad99b503ecf010f6eca = new LocaleMsgAttribute();
-                                    _25d6ba0860404ad99b503ecf010f6eca.messageId = 39977154L;
-                                    return _25d6ba0860404ad99b503ecf010f6eca;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977154L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(1841148L);
                                 default:
@@ -2195,9 +2195,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _8055952697fd479e95e4523a3fea9fcf = new XmlElementAttribute("securityGroups");
-                                    _8055952697fd479e95e4523a3fea9fcf.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _8055952697fd479e95e4523a3fea9fcf;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("securityGroups");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.SecurityGroups");
                                 case AttributeEnum.ProtoMember:
@@ -2220,9 +2220,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _16fdd78e7fe6430da753ee3e79d84e25 = new DefaultValueAttribute();
-                                    _16fdd78e7fe6430da753ee3e79d84e25.defaultValue = (bool)false;
-                                    return _16fdd78e7fe6430da753ee3e79d84e25;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(13281239L);
                                 default:
@@ -2235,9 +2235,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _4ba6e6ee5d9a488fa66303a897473a20 = new DefaultValueAttribute();
-                                    _4ba6e6ee5d9a488fa66303a897473a20.defaultValue = (bool)false;
-                                    return _4ba6e6ee5d9a488fa66303a897473a20;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(12105629L);
                                 default:
@@ -2259,15 +2259,15 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _1ebcafa0c672452c9f48a3909157cc90 = new TextAttribute();
-                                    _1ebcafa0c672452c9f48a3909157cc90.text = "Enabled";
-                                    return _1ebcafa0c672452c9f48a3909157cc90;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Enabled";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _17e874d785514ef7aaaad6942153435f = new LocaleMsgAttribute();
-                                    _17e874d785514ef7aaaad6942153435f.messageId = 39977146L;
-                                    return _17e874d785514ef7aaaad6942153435f;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977146L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(1018689L);
                                 default:
@@ -2278,9 +2278,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _51010415a7c44f3aa209185b59cfd13e = new XmlElementAttribute("vmNodeAffinity");
-                                    _51010415a7c44f3aa209185b59cfd13e.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _51010415a7c44f3aa209185b59cfd13e;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute("vmNodeAffinity");
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.DINameValue");
                                 case AttributeEnum.ProtoMember:
@@ -2293,9 +2293,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _329eaa326c70479ea0a14de757dafde2 = new XmlElementAttribute();
-                                    _329eaa326c70479ea0a14de757dafde2.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _329eaa326c70479ea0a14de757dafde2;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(11219909L);
                                 default:
@@ -2308,9 +2308,9 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _83a481b9ca5a4be088a98e01e7c0192b = new DefaultValueAttribute();
-                                    _83a481b9ca5a4be088a98e01e7c0192b.defaultValue = (bool)false;
-                                    return _83a481b9ca5a4be088a98e01e7c0192b;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = false;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(12305419L);
                                 default:
@@ -2332,21 +2332,21 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.Text:
-                                    TextAttribute _96838c305927449eb51f239c57b4aae0 = new TextAttribute();
-                                    _96838c305927449eb51f239c57b4aae0.text = "Policy VM Quota";
-                                    return _96838c305927449eb51f239c57b4aae0;
+                                    TextAttribute textAttribute = new TextAttribute();
+                                    textAttribute.text = "Policy VM Quota";
+                                    return textAttribute;
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 // An explicit default of 0 lets a value of 0 be treated as unset.
                                 // A quota of zero is then written the same as no quota.
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _26c8028fd9ee486195632cd580db706c = new DefaultValueAttribute();
-                                    _26c8028fd9ee486195632cd580db706c.defaultValue = (int)0;
-                                    return _26c8028fd9ee486195632cd580db706c;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = 0;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.LocaleMsg:
-                                    LocaleMsgAttribute _72830145526745f0834de001f826a26d = new LocaleMsgAttribute();
-                                    _72830145526745f0834de001f826a26d.messageId = 39977174L;
-                                    return _72830145526745f0834de001f826a26d;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = 39977174L;
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(4381839L);
                                 default:
@@ -2359,10 +2359,10 @@ namespace IdaMsg
                                 case AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValue:
-                                    DefaultValueAttribute _a847c8f6c77641938f51c5fbbfc786d7 = new DefaultValueAttribute();
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
                                     // An int default of 30. An omitted value reads as 30.
-                                    _a847c8f6c77641938f51c5fbbfc786d7.defaultValue = (int)30;
-                                    return _a847c8f6c77641938f51c5fbbfc786d7;
+                                    defaultValueAttribute.defaultValue = 30;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(2036929L);
                                 default:
@@ -2373,9 +2373,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _7b3da09dd5fd4256bf9a90c95942b39e = new XmlElementAttribute();
-                                    _7b3da09dd5fd4256bf9a90c95942b39e.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _7b3da09dd5fd4256bf9a90c95942b39e;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3348699L);
                                 default:
@@ -2386,9 +2386,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _5b0a461f6f044bad963ca4e086962276 = new XmlElementAttribute();
-                                    _5b0a461f6f044bad963ca4e086962276.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _5b0a461f6f044bad963ca4e086962276;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(14235189L);
                                 default:
@@ -2399,9 +2399,9 @@ namespace IdaMsg
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElement:
-                                    XmlElementAttribute _9c62b42f0de64aa4ad4ebb251407adab = new XmlElementAttribute();
-                                    _9c62b42f0de64aa4ad4ebb251407adab.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _9c62b42f0de64aa4ad4ebb251407adab;
+                                    XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(14009639L);
                                 default:
