@@ -187,7 +187,7 @@ namespace GoogleWorkspaceMsg
                     switch (fieldId)
                     {
                         case 4588629:
-                            return new Fdef("CompletedItems", (PrimitiveType)Enum.Parse(typeof(PrimitiveType), "STRING"), 
+                            return new Fdef("CompletedItems", PrimitiveType.STRING, 
                                 4588629, true, false);
                     }
                     break;
@@ -202,7 +202,7 @@ namespace GoogleWorkspaceMsg
         {
             // Base-class fields come first, followed by this class's field.
             List<Fdef> fl = base.getAllFields();
-            fl.Add(new Fdef("CompletedItems", (PrimitiveType)Enum.Parse(typeof(PrimitiveType), "STRING"), 
+            fl.Add(new Fdef("CompletedItems", PrimitiveType.STRING, 
                     4588629, true, false));
             return fl;
         }

@@ -365,7 +365,7 @@ namespace GoogleWorkspaceMsg
                     switch (fieldId)
                     {
                         case 16642522:
-                            return new Fdef("TimeTaken", (PrimitiveType)Enum.Parse(typeof(PrimitiveType), "DOUBLE"), 
+                            return new Fdef("TimeTaken", PrimitiveType.DOUBLE, 
                                 16642522, false, false);
                     }
                     break;
@@ -373,10 +373,10 @@ namespace GoogleWorkspaceMsg
                     switch (fieldId)
                     {
                         case 12298235:
-                            return new Fdef("AdditionalDetails", (PrimitiveType)Enum.Parse(typeof(PrimitiveType), "LIST"), 
+                            return new Fdef("AdditionalDetails", PrimitiveType.LIST, 
                                 12298235, true, false);
                         case 16205085:
-                            return new Fdef("MailboxGUID", (PrimitiveType)Enum.Parse(typeof(PrimitiveType), "STRING"), 
+                            return new Fdef("MailboxGUID", PrimitiveType.STRING, 
                                 16205085, false, false);
                     }
                     break;
@@ -384,7 +384,7 @@ namespace GoogleWorkspaceMsg
                     switch (fieldId)
                     {
                         case 11753778:
-                            return new Fdef("ProcessedItems", (PrimitiveType)Enum.Parse(typeof(PrimitiveType), "LIST"), 
+                            return new Fdef("ProcessedItems", PrimitiveType.LIST, 
                                 11753778, true, false);
                     }
                     break;
@@ -401,13 +401,13 @@ namespace GoogleWorkspaceMsg
             // Base-class fields come first. This class's fields follow in the order TimeTaken,
             // MailboxGUID, AdditionalDetails, ProcessedItems, which differs from the declaration
             // order.
-            fl.Add(new Fdef("TimeTaken", (PrimitiveType)Enum.Parse(typeof(PrimitiveType), "DOUBLE"), 
+            fl.Add(new Fdef("TimeTaken", PrimitiveType.DOUBLE, 
                     16642522, false, false));
-            fl.Add(new Fdef("MailboxGUID", (PrimitiveType)Enum.Parse(typeof(PrimitiveType), "STRING"), 
+            fl.Add(new Fdef("MailboxGUID", PrimitiveType.STRING, 
                     16205085, false, false));
-            fl.Add(new Fdef("AdditionalDetails", (PrimitiveType)Enum.Parse(typeof(PrimitiveType), "LIST"), 
+            fl.Add(new Fdef("AdditionalDetails", PrimitiveType.LIST, 
                     12298235, true, false));
-            fl.Add(new Fdef("ProcessedItems", (PrimitiveType)Enum.Parse(typeof(PrimitiveType), "LIST"), 
+            fl.Add(new Fdef("ProcessedItems", PrimitiveType.LIST, 
                     11753778, true, false));
             return fl;
         }

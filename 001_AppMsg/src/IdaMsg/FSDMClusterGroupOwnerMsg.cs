@@ -147,7 +147,7 @@ namespace IdaMsg
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef((string)"FSDMClusterGroupOwnerMsg", (string)"IdaMsg", (uint)382126793);
+            return new Cdef("FSDMClusterGroupOwnerMsg", "IdaMsg", 382126793);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -260,13 +260,13 @@ namespace IdaMsg
         {
             switch (fieldId % 10)
             {
-                case (0): if (fieldId == 16073360) { return new Fdef((string)"clusterClientName", (PrimitiveType)(8), (uint)16073360, false, false); }
+                case (0): if (fieldId == 16073360) { return new Fdef("clusterClientName", PrimitiveType.STRING, 16073360, false, false); }
                     break;
-                case (6): if (fieldId == 11220176) { return new Fdef((string)"clusterGroupName", (PrimitiveType)(8), (uint)11220176, false, false); } if (fieldId == 1936416) { return new Fdef((string)"physicalCVClientName", (PrimitiveType)(8), (uint)1936416, false, false); }
+                case (6): if (fieldId == 11220176) { return new Fdef("clusterGroupName", PrimitiveType.STRING, 11220176, false, false); } if (fieldId == 1936416) { return new Fdef("physicalCVClientName", PrimitiveType.STRING, 1936416, false, false); }
                     break;
-                case (8): if (fieldId == 9588298) { return new Fdef((string)"physicalHostName", (PrimitiveType)(8), (uint)9588298, false, false); }
+                case (8): if (fieldId == 9588298) { return new Fdef("physicalHostName", PrimitiveType.STRING, 9588298, false, false); }
                     break;
-                case (9): if (fieldId == 5501619) { return new Fdef((string)"owner", (PrimitiveType)(11), (uint)5501619, false, false); }
+                case (9): if (fieldId == 5501619) { return new Fdef("owner", PrimitiveType.BOOLEAN, 5501619, false, false); }
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -278,11 +278,11 @@ namespace IdaMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retval = base.getAllFields();
-            retval.Add(new Fdef((string)"owner", (PrimitiveType)(11), (uint)5501619, false, false));
-            retval.Add(new Fdef((string)"clusterClientName", (PrimitiveType)(8), (uint)16073360, false, false));
-            retval.Add(new Fdef((string)"physicalHostName", (PrimitiveType)(8), (uint)9588298, false, false));
-            retval.Add(new Fdef((string)"clusterGroupName", (PrimitiveType)(8), (uint)11220176, false, false));
-            retval.Add(new Fdef((string)"physicalCVClientName", (PrimitiveType)(8), (uint)1936416, false, false));
+            retval.Add(new Fdef("owner", PrimitiveType.BOOLEAN, 5501619, false, false));
+            retval.Add(new Fdef("clusterClientName", PrimitiveType.STRING, 16073360, false, false));
+            retval.Add(new Fdef("physicalHostName", PrimitiveType.STRING, 9588298, false, false));
+            retval.Add(new Fdef("clusterGroupName", PrimitiveType.STRING, 11220176, false, false));
+            retval.Add(new Fdef("physicalCVClientName", PrimitiveType.STRING, 1936416, false, false));
             return retval;
         }
         
@@ -294,18 +294,18 @@ namespace IdaMsg
         {
             switch (fieldId % 10)
             {
-                case (0): if (fieldId == 16073360) { switch (attributeName) { case (AttributeEnum)(36): { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
-case (AttributeEnum)(13): { return new ProtoMember(16073360L); } } return null; }
+                case (0): if (fieldId == 16073360) { switch (attributeName) { case AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
+case AttributeEnum.ProtoMember: { return new ProtoMember(16073360L); } } return null; }
                     break;
-                case (6): if (fieldId == 11220176) { switch (attributeName) { case (AttributeEnum)(36): { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
-case (AttributeEnum)(13): { return new ProtoMember(11220176L); } } return null; } if (fieldId == 1936416) { switch (attributeName) { case (AttributeEnum)(36): { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
-case (AttributeEnum)(13): { return new ProtoMember(1936416L); } } return null; }
+                case (6): if (fieldId == 11220176) { switch (attributeName) { case AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
+case AttributeEnum.ProtoMember: { return new ProtoMember(11220176L); } } return null; } if (fieldId == 1936416) { switch (attributeName) { case AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
+case AttributeEnum.ProtoMember: { return new ProtoMember(1936416L); } } return null; }
                     break;
-                case (8): if (fieldId == 9588298) { switch (attributeName) { case (AttributeEnum)(36): { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
-case (AttributeEnum)(13): { return new ProtoMember(9588298L); } } return null; }
+                case (8): if (fieldId == 9588298) { switch (attributeName) { case AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
+case AttributeEnum.ProtoMember: { return new ProtoMember(9588298L); } } return null; }
                     break;
-                case (9): if (fieldId == 5501619) { switch (attributeName) { case (AttributeEnum)(36): { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
-case (AttributeEnum)(13): { return new ProtoMember(5501619L); } } return null; }
+                case (9): if (fieldId == 5501619) { switch (attributeName) { case AttributeEnum.XmlAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
+case AttributeEnum.ProtoMember: { return new ProtoMember(5501619L); } } return null; }
                     break;
             }
             return base.getFieldAttribute(fieldId, attributeName);
@@ -319,10 +319,10 @@ case (AttributeEnum)(13): { return new ProtoMember(5501619L); } } return null; }
         {
             switch (attributeName)
             {
-                case (AttributeEnum)(15): { return new ProtoContract(); }
-                case (AttributeEnum)(14): { return new ProtoClass(382126793L); }
-                case (AttributeEnum)(34): { return new System.SerializableAttribute(); }
-                case (AttributeEnum)(35): { return new System.Xml.Serialization.XmlRootAttribute("Ida_FSDMClusterGroupOwnerMsg") { Namespace = "", IsNullable = false }; }
+                case AttributeEnum.ProtoContract: { return new ProtoContract(); }
+                case AttributeEnum.ProtoClass: { return new ProtoClass(382126793L); }
+                case AttributeEnum.Serializable: { return new System.SerializableAttribute(); }
+                case AttributeEnum.XmlRootAttribute: { return new System.Xml.Serialization.XmlRootAttribute("Ida_FSDMClusterGroupOwnerMsg") { Namespace = "", IsNullable = false }; }
             }
             return null;
         }

@@ -32,8 +32,7 @@ namespace XmlManagedMsg {
 		HIDE_EXCEPT = 2
 	}
 	/// <summary>
-	/// The kind of a field in its Fdef. STRING is 8 and BOOLEAN 11, the numbers that callers cast
-	/// to this type; ENUM, MESSAGE and LIST are also looked up by name.
+	/// The kind of a field in its Fdef.
 	/// </summary>
 	public enum PrimitiveType
 	{
@@ -41,9 +40,7 @@ namespace XmlManagedMsg {
 		XmlByte = 9, MESSAGE = 10, BOOLEAN = 11, LIST = 12
 	}
 	/// <summary>
-	/// The attribute kinds that getFieldAttribute and getClassAttribute answer for. ProtoMember is 13,
-	/// ProtoClass 14, ProtoContract 15, Serializable 34, XmlRootAttribute 35 and XmlAttribute 36, the
-	/// numbers that callers cast to this type.
+	/// The attribute kinds that getFieldAttribute and getClassAttribute answer for.
 	/// </summary>
 	public enum AttributeEnum
 	{
