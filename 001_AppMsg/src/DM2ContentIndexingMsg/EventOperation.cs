@@ -238,8 +238,8 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         public override  bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 case 0:
                     switch (fieldId)
@@ -309,8 +309,8 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         public override  void setFieldValue(int fieldId, object fieldValue)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 case 0:
                     switch (fieldId)
@@ -362,8 +362,8 @@ namespace DM2ContentIndexingMsg
 
         public override  void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 default:
                     base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -379,8 +379,8 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         public override  object getElementInstance(int fieldId)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 case 9:
                     switch (fieldId)
@@ -395,8 +395,8 @@ namespace DM2ContentIndexingMsg
 
         public override  object getMapKeyInstance(int fieldId)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 default:
                     return  null;
@@ -406,8 +406,8 @@ namespace DM2ContentIndexingMsg
 
         public override  object getMapValueInstance(int fieldId)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 default:
                     return  null;
@@ -446,8 +446,8 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         public override  XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 case 0:
                     switch (fieldId)
@@ -513,8 +513,8 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         public override  System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 case 0:
                     switch (fieldId)

@@ -30,8 +30,8 @@ namespace IdxMetadataMsg {
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// This class declares no fields of its own, so every id, including negative ones (-11
 			// % 10 = -1), goes straight to the base.
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			default:
 				break;
 			}
@@ -44,8 +44,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the field.</param>
 		/// <param name="fieldValue">The new value to set.</param>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			default:
 				break;
@@ -60,8 +60,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldKeyContent">The key of the map.</param>
 		/// <param name="fieldValueContent">The value of the map.</param>
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, System.Object fieldValueContent) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			default:
@@ -76,8 +76,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the field.</param>
 		/// <returns>An instance of the related type of the field.</returns>
 		public override System.Object getElementInstance(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			default:
 				break;
 			}
@@ -91,8 +91,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the map field.</param>
 		/// <returns>An instance of the related key type of the map field.</returns>
 		public override System.Object getMapKeyInstance(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			default:
 				break;
 			}
@@ -105,8 +105,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the map field.</param>
 		/// <returns>An instance of the related value type.</returns>
 		public override System.Object getMapValueInstance(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			default:
 				break;
 			}
@@ -131,8 +131,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of a field.</param>
 		/// <returns>Return a descriptor that contains the field properties.</returns>
 		public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			default:
 				break;
 			}
@@ -155,8 +155,8 @@ namespace IdxMetadataMsg {
 		/// <param name="attributeName">Attribute name chosen from AttributeEnum.</param>
 		/// <returns>An attribute instance.</returns>
 		public override global::System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			default:
 				break;
@@ -260,8 +260,8 @@ namespace IdxMetadataMsg {
 			// field whose id also ends in 1 must be tested inside the same case, not in a second
 			// "case 1", which would not compile. Any id that matches no exact check breaks out to
 			// the base class.
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -290,8 +290,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the field.</param>
 		/// <param name="fieldValue">The new value to set.</param>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -321,8 +321,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldKeyContent">The key of the map.</param>
 		/// <param name="fieldValueContent">The value of the map.</param>
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, System.Object fieldValueContent) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -339,8 +339,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the field.</param>
 		/// <returns>An instance of the related type of the field.</returns>
 		public override System.Object getElementInstance(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -359,8 +359,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the map field.</param>
 		/// <returns>An instance of the related key type of the map field.</returns>
 		public override System.Object getMapKeyInstance(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -377,8 +377,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the map field.</param>
 		/// <returns>An instance of the related value type.</returns>
 		public override System.Object getMapValueInstance(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -412,8 +412,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of a field.</param>
 		/// <returns>Return a descriptor that contains the field properties.</returns>
 		public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -453,8 +453,8 @@ namespace IdxMetadataMsg {
 		/// <param name="attributeName">Attribute name chosen from AttributeEnum.</param>
 		/// <returns>An attribute instance.</returns>
 		public override global::System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -610,8 +610,8 @@ namespace IdxMetadataMsg {
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// 2064116 % 10 = 6 and 15400967 % 10 = 7, so label and message land in separate cases.
 			// Any other id ending in 6 or 7 fails the exact check and falls through to the base.
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -663,8 +663,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the field.</param>
 		/// <param name="fieldValue">The new value to set.</param>
 		public override void setFieldValue(int fieldId, System.Object fieldValue) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -704,8 +704,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldKeyContent">The key of the map.</param>
 		/// <param name="fieldValueContent">The value of the map.</param>
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, System.Object fieldValueContent) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -722,8 +722,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the field.</param>
 		/// <returns>An instance of the related type of the field.</returns>
 		public override System.Object getElementInstance(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -740,8 +740,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the map field.</param>
 		/// <returns>An instance of the related key type of the map field.</returns>
 		public override System.Object getMapKeyInstance(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -758,8 +758,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of the map field.</param>
 		/// <returns>An instance of the related value type.</returns>
 		public override System.Object getMapValueInstance(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -795,8 +795,8 @@ namespace IdxMetadataMsg {
 		/// <param name="fieldId">The identifier of a field.</param>
 		/// <returns>Return a descriptor that contains the field properties.</returns>
 		public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
@@ -846,8 +846,8 @@ namespace IdxMetadataMsg {
 		/// <param name="attributeName">Attribute name chosen from AttributeEnum.</param>
 		/// <returns>An attribute instance.</returns>
 		public override global::System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			int localVar_index = fieldId % 10;
-			switch(localVar_index) {
+			int fieldGroup = fieldId % 10;
+			switch(fieldGroup) {
 			
 			
 			
