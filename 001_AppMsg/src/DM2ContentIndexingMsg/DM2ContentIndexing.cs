@@ -299,11 +299,11 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			// Inherited fields come first, and this class's fields are appended after them.
-			System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDef = base.getAllFields();
-			myFieldDef.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.INT32, 6306678U, false, false));
-			 myFieldDef.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727U, false, false));
-			 myFieldDef.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693U, false, false));
-			return myFieldDef;
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
+			allFields.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.INT32, 6306678U, false, false));
+			 allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727U, false, false));
+			 allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693U, false, false));
+			return allFields;
 		}
 
 		// getFieldAttribute
@@ -545,9 +545,9 @@ namespace DM2ContentIndexingMsg
 		// getAllFields
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
-			System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDef = base.getAllFields();
-			myFieldDef.Add(new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.STRING, 3616426U, false, false));
-			return myFieldDef;
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
+			allFields.Add(new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.STRING, 3616426U, false, false));
+			return allFields;
 		}
 
 		// getFieldAttribute
@@ -888,11 +888,11 @@ namespace DM2ContentIndexingMsg
 		{
 			// The appended order is errorMessage, errorCode, nameValues, which differs from
 			// declaration order. Callers that read by position see this order.
-			System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDef = base.getAllFields();
-			myFieldDef.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727U, false, false));
-			 myFieldDef.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693U, false, false));
-			 myFieldDef.Add(new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.MESSAGE, 8171405U, true, false));
-			return myFieldDef;
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
+			allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727U, false, false));
+			 allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693U, false, false));
+			 allFields.Add(new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.MESSAGE, 8171405U, true, false));
+			return allFields;
 		}
 
 		// getFieldAttribute
@@ -1129,9 +1129,9 @@ namespace DM2ContentIndexingMsg
 		// getAllFields
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
-			System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDef = base.getAllFields();
-			myFieldDef.Add(new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.STRING, 8585620U, false, false));
-			return myFieldDef;
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
+			allFields.Add(new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.STRING, 8585620U, false, false));
+			return allFields;
 		}
 
 		// getFieldAttribute

@@ -496,14 +496,14 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields_0 = base.getAllFields();
-            fields_0.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true));
-            fields_0.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.STRING, 1579252, false, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("reuseRequestId", XmlManagedMsg.PrimitiveType.STRING, 2789366, false, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.STRING, 3616426, false, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("resultSetIds", XmlManagedMsg.PrimitiveType.STRING, 5495155, true, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("paramList", XmlManagedMsg.PrimitiveType.MESSAGE, 7548619, true, false));
-            return fields_0;
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
+            allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.STRING, 1579252, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("reuseRequestId", XmlManagedMsg.PrimitiveType.STRING, 2789366, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("containerGuid", XmlManagedMsg.PrimitiveType.STRING, 3616426, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("resultSetIds", XmlManagedMsg.PrimitiveType.STRING, 5495155, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("paramList", XmlManagedMsg.PrimitiveType.MESSAGE, 7548619, true, false));
+            return allFields;
         }
 
         /// <summary>

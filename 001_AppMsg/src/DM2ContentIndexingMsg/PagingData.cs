@@ -226,8 +226,8 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         public override  bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 case 0:
                     switch (fieldId)
@@ -277,8 +277,8 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         public override  void setFieldValue(int fieldId, object fieldValue)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 case 0:
                     switch (fieldId)
@@ -325,8 +325,8 @@ namespace DM2ContentIndexingMsg
 
         public override  void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 default:
                     base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -341,8 +341,8 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         public override  object getElementInstance(int fieldId)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 default:
                     return  null;
@@ -352,8 +352,8 @@ namespace DM2ContentIndexingMsg
 
         public override  object getMapKeyInstance(int fieldId)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 default:
                     return  null;
@@ -363,8 +363,8 @@ namespace DM2ContentIndexingMsg
 
         public override  object getMapValueInstance(int fieldId)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 default:
                     return  null;
@@ -398,8 +398,8 @@ namespace DM2ContentIndexingMsg
 
         public override  XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 case 0:
                     switch (fieldId)
@@ -443,14 +443,14 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields_0 = base.getAllFields();
-            fields_0.Add(new XmlManagedMsg.Fdef("startIndex", XmlManagedMsg.PrimitiveType.INT32, 188816, false, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("fetchEmails", XmlManagedMsg.PrimitiveType.BOOLEAN, 10725297, false, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("requestFired", XmlManagedMsg.PrimitiveType.STRING, 4796319, false, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.INT32, 3790640, false, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("fetchFiles", XmlManagedMsg.PrimitiveType.BOOLEAN, 14149597, false, false));
-            fields_0.Add(new XmlManagedMsg.Fdef("orderByClause", XmlManagedMsg.PrimitiveType.STRING, 550420, false, false));
-            return fields_0;
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
+            allFields.Add(new XmlManagedMsg.Fdef("startIndex", XmlManagedMsg.PrimitiveType.INT32, 188816, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fetchEmails", XmlManagedMsg.PrimitiveType.BOOLEAN, 10725297, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("requestFired", XmlManagedMsg.PrimitiveType.STRING, 4796319, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.INT32, 3790640, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fetchFiles", XmlManagedMsg.PrimitiveType.BOOLEAN, 14149597, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("orderByClause", XmlManagedMsg.PrimitiveType.STRING, 550420, false, false));
+            return allFields;
         }
 
         /// <summary>
@@ -459,8 +459,8 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         public override  System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int r_0 = (fieldId % 10);
-            switch (r_0)
+            int fieldGroup = (fieldId % 10);
+            switch (fieldGroup)
             {
                 case 0:
                     switch (fieldId)

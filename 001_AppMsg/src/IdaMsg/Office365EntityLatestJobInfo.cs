@@ -111,8 +111,7 @@ namespace IdaMsg
         // Virtual Function definitions.
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            Cdef tnode = new Cdef("Office365EntityLatestJobInfo", "IdaMsg", 377983915);
-            return tnode;
+            return new Cdef("Office365EntityLatestJobInfo", "IdaMsg", 377983915);
         }
 
         /// <summary>

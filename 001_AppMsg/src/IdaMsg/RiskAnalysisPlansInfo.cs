@@ -110,8 +110,7 @@ namespace IdaMsg
         // Virtual Function definitions.
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            Cdef tnode = new Cdef("RiskAnalysisPlansInfo", "IdaMsg", 381095821);
-            return tnode;
+            return new Cdef("RiskAnalysisPlansInfo", "IdaMsg", 381095821);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)

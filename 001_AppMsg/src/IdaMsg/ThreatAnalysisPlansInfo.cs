@@ -40,8 +40,7 @@ namespace IdaMsg
         // Virtual Function definitions.
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            Cdef tnode = new Cdef("ThreatAnalysisPlansInfo", "IdaMsg", 370054050);
-            return tnode;
+            return new Cdef("ThreatAnalysisPlansInfo", "IdaMsg", 370054050);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)

@@ -144,8 +144,8 @@ namespace IdxMetadataMsg {
 		/// </summary>
 		public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
 			// The base fields make up the whole list, because this class adds none.
-			System.Collections.Generic.List<global::XmlManagedMsg.Fdef> localVar_allFields = base.getAllFields();
-			return localVar_allFields;
+			System.Collections.Generic.List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
+			return allFields;
 		}
 		
 		/// <summary>
@@ -438,12 +438,12 @@ namespace IdxMetadataMsg {
 		public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
 			// The base fields come first and sourceType is appended after them. This entry must
 			// stay identical to the one in getFieldDef.
-			System.Collections.Generic.List<global::XmlManagedMsg.Fdef> localVar_allFields = base.getAllFields();
+			System.Collections.Generic.List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
 			
 			
 			
-			localVar_allFields.Add(new global::XmlManagedMsg.Fdef( "sourceType", global::XmlManagedMsg.PrimitiveType.ENUM, 12641781, false, true ));
-			return localVar_allFields;
+			allFields.Add(new global::XmlManagedMsg.Fdef( "sourceType", global::XmlManagedMsg.PrimitiveType.ENUM, 12641781, false, true ));
+			return allFields;
 		}
 		
 		/// <summary>
@@ -828,15 +828,15 @@ namespace IdxMetadataMsg {
 		/// This method returns a collection that contains all the fields of an Msg.
 		/// </summary>
 		public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
-			System.Collections.Generic.List<global::XmlManagedMsg.Fdef> localVar_allFields = base.getAllFields();
+			System.Collections.Generic.List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
 			
 			
 			
 			// The base fields come first, then label and then message. Keep these entries in step
 			// with getFieldDef.
-			localVar_allFields.Add(new global::XmlManagedMsg.Fdef( "label", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2064116, false, false ));
-			localVar_allFields.Add(new global::XmlManagedMsg.Fdef( "message", global::XmlManagedMsg.PrimitiveType.MESSAGE, 15400967, false, false ));
-			return localVar_allFields;
+			allFields.Add(new global::XmlManagedMsg.Fdef( "label", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2064116, false, false ));
+			allFields.Add(new global::XmlManagedMsg.Fdef( "message", global::XmlManagedMsg.PrimitiveType.MESSAGE, 15400967, false, false ));
+			return allFields;
 		}
 		
 		/// <summary>
