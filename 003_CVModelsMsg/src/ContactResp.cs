@@ -118,7 +118,7 @@ namespace CVModelsMsg{
 		}
 		
 		public override Cdef getClassDef(){
-			return new Cdef("ContactResp", "CVModelsMsg", (int)2027457520);
+			return new Cdef("ContactResp", "CVModelsMsg", 2027457520);
 		}
 		
 		/// <summary>
@@ -127,16 +127,16 @@ namespace CVModelsMsg{
 		/// 3355 goes to case 5. Returns whether the field was set, not whether it is non-null.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch((int)(fieldId % 10)){
-				case (int)0:
-					if(fieldId == (int)6405530){ fieldValue = this.fullname; return this.fullnameFieldSpecified;}
-					if(fieldId == (int)12733340){ fieldValue = this.email; return this.emailFieldSpecified;}
+			switch(fieldId % 10){
+				case 0:
+					if(fieldId == 6405530){ fieldValue = this.fullname; return this.fullnameFieldSpecified;}
+					if(fieldId == 12733340){ fieldValue = this.email; return this.emailFieldSpecified;}
 					break;
-				case (int)5:
-					if(fieldId == (int)3355){ fieldValue = this.id; return this.idFieldSpecified;}
+				case 5:
+					if(fieldId == 3355){ fieldValue = this.id; return this.idFieldSpecified;}
 					break;
-				case (int)7:
-					if(fieldId == (int)3373707){ fieldValue = this.name; return this.nameFieldSpecified;}
+				case 7:
+					if(fieldId == 3373707){ fieldValue = this.name; return this.nameFieldSpecified;}
 					break;
 			}
 			// Ids not matched here, including ids whose digit has a case but whose full value
@@ -148,23 +148,23 @@ namespace CVModelsMsg{
 		/// Assigning through the property also marks the field as set.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue){
-			switch((int)(fieldId % 10)){
-				case (int)0:
-					if(fieldId == (int)6405530){ this.fullname = (string)fieldValue; return;}
-					if(fieldId == (int)12733340){ this.email = (string)fieldValue; return;}
+			switch(fieldId % 10){
+				case 0:
+					if(fieldId == 6405530){ this.fullname = (string)fieldValue; return;}
+					if(fieldId == 12733340){ this.email = (string)fieldValue; return;}
 					break;
-				case (int)5:
-					if(fieldId == (int)3355){ this.id = (string)fieldValue; return;}
+				case 5:
+					if(fieldId == 3355){ this.id = (string)fieldValue; return;}
 					break;
-				case (int)7:
-					if(fieldId == (int)3373707){ this.name = (string)fieldValue; return;}
+				case 7:
+					if(fieldId == 3373707){ this.name = (string)fieldValue; return;}
 					break;
 			}
 			base.setFieldValue(fieldId, fieldValue);
 		}
 		
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-			switch((int)(fieldId % 10)){
+			switch(fieldId % 10){
 			}
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
@@ -174,17 +174,17 @@ namespace CVModelsMsg{
 		/// for every id, including base class ids.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
-			switch((int)(fieldId % 10)){
+			switch(fieldId % 10){
 			}
 			return null; }
 		
 		public override object getMapKeyInstance(int fieldId) {
-			switch((int)(fieldId % 10)){
+			switch(fieldId % 10){
 			}
 			return null; }
 		
 		public override object getMapValueInstance(int fieldId) {
-			switch((int)(fieldId % 10)){
+			switch(fieldId % 10){
 			}
 			return null; }
 		
@@ -194,25 +194,25 @@ namespace CVModelsMsg{
 		/// </summary>
 		public override int getNameToFieldId(String fieldName){
 			switch(fieldName) {
-				case "name": return (int)3373707;
-				case "id": return (int)3355;
-				case "fullname": return (int)6405530;
-				case "email": return (int)12733340;
+				case "name": return 3373707;
+				case "id": return 3355;
+				case "fullname": return 6405530;
+				case "email": return 12733340;
 				default: return base.getNameToFieldId(fieldName);
 			}
 		}
 		
 		public override Fdef getFieldDef(int fieldId){
-			switch((int)(fieldId % 10)){
-				case (int)0:
-					if(fieldId == (int)6405530){ return new Fdef("fullname", PrimitiveType.STRING, (UInt32)6405530, false, false); }
-					if(fieldId == (int)12733340){ return new Fdef("email", PrimitiveType.STRING, (UInt32)12733340, false, false); }
+			switch(fieldId % 10){
+				case 0:
+					if(fieldId == 6405530){ return new Fdef("fullname", PrimitiveType.STRING, 6405530, false, false); }
+					if(fieldId == 12733340){ return new Fdef("email", PrimitiveType.STRING, 12733340, false, false); }
 					break;
-				case (int)5:
-					if(fieldId == (int)3355){ return new Fdef("id", PrimitiveType.STRING, (UInt32)3355, false, false); }
+				case 5:
+					if(fieldId == 3355){ return new Fdef("id", PrimitiveType.STRING, 3355, false, false); }
 					break;
-				case (int)7:
-					if(fieldId == (int)3373707){ return new Fdef("name", PrimitiveType.STRING, (UInt32)3373707, false, false); }
+				case 7:
+					if(fieldId == 3373707){ return new Fdef("name", PrimitiveType.STRING, 3373707, false, false); }
 					break;
 			}
 			return base.getFieldDef(fieldId);
@@ -223,10 +223,10 @@ namespace CVModelsMsg{
 		/// </summary>
 		public override List<Fdef> getAllFields(){
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("name", PrimitiveType.STRING, (UInt32)3373707, false, false));
-			allFields.Add(new Fdef("id", PrimitiveType.STRING, (UInt32)3355, false, false));
-			allFields.Add(new Fdef("fullname", PrimitiveType.STRING, (UInt32)6405530, false, false));
-			allFields.Add(new Fdef("email", PrimitiveType.STRING, (UInt32)12733340, false, false));
+			allFields.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
+			allFields.Add(new Fdef("id", PrimitiveType.STRING, 3355, false, false));
+			allFields.Add(new Fdef("fullname", PrimitiveType.STRING, 6405530, false, false));
+			allFields.Add(new Fdef("email", PrimitiveType.STRING, 12733340, false, false));
 			return allFields; 
 		}
 		
@@ -235,37 +235,37 @@ namespace CVModelsMsg{
 		/// base class.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
-			switch((int)(fieldId % 10)){
-				case (int)0:
-					if(fieldId == (int)6405530){
+			switch(fieldId % 10){
+				case 0:
+					if(fieldId == 6405530){
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)6405530); 
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember(6405530); 
 						}
 						return null;
 					}
-					if(fieldId == (int)12733340){
+					if(fieldId == 12733340){
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)12733340); 
-						}
-						return null;
-					}
-					break;
-				case (int)5:
-					if(fieldId == (int)3355){
-						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)3355); 
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember(12733340); 
 						}
 						return null;
 					}
 					break;
-				case (int)7:
-					if(fieldId == (int)3373707){
+				case 5:
+					if(fieldId == 3355){
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)3373707); 
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember(3355); 
+						}
+						return null;
+					}
+					break;
+				case 7:
+					if(fieldId == 3373707){
+						switch(attributeName) {
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember(3373707); 
 						}
 						return null;
 					}
@@ -280,7 +280,7 @@ namespace CVModelsMsg{
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch(attributeName) {
 				case XmlManagedMsg.AttributeEnum.ProtoContract: return new ProtoContract();
-				case XmlManagedMsg.AttributeEnum.ProtoClass: return new ProtoClass((int)2027457520);
+				case XmlManagedMsg.AttributeEnum.ProtoClass: return new ProtoClass(2027457520);
 				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("CVModels_ContactResp"){ Namespace="", IsNullable=false}; 
 			}

@@ -81,19 +81,19 @@ namespace CVModelsMsg{
 		}
 		
 		public override Cdef getClassDef(){
-			return new Cdef("TestK8sModifierReq", "CVModelsMsg", (int)2024522451);
+			return new Cdef("TestK8sModifierReq", "CVModelsMsg", 2024522451);
 		}
 		
 		/// <summary>
 		/// 3964650 % 10 is 0 and 1605557 % 10 is 7, which picks the case each id is matched in.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
-			switch((int)(fieldId % 10)){
-				case (int)0:
-					if(fieldId == (int)3964650){ fieldValue = this.restoreModifierListYAML; return this.restoreModifierListYAMLFieldSpecified;}
+			switch(fieldId % 10){
+				case 0:
+					if(fieldId == 3964650){ fieldValue = this.restoreModifierListYAML; return this.restoreModifierListYAMLFieldSpecified;}
 					break;
-				case (int)7:
-					if(fieldId == (int)1605557){ fieldValue = this.resourceYAML; return this.resourceYAMLFieldSpecified;}
+				case 7:
+					if(fieldId == 1605557){ fieldValue = this.resourceYAML; return this.resourceYAMLFieldSpecified;}
 					break;
 			}
 			return base.getFieldValue(fieldId, ref fieldValue); }
@@ -103,35 +103,35 @@ namespace CVModelsMsg{
 		/// class.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue){
-			switch((int)(fieldId % 10)){
-				case (int)0:
-					if(fieldId == (int)3964650){ this.restoreModifierListYAML = (string)fieldValue; return;}
+			switch(fieldId % 10){
+				case 0:
+					if(fieldId == 3964650){ this.restoreModifierListYAML = (string)fieldValue; return;}
 					break;
-				case (int)7:
-					if(fieldId == (int)1605557){ this.resourceYAML = (string)fieldValue; return;}
+				case 7:
+					if(fieldId == 1605557){ this.resourceYAML = (string)fieldValue; return;}
 					break;
 			}
 			base.setFieldValue(fieldId, fieldValue);
 		}
 		
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-			switch((int)(fieldId % 10)){
+			switch(fieldId % 10){
 			}
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 		
 		public override object getElementInstance(int fieldId) {
-			switch((int)(fieldId % 10)){
+			switch(fieldId % 10){
 			}
 			return null; }
 		
 		public override object getMapKeyInstance(int fieldId) {
-			switch((int)(fieldId % 10)){
+			switch(fieldId % 10){
 			}
 			return null; }
 		
 		public override object getMapValueInstance(int fieldId) {
-			switch((int)(fieldId % 10)){
+			switch(fieldId % 10){
 			}
 			return null; }
 		
@@ -140,19 +140,19 @@ namespace CVModelsMsg{
 		/// </summary>
 		public override int getNameToFieldId(String fieldName){
 			switch(fieldName) {
-				case "restoreModifierListYAML": return (int)3964650;
-				case "resourceYAML": return (int)1605557;
+				case "restoreModifierListYAML": return 3964650;
+				case "resourceYAML": return 1605557;
 				default: return base.getNameToFieldId(fieldName);
 			}
 		}
 		
 		public override Fdef getFieldDef(int fieldId){
-			switch((int)(fieldId % 10)){
-				case (int)0:
-					if(fieldId == (int)3964650){ return new Fdef("restoreModifierListYAML", PrimitiveType.STRING, (UInt32)3964650, false, false); }
+			switch(fieldId % 10){
+				case 0:
+					if(fieldId == 3964650){ return new Fdef("restoreModifierListYAML", PrimitiveType.STRING, 3964650, false, false); }
 					break;
-				case (int)7:
-					if(fieldId == (int)1605557){ return new Fdef("resourceYAML", PrimitiveType.STRING, (UInt32)1605557, false, false); }
+				case 7:
+					if(fieldId == 1605557){ return new Fdef("resourceYAML", PrimitiveType.STRING, 1605557, false, false); }
 					break;
 			}
 			return base.getFieldDef(fieldId);
@@ -160,8 +160,8 @@ namespace CVModelsMsg{
 		
 		public override List<Fdef> getAllFields(){
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("restoreModifierListYAML", PrimitiveType.STRING, (UInt32)3964650, false, false));
-			allFields.Add(new Fdef("resourceYAML", PrimitiveType.STRING, (UInt32)1605557, false, false));
+			allFields.Add(new Fdef("restoreModifierListYAML", PrimitiveType.STRING, 3964650, false, false));
+			allFields.Add(new Fdef("resourceYAML", PrimitiveType.STRING, 1605557, false, false));
 			return allFields; 
 		}
 		
@@ -170,27 +170,27 @@ namespace CVModelsMsg{
 		/// properties, or reflection-based and switch-based readers will disagree.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
-			switch((int)(fieldId % 10)){
-				case (int)0:
-					if(fieldId == (int)3964650){
+			switch(fieldId % 10){
+				case 0:
+					if(fieldId == 3964650){
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.Text: return new TextAttribute(){ text = "YAML of Restore Modifier(s) to be tested."};
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.LocaleMsg: return new LocaleMsgAttribute(){ messageId=(int)39978691};
-							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)3964650); 
+							case XmlManagedMsg.AttributeEnum.LocaleMsg: return new LocaleMsgAttribute(){ messageId=39978691};
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember(3964650); 
 						}
 						// Null for an attribute the field does not carry; the base class is not
 						// consulted for a known id.
 						return null;
 					}
 					break;
-				case (int)7:
-					if(fieldId == (int)1605557){
+				case 7:
+					if(fieldId == 1605557){
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.Text: return new TextAttribute(){ text = "Payload(Yaml) to test against the restore modifiers."};
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.LocaleMsg: return new LocaleMsgAttribute(){ messageId=(int)39978690};
-							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember((int)1605557); 
+							case XmlManagedMsg.AttributeEnum.LocaleMsg: return new LocaleMsgAttribute(){ messageId=39978690};
+							case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember(1605557); 
 						}
 						return null;
 					}
@@ -202,7 +202,7 @@ namespace CVModelsMsg{
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch(attributeName) {
 				case XmlManagedMsg.AttributeEnum.ProtoContract: return new ProtoContract();
-				case XmlManagedMsg.AttributeEnum.ProtoClass: return new ProtoClass((int)2024522451);
+				case XmlManagedMsg.AttributeEnum.ProtoClass: return new ProtoClass(2024522451);
 				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("CVModels_TestK8sModifierReq"){ Namespace="", IsNullable=false}; 
 			}
