@@ -149,7 +149,7 @@ namespace CNSessionMsg
 					if (fieldId == 16227) { 
 						// The int is boxed, so callers get an object that setFieldValue must unbox
 						// back to int.
-						fieldValue = (object)nodeNo;
+						fieldValue = nodeNo;
 						return nodeNoFieldSpecified; 
 					}
 

@@ -145,7 +145,7 @@ namespace EVGuiMsg {
                         {
                             // The two false flags match the Level0 definition's true, false, where
                             // the first is true for its list field. This field is a single value.
-                            return new XmlManagedMsg.Fdef("SMVolumeId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(13436495)), false, false);
+                            return new XmlManagedMsg.Fdef("SMVolumeId", XmlManagedMsg.PrimitiveType.INT32, 13436495, false, false);
                         }
                     }
                     break;
@@ -158,7 +158,7 @@ namespace EVGuiMsg {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l;
             l = base.getAllFields();
             // Appended after the base fields, so inherited fields come first in the list.
-            l.Add(new XmlManagedMsg.Fdef("SMVolumeId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(13436495)), false, false));
+            l.Add(new XmlManagedMsg.Fdef("SMVolumeId", XmlManagedMsg.PrimitiveType.INT32, 13436495, false, false));
             return l;
         }
         

@@ -161,7 +161,7 @@ namespace EVGuiMsg {
                         {
                             // The first true marks Level0 as a repeated field, which lines up with
                             // the ListAttribute and getElementInstance.
-                            return new XmlManagedMsg.Fdef("Level0", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(7782732)), true, false);
+                            return new XmlManagedMsg.Fdef("Level0", XmlManagedMsg.PrimitiveType.MESSAGE, 7782732, true, false);
                         }
                     }
                     break;
@@ -173,7 +173,7 @@ namespace EVGuiMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l;
             l = base.getAllFields();
-            l.Add(new XmlManagedMsg.Fdef("Level0", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(7782732)), true, false));
+            l.Add(new XmlManagedMsg.Fdef("Level0", XmlManagedMsg.PrimitiveType.MESSAGE, 7782732, true, false));
             return l;
         }
         

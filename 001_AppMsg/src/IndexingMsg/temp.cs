@@ -315,7 +315,7 @@ namespace IndexingMsg {
           switch (fieldId % 10){
             case 0:{
                 if (fieldId == 3334240){
-                  return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.@uint64, 3334240, false, false);
+                  return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.uint64, 3334240, false, false);
                 }
                 if (fieldId == 3575610){
                   return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true);
@@ -324,7 +324,7 @@ namespace IndexingMsg {
               }
             case 2:{
                 if (fieldId == 9146742){
-                  return new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.@uint64, 9146742, false, false);
+                  return new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.uint64, 9146742, false, false);
                 }
                 break;
               }
@@ -336,7 +336,7 @@ namespace IndexingMsg {
               }
             case 9:{
                 if (fieldId == 13593349){
-                  return new XmlManagedMsg.Fdef("metaDataSourceId", XmlManagedMsg.PrimitiveType.@uint64, 13593349, false, false);
+                  return new XmlManagedMsg.Fdef("metaDataSourceId", XmlManagedMsg.PrimitiveType.uint64, 13593349, false, false);
                 }
                 break;
               }
@@ -350,10 +350,10 @@ namespace IndexingMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
           System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFieldsOut = base.getAllFields();
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.@uint64, 3334240, false, false));
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("metaDataSourceId", XmlManagedMsg.PrimitiveType.@uint64, 13593349, false, false));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.uint64, 3334240, false, false));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("metaDataSourceId", XmlManagedMsg.PrimitiveType.uint64, 13593349, false, false));
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true));
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.@uint64, 9146742, false, false));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.uint64, 9146742, false, false));
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("bkpSetEntity", XmlManagedMsg.PrimitiveType.MESSAGE, 1432926, false, false));
           return getAllFieldsOut;
         }
@@ -748,7 +748,7 @@ namespace IndexingMsg {
           switch (fieldId % 10){
             case 0:{
                 if (fieldId == 12799670){
-                  return new XmlManagedMsg.Fdef("totalJobCount", XmlManagedMsg.PrimitiveType.@uint64, 12799670, false, false);
+                  return new XmlManagedMsg.Fdef("totalJobCount", XmlManagedMsg.PrimitiveType.uint64, 12799670, false, false);
                 }
                 break;
               }
@@ -774,7 +774,7 @@ namespace IndexingMsg {
               }
             case 9:{
                 if (fieldId == 2030089){
-                  return new XmlManagedMsg.Fdef("pendingJobCount", XmlManagedMsg.PrimitiveType.@uint64, 2030089, false, false);
+                  return new XmlManagedMsg.Fdef("pendingJobCount", XmlManagedMsg.PrimitiveType.uint64, 2030089, false, false);
                 }
                 break;
               }
@@ -788,8 +788,8 @@ namespace IndexingMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
           System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFieldsOut = base.getAllFields();
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("rpSearchKey", XmlManagedMsg.PrimitiveType.STRING, 6829817, false, false));
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("totalJobCount", XmlManagedMsg.PrimitiveType.@uint64, 12799670, false, false));
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("pendingJobCount", XmlManagedMsg.PrimitiveType.@uint64, 2030089, false, false));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("totalJobCount", XmlManagedMsg.PrimitiveType.uint64, 12799670, false, false));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("pendingJobCount", XmlManagedMsg.PrimitiveType.uint64, 2030089, false, false));
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.INT32, 9146742, false, false));
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true));
           return getAllFieldsOut;
@@ -1103,7 +1103,7 @@ namespace IndexingMsg {
           switch (fieldId % 10){
             case 1:{
                 if (fieldId == 8976011){
-                  return new XmlManagedMsg.Fdef("collectionTime", XmlManagedMsg.PrimitiveType.@uint64, 8976011, false, false);
+                  return new XmlManagedMsg.Fdef("collectionTime", XmlManagedMsg.PrimitiveType.uint64, 8976011, false, false);
                 }
                 break;
               }
@@ -1117,7 +1117,7 @@ namespace IndexingMsg {
               }
             case 8:{
                 if (fieldId == 10794118){
-                  return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.@uint64, 10794118, false, false);
+                  return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.uint64, 10794118, false, false);
                 }
                 break;
               }
@@ -1127,8 +1127,8 @@ namespace IndexingMsg {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
           System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFieldsOut = base.getAllFields();
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.@uint64, 10794118, false, false));
-          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("collectionTime", XmlManagedMsg.PrimitiveType.@uint64, 8976011, false, false));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.uint64, 10794118, false, false));
+          getAllFieldsOut.Add(new XmlManagedMsg.Fdef("collectionTime", XmlManagedMsg.PrimitiveType.uint64, 8976011, false, false));
           getAllFieldsOut.Add(new XmlManagedMsg.Fdef("stats", XmlManagedMsg.PrimitiveType.MESSAGE, 9094303, true, false));
           return getAllFieldsOut;
         }

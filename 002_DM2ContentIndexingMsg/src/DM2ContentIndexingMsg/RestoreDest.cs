@@ -152,25 +152,25 @@ namespace DM2ContentIndexingMsg {
                             fieldValue = new global::System.Collections.Generic.List<string>();
                             return false;
                         }
-                        fieldValue = (object)this.destPath;
+                        fieldValue = this.destPath;
                         return destPathFieldSpecified;
                     }
                     break;
                 }
                 case 4: {
                     if (fieldId == 11732214) {
-                        fieldValue = (object)this.clientName;
+                        fieldValue = this.clientName;
                         return clientNameFieldSpecified;
                     }
                     if (fieldId == 12405474) {
-                        fieldValue = (object)this.inPlace;
+                        fieldValue = this.inPlace;
                         return inPlaceFieldSpecified;
                     }
                     break;
                 }
                 case 6: {
                     if (fieldId == 2438726) {
-                        fieldValue = (object)this.clientId;
+                        fieldValue = this.clientId;
                         return clientIdFieldSpecified;
                     }
                     break;

@@ -198,7 +198,7 @@ namespace DM2ContentIndexingMsg {
             {
                 case 0: {
                     if (fieldId == 8917840) {
-                        fieldValue = (object)this.featureType;
+                        fieldValue = this.featureType;
                         // The return value is the Specified flag, not whether the value is
                         // non-default, so a field set to its default still reports as present.
                         return featureTypeFieldSpecified;
@@ -207,28 +207,28 @@ namespace DM2ContentIndexingMsg {
                 }
                 case 1: {
                     if (fieldId == 1271291) {
-                        fieldValue = (object)this.encryptedKey;
+                        fieldValue = this.encryptedKey;
                         return encryptedKeyFieldSpecified;
                     }
                     break;
                 }
                 case 3: {
                     if (fieldId == 2808093) {
-                        fieldValue = (object)this.serverType;
+                        fieldValue = this.serverType;
                         return serverTypeFieldSpecified;
                     }
                     break;
                 }
                 case 4: {
                     if (fieldId == 3879724) {
-                        fieldValue = (object)this.serverUrl;
+                        fieldValue = this.serverUrl;
                         return serverUrlFieldSpecified;
                     }
                     break;
                 }
                 case 6: {
                     if (fieldId == 7771376) {
-                        fieldValue = (object)this.subFeatureType;
+                        fieldValue = this.subFeatureType;
                         return subFeatureTypeFieldSpecified;
                     }
                     break;
@@ -242,7 +242,7 @@ namespace DM2ContentIndexingMsg {
                             fieldValue = new DownloadEntryReq();
                             return false;
                         }
-                        fieldValue = (object)this.downloadableItem;
+                        fieldValue = this.downloadableItem;
                         return downloadableItemFieldSpecified;
                     }
                     break;
