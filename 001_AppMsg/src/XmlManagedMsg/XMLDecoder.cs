@@ -97,8 +97,8 @@ namespace XmlManagedMsg
 
                 if (!string.IsNullOrEmpty(namespaceName))
                 {
-                    string assemblyName = className.Split(".".ToCharArray())[0];
-                    className = namespaceName + className.Substring(assemblyName.Length);
+                    string classNamespace = className.Split(".".ToCharArray())[0];
+                    className = namespaceName + className.Substring(classNamespace.Length);
                 }
 
                 if (!string.IsNullOrEmpty(assembly))
@@ -131,10 +131,10 @@ namespace XmlManagedMsg
             string tagName = "Tag_" + reader.Name.Split("_".ToCharArray(), 2)[1];
 
             Type type = Type.GetType(className);
-            object moduleScriptsTag = Activator.CreateInstance(type);
+            object tagInstance = Activator.CreateInstance(type);
             foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance|BindingFlags.Static))
             {
-                object val = field.GetValue(moduleScriptsTag);
+                object val = field.GetValue(tagInstance);
                 if (tagName.CompareTo(val.ToString()) == 0)
                     return (System.Enum)val;
             }
