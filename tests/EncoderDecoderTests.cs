@@ -51,6 +51,7 @@ namespace AppMsg.Tests
 
             AssertTest1((Test1)XMLDecoder.ReadXml(xml, new Test1()));
             AssertTest1((Test1)XMLDecoder.ReadXml(xml, null));
+            Assert.ThrowsAny<ArgumentException>(() => XMLDecoder.ReadXml("<System.Object />", null));
         }
 
         [Fact]

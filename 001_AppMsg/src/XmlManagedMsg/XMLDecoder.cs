@@ -101,10 +101,11 @@ namespace XmlManagedMsg
                     className = namespaceName + className.Substring(classNamespace.Length);
                 }
 
-                if (!string.IsNullOrEmpty(assembly))
-                {
-                    className = className + "," + assembly;
-                }
+                // The root type is looked up in the named assembly, or in this library's when none is
+                // named, so a document cannot name a framework type.
+                if (string.IsNullOrEmpty(assembly))
+                    assembly = typeof(XMLDecoder).Assembly.GetName().Name;
+                className = className + "," + assembly;
 
 
 
